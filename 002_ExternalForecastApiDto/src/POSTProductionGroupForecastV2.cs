@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace ExternalForecastApi.Dto
+{
+    /// <summary>
+    /// Body posted to store one production group forecast. The group is identified by an int, while
+    /// sites and meter points use a Guid.
+    /// </summary>
+    [System.Runtime.Serialization.DataContract]
+    public class POSTProductionGroupForecastV2
+    {
+        private List<DataPointV1> _dataPoints;
+        [System.Runtime.Serialization.DataMember(Order = 1)]
+        public string Provider { get; set; }
+
+        [System.Runtime.Serialization.DataMember(Order = 2)]
+        public ECalculationModel CalculationModel { get; set; }
+
+        [System.Runtime.Serialization.DataMember(Order = 3)]
+        public int ProductionGroupId { get; set; }
+
+        [System.Runtime.Serialization.DataMember(Order = 4)]
+        public DateTime CalculationTimeUTC { get; set; }
+
+        /// <summary>
+        /// Never returns null. A null from the setter, the constructor or deserialization becomes a
+        /// new empty list on the first get.
+        /// </summary>
+        [System.Runtime.Serialization.DataMember(Order = 5)]
+        public List<DataPointV1> DataPoints
+        {
+            get
+            {
+                return _dataPoints ?? (_dataPoints = new List<DataPointV1>());
+            }
+            set
+            {
+                _dataPoints = value;
+            }
+        }
+
+        private static readonly Random _rand = new Random();
+
+        /// <summary>
+        /// Built from the identifying fields plus a random number. Two instances with equal fields
+        /// can therefore hash differently.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return string.Format("{0} {1} {2} {3} {4} {5}", Provider, CalculationModel, ProductionGroupId, CalculationTimeUTC, DataPoints.Count, _rand.Next(1, 100000)).GetHashCode();
+        }
+
+        /// <summary>
+        /// The dataPoints list is kept by reference, not copied.
+        /// </summary>
+        public POSTProductionGroupForecastV2(string provider, ECalculationModel calculationModel, int productionGroupId, DateTime calculationTimeUtc, List<DataPointV1> dataPoints)
+        {
+            Provider = provider;
+            CalculationModel = calculationModel;
+            ProductionGroupId = productionGroupId;
+            CalculationTimeUTC = calculationTimeUtc;
+            DataPoints = dataPoints;
+        }
+
+
+        public POSTProductionGroupForecastV2()
+        {
+
+        }
+    }
+}

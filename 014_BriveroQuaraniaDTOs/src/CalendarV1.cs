@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using System.Linq;
+
+using System.Runtime.Serialization;
+
+namespace Brivero.Quarania.DTOs
+{
+    /// <summary>
+    /// A calendar identified by its code, with its days in version 1 form.
+    /// </summary>
+    [DataContract]
+    public class CalendarV1
+    {
+        [DataMember(Order = 1)]
+        public string CalendarCode { get; set; }
+        [DataMember(Order = 2)]
+        public string Description { get; set; }
+        [DataMember(Order = 3)]
+        public string Country { get; set; }
+        [DataMember(Order = 4)]
+        public IList<CalendarDataV1> CalendarData { get; set; }
+
+
+        public CalendarV1() { }
+
+        public CalendarV1(string calendarCode, string description, string country, IEnumerable<CalendarDataV1> calendarData)
+        {
+            CalendarCode = calendarCode;
+            Description = description;
+            Country = country;
+            // The input is copied into a list, so a null calendarData throws and a later change to
+            // the caller's sequence has no effect here.
+            CalendarData = calendarData.ToList();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Brivero.OnlineData.DTO
+{
+    /// <summary>
+    /// Service DTO
+    /// </summary>
+    public class OnlineData : IOnlineData
+    {
+    }
+}

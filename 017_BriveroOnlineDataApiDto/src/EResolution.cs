@@ -1,0 +1,26 @@
+namespace Brivero.OnlineDataApi.Dto
+{
+    /// <summary>
+    /// Enum describing resolution levels with associeated logical resolution names. 
+    /// </summary>    
+    public enum EResolution
+    {
+        /// <summary>Original which corresponds to default.</summary>
+        Original=0,
+
+        /// <summary>
+        /// Reduces values to reflect minute observatons. 
+        /// </summary>
+        OneMin=1,
+
+        /// <summary>
+        /// Reduces values to reflect hour observatons. 
+        /// </summary>
+        Hour=2,
+
+        /// <summary>
+        /// Reduces values to reflect quarter observatons. 
+        /// </summary>
+        QuarterHour=3,
+    }
+}

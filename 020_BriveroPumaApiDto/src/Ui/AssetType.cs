@@ -1,0 +1,70 @@
+namespace Brivero.Puma.Api.Dto.Ui
+{
+    /// <summary>
+    /// Numbers follow declaration order. TransformerUnit is 54, VirtualMeterPoint 55, ProxyUnit 56
+    /// and HybridSite 57, and the V3 AssetType pins ProxyUnit to 56 to match. Inserting a member
+    /// shifts every later number.
+    /// </summary>
+    public enum AssetType
+    {
+        Unspecified,
+
+        WindTurbine,
+        SolarPanelGroup,
+        HydroTurbine,
+        SteamTurbine,
+        GasTurbine,
+        GasEngine,
+        GasBoiler,
+        ElectricBoiler,
+        DieselGenerator,
+        DieselBoiler,
+        ExternalHeatSource,
+        CoalSteamTurbine,
+        BioSteamTurbine,
+        HeatPump,
+        BioGasEngine,
+        BioGasTank,
+        PrivateConsumer,
+        AccumulationTank,
+        WeatherStation,
+        WindFarm,
+        SolarFarm,
+        ChpPowerPlant,
+        HydroPowerPlant,
+        PrivateConsumers,
+        VirtualPowerPlant,
+        WeatherStations,
+        MeterPoint,
+        UnitGroup,
+        RemoteControlUnitGroup,
+        OnlineDataUnitGroup,
+        SiteMeterPointGroup,
+        ProductionMeterPointGroup,
+        NuclearPowerPlant,
+        NuclearTurbine,
+        PumpedStorage,
+        MiscellaneousUnitGroup,
+        CombinedCycleGasTurbine,
+        ForecastGroupMeterPointGroup,
+        Reservoir,
+        Battery,
+        HeatGrid,
+        SoilWaterTank,
+        SolarHeatPanel,
+        OutageUnitGroup,
+        RunOfRiver,
+        BioHeater,
+        BiomethanePlant,
+        BiogasUpgradingUnit,
+        HydroPump,
+        DataCenter,
+        TransformerStation,
+        ServerCluster,
+        VirtualUnit,
+        TransformerUnit,
+        VirtualMeterPoint,
+        ProxyUnit,
+        HybridSite
+    }
+}

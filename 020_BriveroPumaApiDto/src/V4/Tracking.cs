@@ -1,0 +1,13 @@
+namespace Brivero.Puma.Api.Dto.V4;
+
+/// <summary>
+/// 0 is the default when no tracking mode is given.
+/// </summary>
+public enum Tracking
+{
+    Unspecified = 0,
+
+    Fixed = 1,
+    MonoAxis = 2,
+    DualAxis = 3,
+}

@@ -1,0 +1,13 @@
+namespace Brivero.Puma.Api.Dto.V5
+{
+    /// <summary>
+    /// 0 means the value was not given, which differs from NoRemoteControl.
+    /// </summary>
+    public enum RemoteControllable
+    {
+        Unspecified = 0,
+        
+        HasRemoteControl = 1,
+        NoRemoteControl = 2
+    }
+}

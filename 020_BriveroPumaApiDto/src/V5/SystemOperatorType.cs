@@ -1,0 +1,13 @@
+namespace Brivero.Puma.Api.Dto.V5
+{
+    /// <summary>
+    /// 0 is the default when no operator type is given.
+    /// </summary>
+    public enum SystemOperatorType
+    {
+        Unspecified = 0,
+
+        TSO = 1,
+        DSO = 2
+    }
+}

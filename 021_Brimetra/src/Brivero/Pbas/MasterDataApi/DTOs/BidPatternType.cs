@@ -1,0 +1,12 @@
+namespace Brivero.Pbas.MasterDataApi.DTOs
+{
+	/// <summary>
+	/// Unspecified is 0, so a default value reads as unset.
+	/// </summary>
+	public enum BidPatternType
+	{
+		Unspecified = 0,
+		Normal,
+		Special
+	}
+}
