@@ -8,6 +8,7 @@ dotnet build Brivero.slnx -nologo -v q -clp:ErrorsOnly
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 out=$root/tests/out
 rm -rf "$out"; mkdir -p "$out"
+source tests/zoneinfo.sh "$out/zoneinfo"
 status=0
 for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
   name=$(basename "$dll" .dll)

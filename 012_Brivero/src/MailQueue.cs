@@ -16,7 +16,7 @@ namespace Brivero
     {
         #region Variable
 
-        private const string _mailServer = "mail1.example";
+        private readonly string _mailServer = Properties.Settings.Default.MailServer;
 
         #region Mail message variable
 
@@ -152,7 +152,7 @@ namespace Brivero
                 try
                 {
                     // A new client is created on every attempt; nothing waits between tries.
-                    SmtpClient smtp = new SmtpClient(_mailServer);
+                    SmtpClient smtp = new SmtpClient(_mailServer, Properties.Settings.Default.MailPort);
                     smtp.Send(_mail);
                     isMailSend = true;
                 }

@@ -71,5 +71,31 @@ namespace Brivero.Puma.Api.Dto
         public Commodity Commodity { get; set; }
         [DataMember(Order = 20)]
         public string TimeZone { get; set; }
+        /// <summary>
+        /// These are non-nullable Guids, so an unset link is Guid.Empty rather than null.
+        /// </summary>
+        [DataMember(Order = 21)]
+        public Guid CloseConnectionId { get; set; }
+        [DataMember(Order = 22)]
+        public Guid OperatorCrmId { get; set; }
+        [DataMember(Order = 23)]
+        public Currency Currency { get; set; }
+        /// <summary>
+        /// Unlike on Unit and Site, these dates are nullable, so "not set" reaches the receiver as
+        /// null rather than MinValue.
+        /// </summary>
+        [DataMember(Order = 24)]
+        public DateTime? CommissionUtc { get; set; }
+        [DataMember(Order = 25)]
+        public DateTime? DecommissionUtc { get; set; }
+        [DataMember(Order = 26)]
+        public decimal? MeteringCapacityMw { get; set; }
+        [DataMember(Order = 27)]
+        public decimal? MeteringCapacityMwh { get; set; }
+        /// <summary>
+        /// Full is 0, so any MeterPoint whose type was never set reads as Full.
+        /// </summary>
+        [DataMember(Order = 28)]
+        public EBalancingResponsibilityType EBalancingResponsibilityType { get; set; }
     }
 }

@@ -1,23 +1,6 @@
 using System;
 using System.Collections.Generic;
-
-namespace PBASTypes
-{
-    /// <summary>
-    /// These local attribute classes are empty markers declared in this namespace, so
-    /// [DataContract] and [DataMember] here bind to them and carry no serializer behaviour of their
-    /// own.
-    /// </summary>
-    internal sealed class DataContractAttribute : System.Attribute
-    {
-        public DataContractAttribute() { }
-    }
-
-    internal sealed class DataMemberAttribute : System.Attribute
-    {
-        public DataMemberAttribute() { }
-    }
-}
+using System.Runtime.Serialization;
 
 namespace PBASTypes
 {

@@ -223,9 +223,9 @@ namespace PBASTypes
         {
             get
             {
-                // The weekday comes from get_UgeDag for the selected Language, and the date
+                // The weekday comes from UgeDag for the selected Language, and the date
                 // follows the fixed pattern dd/MM yyyy whatever the language.
-                return myHour.get_UgeDag(this.Language) + " d." + Strings.Format(myHour.Local, "dd/MM yyyy");
+                return myHour.UgeDag(this.Language) + " d." + Strings.Format(myHour.Local, "dd/MM yyyy");
             }
 
             set

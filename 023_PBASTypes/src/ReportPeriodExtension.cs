@@ -6,7 +6,7 @@ namespace PBASTypes
     public static class ReportPeriodExtension
     {
         /// <summary>
-        /// Maps a report period to the meter data resolution, for example Min15 to Minute15.
+        /// Maps a report period to the meter data resolution, for example Min15 to QuarterHour.
         /// </summary>
         public static EResolution ToEResolution(ReportPeriodEnm reportPeriod)
         {
@@ -17,9 +17,9 @@ namespace PBASTypes
                 case ReportPeriodEnm.Hour:
                     return EResolution.Hour;
                 case ReportPeriodEnm.Min15:
-                    return EResolution.Minute15;
+                    return EResolution.QuarterHour;
                 case ReportPeriodEnm.Min30:
-                    return EResolution.Minute30;
+                    return EResolution.HalfHour;
                 // Any other period, including an undefined numeric value, throws, and the message
                 // carries its integer value.
                 default:

@@ -45,5 +45,23 @@ namespace Brivero.Properties {
                 return ((string)(this["ne_BriveroMailConnectionString"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("mail1.example")]
+        public string MailServer {
+            get {
+                return ((string)(this["MailServer"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("25")]
+        public int MailPort {
+            get {
+                return ((int)(this["MailPort"]));
+            }
+        }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using Brivero.Puma.Api.Dto.V3.Resources;
 
 namespace Brivero.Puma.Api.Dto.Ui
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
+using Brivero.Puma.Api.Dto.V5;
 
 namespace Brivero.Puma.Api.Dto.V4
 {

@@ -1,0 +1,7 @@
+namespace Brivero.Chp.CHPEnums
+{
+	public enum DeadlineType
+	{
+		None
+	}
+}

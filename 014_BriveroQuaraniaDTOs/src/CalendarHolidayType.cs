@@ -1,0 +1,6 @@
+namespace Brivero.Quarania.DTOs
+{
+    public enum CalendarHolidayType
+    {
+    }
+}

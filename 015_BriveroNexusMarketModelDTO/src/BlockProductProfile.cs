@@ -1,0 +1,6 @@
+namespace Brivero.Nexus.MarketModel.DTO
+{
+    public class BlockProductProfile
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Brivero.OnlineData.DTO
+{
+    public interface IOnlineData
+    {
+    }
+}

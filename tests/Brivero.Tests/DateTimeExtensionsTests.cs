@@ -1,0 +1,83 @@
+using System;
+using Brivero.Chp.CHPEnums;
+using CHPUtils;
+using CHPUtils.Utils;
+using Xunit;
+
+namespace Brivero.Tests
+{
+    // 010: date helpers and the daylight-saving adjuster.
+    public class DateTimeExtensionsTests
+    {
+        static DateTime T(int month, int day, int hour, int minute = 0, int second = 0, int ms = 0) => new DateTime(2024, month, day, hour, minute, second, ms);
+
+        [Theory]
+        [InlineData(0, IsBetweenOptions.StartInclusive, true)]
+        [InlineData(2, IsBetweenOptions.StartInclusive, false)]
+        [InlineData(0, IsBetweenOptions.EndInclusive, false)]
+        [InlineData(2, IsBetweenOptions.EndInclusive, true)]
+        [InlineData(2, IsBetweenOptions.BothInclusive, true)]
+        [InlineData(0, IsBetweenOptions.BothExclusive, false)]
+        [InlineData(1, IsBetweenOptions.BothExclusive, true)]
+        public void IsBetween_HonoursTheInclusiveOption(int hour, IsBetweenOptions option, bool expected)
+        {
+            Assert.Equal(expected, T(1, 1, hour).IsBetween(T(1, 1, 0), T(1, 1, 2), option));
+        }
+
+        [Fact]
+        public void Round_RoundsHalfUp()
+        {
+            Assert.Equal(T(1, 1, 10, 0, 1), T(1, 1, 10, 0, 0, 500).Round(DateTimeResolution.Second));
+            Assert.Equal(T(1, 1, 10, 15), T(1, 1, 10, 14, 30).Round(DateTimeResolution.Minute));
+            Assert.Equal(T(1, 1, 10), T(1, 1, 10, 29, 59).Round(DateTimeResolution.Hour));
+            Assert.Equal(T(1, 1, 11), T(1, 1, 10, 30).Round(DateTimeResolution.Hour));
+            Assert.Throws<ArgumentException>(() => T(1, 1, 10).Round(DateTimeResolution.Day));
+        }
+
+        [Fact]
+        public void Ceiling_And_Floor_KeepBoundariesAndMoveOthers()
+        {
+            Assert.Equal(T(1, 1, 10), T(1, 1, 10).Ceiling(DateTimeResolution.Hour));
+            Assert.Equal(T(1, 1, 11), T(1, 1, 10, 0, 1).Ceiling(DateTimeResolution.Hour));
+            Assert.Equal(T(1, 2, 0), T(1, 1, 12).Ceiling(DateTimeResolution.Day));
+            Assert.Equal(T(1, 1, 10), T(1, 1, 10, 59, 59, 999).Floor(DateTimeResolution.Hour));
+        }
+
+        [Fact]
+        public void RoundToMinutes_TakesNearestAndTheLaterOnATie()
+        {
+            Assert.Equal(T(1, 1, 10, 0), T(1, 1, 10, 7).Round(DateTimeResolution.Minute, 15));
+            Assert.Equal(T(1, 1, 10, 10), T(1, 1, 10, 5, 40).Round(DateTimeResolution.Minute, 10));
+        }
+
+        [Fact]
+        public void UtcToLocal_FollowsSummerAndWinterTime()
+        {
+            Assert.Equal(T(7, 1, 12), T(7, 1, 10).UTCToLocal(BriveroTimeZone.DK));
+            Assert.Equal(T(1, 15, 11), T(1, 15, 10).UTCToLocal(BriveroTimeZone.DK));
+            Assert.Equal(T(7, 1, 11), T(7, 1, 10).UTCToLocal(BriveroTimeZone.UK));
+            Assert.Equal(T(7, 1, 10), T(7, 1, 12).LocalToUTC(BriveroTimeZone.DK));
+        }
+
+        [Fact]
+        public void LocalDayStartAndEnd_SpanTheShortSpringDay()
+        {
+            Assert.Equal(T(3, 30, 23), T(3, 31, 12).GetLocalDayStarthourInUTC(BriveroTimeZone.DK));
+            Assert.Equal(T(3, 31, 22), T(3, 31, 12).GetLocalDayEndhourInUTC(BriveroTimeZone.DK));
+        }
+
+        // A zone with the floating "last Sunday of March at 02:00" rule, as the Windows zones give it.
+        static readonly TimeZoneInfo Cet = TimeZoneInfo.CreateCustomTimeZone("CET test", TimeSpan.FromHours(1), "CET test", "CET test", "CEST test",
+            new[] { TimeZoneInfo.AdjustmentRule.CreateAdjustmentRule(new DateTime(2000, 1, 1), new DateTime(2099, 12, 31), TimeSpan.FromHours(1),
+                TimeZoneInfo.TransitionTime.CreateFloatingDateRule(new DateTime(1, 1, 1, 2, 0, 0), 3, 5, DayOfWeek.Sunday),
+                TimeZoneInfo.TransitionTime.CreateFloatingDateRule(new DateTime(1, 1, 1, 3, 0, 0), 10, 5, DayOfWeek.Sunday)) });
+
+        [Fact]
+        public void DaylightSavingAdjuster_MovesTheSpringTransitionTime()
+        {
+            Assert.Equal(T(3, 31, 3), DayLightSavingAdjuster.AdjustDaylightSavingTimeStart(T(3, 31, 2), Cet));
+            Assert.Equal(T(3, 31, 2, 30), DayLightSavingAdjuster.AdjustDaylightSavingTimeStart(T(3, 31, 2, 30), Cet));
+            Assert.Equal(T(3, 24, 2), DayLightSavingAdjuster.AdjustDaylightSavingTimeStart(T(3, 24, 2), Cet));
+        }
+    }
+}
