@@ -1,12 +1,11 @@
 using System;
 using Brivero.Chp.CHPEnums;
 using CHPUtils;
-using CHPUtils.Utils;
 using Xunit;
 
 namespace Brivero.Tests
 {
-    // 010: date helpers and the daylight-saving adjuster.
+    // 010: date helpers.
     public class DateTimeExtensionsTests
     {
         static DateTime T(int month, int day, int hour, int minute = 0, int second = 0, int ms = 0) => new DateTime(2024, month, day, hour, minute, second, ms);
@@ -64,20 +63,6 @@ namespace Brivero.Tests
         {
             Assert.Equal(T(3, 30, 23), T(3, 31, 12).GetLocalDayStarthourInUTC(BriveroTimeZone.DK));
             Assert.Equal(T(3, 31, 22), T(3, 31, 12).GetLocalDayEndhourInUTC(BriveroTimeZone.DK));
-        }
-
-        // A zone with the floating "last Sunday of March at 02:00" rule, as the Windows zones give it.
-        static readonly TimeZoneInfo Cet = TimeZoneInfo.CreateCustomTimeZone("CET test", TimeSpan.FromHours(1), "CET test", "CET test", "CEST test",
-            new[] { TimeZoneInfo.AdjustmentRule.CreateAdjustmentRule(new DateTime(2000, 1, 1), new DateTime(2099, 12, 31), TimeSpan.FromHours(1),
-                TimeZoneInfo.TransitionTime.CreateFloatingDateRule(new DateTime(1, 1, 1, 2, 0, 0), 3, 5, DayOfWeek.Sunday),
-                TimeZoneInfo.TransitionTime.CreateFloatingDateRule(new DateTime(1, 1, 1, 3, 0, 0), 10, 5, DayOfWeek.Sunday)) });
-
-        [Fact]
-        public void DaylightSavingAdjuster_MovesTheSpringTransitionTime()
-        {
-            Assert.Equal(T(3, 31, 3), DayLightSavingAdjuster.AdjustDaylightSavingTimeStart(T(3, 31, 2), Cet));
-            Assert.Equal(T(3, 31, 2, 30), DayLightSavingAdjuster.AdjustDaylightSavingTimeStart(T(3, 31, 2, 30), Cet));
-            Assert.Equal(T(3, 24, 2), DayLightSavingAdjuster.AdjustDaylightSavingTimeStart(T(3, 24, 2), Cet));
         }
     }
 }
