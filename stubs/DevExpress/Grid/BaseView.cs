@@ -318,7 +318,7 @@ namespace DevExpress.XtraGrid.Views.Base
             else if (list.Count > 0) pd = FindProperty(list[0], column.FieldName);
             else
             {
-                var t = GridControl == null ? null : GridControl.ElementType(DataSource);
+                var t = GridControl.ElementType(DataSource);
                 if (t != null) pd = TypeDescriptor.GetProperties(t).Find(column.FieldName ?? "", true);
             }
             return pd == null ? typeof(object) : pd.PropertyType;
