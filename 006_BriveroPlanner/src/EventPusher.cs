@@ -4,7 +4,6 @@ using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.PowerPlantCtrl;
 using Brivero.Planner.PBASServer;
-using Brivero.Chp.Util;
 using System.ComponentModel;
 using System.Reflection;
 
@@ -68,9 +67,8 @@ namespace Brivero.Planner
             UpdateTankWorker.DoWork += (o, e) =>
             {
                 // Runs CalculateHeat and/or UpdateTankData
-                plant.Controller.DayPlan.UpdateTankDataEstimate(reallLoadData: false, runHeat: true, 
-                    updateTankData: true, updateForecasts: true,
-                    updateEffectPlanning: updateEffectPlan, reload: !localChanges);
+                plant.Controller.DayPlan.UpdateTankDataEstimate(false, true,
+                    updateEffectplan: updateEffectPlan);
             };
 
             // Raised back on the thread that called RunWorkerAsync when that thread has a

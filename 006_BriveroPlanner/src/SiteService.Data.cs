@@ -10,7 +10,6 @@ using CHPUtils;
 using DevExpress.XtraEditors;
 using Brivero.Chp;
 using Brivero.Chp.CHPEnums;
-using Brivero.Chp.BriveroBid;
 using Brivero.Planner.CustomExceptions;
 using Brivero.Planner.DAL;
 using Brivero.Planner.DAL.API;
@@ -32,6 +31,7 @@ using Brivero.Planner.HelperClasses;
 using Brivero.Planner.PBASServer;
 using Brivero.Planner.Properties;
 using PBASTypes;
+using Currency = Brivero.Chp.CHPEnums.Currency;
 
 namespace Brivero.Planner
 {
@@ -772,8 +772,8 @@ namespace Brivero.Planner
             }
             else
             {
-                DayPlan.UpdateTankDataEstimate(includeForecasts: false, updateSpotPrice: true, updateTankData: true,
-                                               updateUnitData: true, updateOutsideTemp: includeEffectplan);
+                DayPlan.UpdateTankDataEstimate(false, true,
+                                               updateEffectplan: includeEffectplan);
             }
             }
             catch(Exception e)
@@ -1027,7 +1027,7 @@ namespace Brivero.Planner
                     }
                     if (plan.GeoId == GeoId.None)
                     {
-                        plan.GeoId = plan.PowerUnit.Site.GeoId;
+                        plan.GeoId = DataAndControllers.Mappings.GeoIdMapping.Map(plan.PowerUnit.Site.GeoId);
                     }
                     // DKK is treated as unset and replaced by the site currency.
                     if (plan.Currency == Currency.DKK)

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Brivero.Planner.DataAndControllers.Model.BalanceMonitor;
 using Brivero.Planner.PBASServer;
-using PbasServerDao = Brivero.Planner.DAL.OrtecDao.PbasServerDao;
+using PbasServerDao = Brivero.Planner.DAL.PbasServerDao;
 
 namespace Brivero.Planner.DAL
 {

@@ -11,6 +11,7 @@ using Brimetra.MasterDataApi.DTOs;
 using PBASTypes;
 using System;
 using System.Collections.Generic;
+using Currency = Brivero.Chp.CHPEnums.Currency;
 
 namespace Brivero.Planner.DAL
 {
@@ -159,7 +160,7 @@ namespace Brivero.Planner.DAL
         /// Same reason as above: the qualified name picks the DataModel ExchangeRate over the
         /// PBASServer one.
         /// </summary>
-        public Model.DataModel.ExchangeRate[] GetExchangeRates(DateTime fromDate, DateTime toDate, Currency[] currencies)
+        public DataAndControllers.Model.DataModel.ExchangeRate[] GetExchangeRates(DateTime fromDate, DateTime toDate, Currency[] currencies)
         {
             return _pbasServerDao.GetExchangeRates(fromDate, toDate, currencies);
         }
@@ -415,7 +416,7 @@ namespace Brivero.Planner.DAL
             return _pbasServerDao.SaveUnitData(unitData, user);
         }
 
-        public string SendEmail(Mail mail, string sender)
+        public string SendEmail(PBASServer.Mail mail, string sender)
         {
             return _pbasServerDao.SendEmail(mail, sender);
         }

@@ -8,6 +8,7 @@ using Brivero.Planner.DataAndControllers.Model.GasNomination;
 using Brivero.Planner.DataAndControllers.Model.OnlineData;
 using Brivero.Planner.PBASServer;
 using PBASTypes;
+using Currency = Brivero.Chp.CHPEnums.Currency;
 
 namespace Brivero.Planner.DAL
 {

@@ -10,7 +10,6 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Security;
 using Brivero.Planner.CustomExceptions;
-using Brivero.Planner.DAL.ModelsForPlannerOnly;
 using Brivero.Planner.DataAndControllers.Mappings;
 using Brivero.Planner.DataAndControllers.Model.DataModel;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
@@ -24,12 +23,14 @@ using Brivero.Chp.CHPEnums;
 using CHPUtils;
 using Brivero.Planner.DataAndControllers.Services;
 using Brivero.Planner.PbasServerMasterData;
-using CHPEnums;
 using Newtonsoft.Json.Linq;
 using System.Threading.Tasks;
 using System.Net;
 using PBASTypes;
 using Currency = Brivero.Chp.CHPEnums.Currency;
+using T_PowerPlantMasterData = Brivero.Planner.PBASServer.T_PowerPlantMasterData;
+using T_PowerUnitMasterData = Brivero.Planner.PBASServer.T_PowerUnitMasterData;
+using V_PBAS_BIDPATTERN = Brivero.Planner.PBASServer.V_PBAS_BIDPATTERN;
 
 #endregion
 
@@ -946,7 +947,7 @@ namespace Brivero.Planner.DAL
         /// <returns>
         /// String returned from Pbasserver indicating success/failure of sending mail.
         /// </returns>
-        public string SendEmail(Mail mail, string sender)
+        public string SendEmail(PBASServer.Mail mail, string sender)
         {
             try
             {
@@ -1509,7 +1510,7 @@ namespace Brivero.Planner.DAL
             // This makes one server call per PlantType value. A failure for one value is logged
             // and skipped, so the result can hold mappings for only some plant types. Mappings
             // from different types are added in enum order.
-            Array plantids = Enum.GetValues(typeof(PlantType));
+            Array plantids = Enum.GetValues(typeof(DataAndControllers.Model.Sites.Enums.PlantType));
             List<T_ALVAVEL_PlantMapping> erpMappings = new List<T_ALVAVEL_PlantMapping>();
             foreach (object val in plantids)
             {

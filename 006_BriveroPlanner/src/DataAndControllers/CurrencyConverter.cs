@@ -5,9 +5,7 @@ using DevExpress.XtraPrinting.Native;
 using Brivero.Chp.CHPEnums;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.DataModel;
-using Brivero.Planner.DataAndControllers.ViewModel.Planner.MarketPlanning;
 using Brivero.Planner.DAL;
-using Brivero.Planner.DataAndControllers.Model.Chp;
 
 namespace Brivero.Planner.DataAndControllers
 {
@@ -44,20 +42,20 @@ namespace Brivero.Planner.DataAndControllers
         /// rate(target). Example: 100 with an initial rate of 7.45 and a target rate of 1.10 gives
         /// 745 DKK, then about 677.27.
         /// </summary>
-        public decimal Convert(decimal initialValue, Currency initialCurrency, Currency targetCurrency, DateTime day)
+        public decimal Convert(decimal initialValue, Currency fromCurrency, Currency toCurrency, DateTime atUTCDateTimeForExchangeRate)
         {
-            if (initialCurrency == targetCurrency)
+            if (fromCurrency == toCurrency)
             {
                 return initialValue;
             }
 
-            UpdateCacheForCurrencyIfNeeded(new[] { initialCurrency, targetCurrency}, day.Date);
+            UpdateCacheForCurrencyIfNeeded(new[] { fromCurrency, toCurrency}, atUTCDateTimeForExchangeRate.Date);
 
-            // First convert from initialCurrency to DKK
-            var dkk = ConvertToDkk(initialValue, initialCurrency, day.Date);
+            // First convert from fromCurrency to DKK
+            var dkk = ConvertToDkk(initialValue, fromCurrency, atUTCDateTimeForExchangeRate.Date);
 
-            // Secondly convert from DKK to targetCurrency
-            var result = ConvertFromDkk(dkk, targetCurrency, day.Date);
+            // Secondly convert from DKK to toCurrency
+            var result = ConvertFromDkk(dkk, toCurrency, atUTCDateTimeForExchangeRate.Date);
 
             return result;
         }
@@ -90,7 +88,7 @@ namespace Brivero.Planner.DataAndControllers
                         ? Currency.DKK
                         : (geoId == GeoId.FI || geoId == GeoId.NO || geoId == GeoId.SE)
                         ? Currency.SEK
-                        : Currency.Euro;
+                        : Currency.EUR;
                 // Return DKK
                 case MarketType.ManuelReserveAvailable:
                 case MarketType.ManuelReserve:
@@ -112,7 +110,7 @@ namespace Brivero.Planner.DataAndControllers
                     return Currency.DKK;
 
                 default:
-                    return Currency.Euro;
+                    return Currency.EUR;
             }
         }
 
@@ -136,7 +134,7 @@ namespace Brivero.Planner.DataAndControllers
             }
 
             // Nothing is missing, so no server call is made.
-            if (missingCurrencies.IsEmpty())
+            if (!missingCurrencies.Any())
             {
                 return;
             }

@@ -17,7 +17,7 @@ namespace Brivero.Planner.DataAndControllers
         {
             if (PowerplantsWithEuroCurrency.Contains(powerplantId))
             {
-                return Currency.Euro;
+                return Currency.EUR;
             }
             return Currency.DKK;
         }
@@ -26,7 +26,7 @@ namespace Brivero.Planner.DataAndControllers
         {
             if (GeoIdsWithEuroCurrency.Contains(geoId))
             {
-                return Currency.Euro;
+                return Currency.EUR;
             }
             return Currency.DKK;
         }

@@ -2,7 +2,7 @@ using MoreLinq;
 using Brivero.Auth.ClientUtils;
 using Brivero.BidApi.Dto;
 using Brivero.Chp.CHPEnums;
-using Brivero.Chp.CHPUtils;
+using CHPUtils;
 using Brivero.LogApi.Dtos;
 using Brivero.Pbas.CommonApi.Dto;
 using Brivero.Planner.ClientApis.Business.Enums;
@@ -14,6 +14,7 @@ using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.DataModel.Enums;
 using Brivero.Planner.DataAndControllers.Services.MasterdataServices;
 using Brivero.Planner.PBASServer;
+using BidType = Brivero.Chp.CHPEnums.BidType;
 using Brivero.Planner.Properties;
 using ZendeRen;
 using System;
@@ -388,7 +389,7 @@ namespace Brivero.Planner.DataAndControllers
                         apiDao.Log(message, Instance.User.LoginID, LogLevel.Debug, version.ToString());
                         break;
                     case LogMessageTypes.Fatal:
-                        apiDao.Log(message, Instance.User.LoginID, LogLevel.Critical, version.ToString());
+                        apiDao.Log(message, Instance.User.LoginID, LogLevel.Fatal, version.ToString());
                         break;
                     case LogMessageTypes.Info:
                         apiDao.Log(message, Instance.User.LoginID, LogLevel.Information, version.ToString());

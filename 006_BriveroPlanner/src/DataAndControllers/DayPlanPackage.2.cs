@@ -138,9 +138,8 @@ namespace Brivero.Planner.DataAndControllers
 
             foreach (Block hour in tempBlocks)
             {
-                // The existence check is turned off and each block is sent to the back end. Only
-                // breakdown blocks are passed false for the third argument.
-                AddBlock(hour, DateTime.MinValue, hour.MarketType != MarketType.Breakdown, existCheck: false, sendToBE: true);
+                // Only breakdown blocks are passed false for the third argument (no merging).
+                AddBlock(hour, DateTime.MinValue, hour.MarketType != MarketType.Breakdown);
             }
         }
 
@@ -345,9 +344,9 @@ namespace Brivero.Planner.DataAndControllers
                         // For example, 10 MW electric at total 0.9 and power 0.4 gives 10 × 0.5 /
                         // 0.4 = 12.5 MW thermal. A power efficiency of zero makes this divide by
                         // zero.
-                        double heatEquation = (unit.UnitData.TotalEfficiencyFactor - unit.UnitData.PowerEfficiencyFactor);
+                        double heatEquation = (double)(unit.UnitData.TotalEfficiencyFactor - unit.UnitData.PowerEfficiencyFactor);
 
-                        heatInMWthermal.MW = effect.MW * heatEquation / unit.UnitData.PowerEfficiencyFactor;
+                        heatInMWthermal.MW = effect.MW * heatEquation / (double)unit.UnitData.PowerEfficiencyFactor;
 
                         heatEffects.Add(heatInMWthermal);
                     }

@@ -8,11 +8,24 @@ using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.PlanPackage;
 using Brivero.Planner.PBASServer;
 using Brivero.Chp.CHPEnums;
+using Brivero.Planner.Extensions;
 
 namespace Brivero.Planner.DataAndControllers
 {
     public partial class DayPlanPackage
     {
+        /// <summary>
+        /// Marks the unit's blocks on the given local day dirty, so that its five-minute effect
+        /// plan is calculated and saved again.
+        /// </summary>
+        public void MarkDirtyT5HourPlan(DateTime dayLocal, int powerUnitId)
+        {
+            foreach (var plan in Plans.Where(p => p.PowerUnitId == powerUnitId && !p.Deleted && p.DateLocal == dayLocal.Date))
+            {
+                plan.Dirty = true;
+            }
+        }
+
         /// <summary>
         /// Konverter potentiel T5 Spot til en T6 Spotplan
         /// </summary>
@@ -34,7 +47,7 @@ namespace Brivero.Planner.DataAndControllers
                 });
         
                 hourPlan.UnitEffects.ToList().ForEach(p => {
-                    Site.Controller.DayPlan.MarkDirtyT5HourPlan(block.Date, p.Key);
+                    Site.Controller.DayPlan.MarkDirtyT5HourPlan(block.DateLocal, p.Key);
                 });
         
                 Site.Controller.DayPlan.DeleteBlock(block, true);                
@@ -57,7 +70,7 @@ namespace Brivero.Planner.DataAndControllers
                 });
                 
                 hourPlan.UnitEffects.ToList().ForEach(p => {
-                    Site.Controller.DayPlan.MarkDirtyT5HourPlan(block.Date, p.Key);
+                    Site.Controller.DayPlan.MarkDirtyT5HourPlan(block.DateLocal, p.Key);
                 });
                 
                 Site.Controller.DayPlan.DeleteBlock(block, true);

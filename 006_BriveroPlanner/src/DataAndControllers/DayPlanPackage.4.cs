@@ -6,7 +6,6 @@ using Brivero.Planner.DAL;
 using Brivero.Planner.DataAndControllers.Model;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
-using Brimetra.MasterDataApi.Resources;
 
 namespace Brivero.Planner.DataAndControllers
 {

@@ -11,19 +11,14 @@ using Brivero.Planner.DataAndControllers.Model;
 using Brivero.Planner.CustomExceptions;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.OnlineData;
-using BidApi.Dto;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Brivero.Planner.DataAndControllers.BidRulesLogic;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Forecast;
-using Brivero.Planner.DataAndControllers.Model.ApiModel.ExternalForcast;
 using Brivero.BidApi;
 using Brimetra.MasterDataApi.DTOs;
 using MoreLinq;
 using HeatPlanningApi.DTOs;
-using Brivero.Pbas.CommonApi.Rest.Client.Api;
 using Brivero.Pbas.CommonApi.Dto;
-using Brivero.Pbas.CommonApi.Dto.General;
 using Brivero.Planner.PBASServer;
 
 namespace Brivero.Planner.DataAndControllers

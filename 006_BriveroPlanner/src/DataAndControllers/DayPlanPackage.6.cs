@@ -13,7 +13,7 @@ namespace Brivero.Planner.DataAndControllers
 {
     public partial class DayPlanPackage
     {
-        public double TankValueAtTime(DateTime pTimeUTC, bool pIncludeProduction, bool pIncludeUnacceptedBlocks = false)
+        public double TankValueAtTime(DateTime pTimeUTC, bool pIncludeProduction = true, bool pIncludeUnacceptedBlocks = false)
         {
             // Only an exact timestamp match is used; a time between estimate points gives 0, as
             // does no estimate.
@@ -44,7 +44,7 @@ namespace Brivero.Planner.DataAndControllers
             }
             return 0;
         }
-        public bool TankCanCopeWith(DateTime pWhenToAcceptHeatUTC, DateTime pWhenToDontCareUTC, double pHeatToAdd, int pDuration)
+        public bool TankCanCopeWith(DateTime pWhenToAcceptHeatUTC, DateTime pWhenToDontCareUTC, double pHeatToAdd, int pDuration = 1)
         {
             // Without automatic heat usage the tank is never treated as a constraint.
             if (!AutoHeatUsage)
@@ -240,7 +240,7 @@ namespace Brivero.Planner.DataAndControllers
             var lista = new List<PowerunitStartHelper>();
             // Electric boilers are excluded here and again in the plan filter, so they never add
             // start cost.
-            foreach (var pu in pPlant.Units.Where(x => x.ProducesElectricity && x.UnitType.id != (int)EUnitTypes_BK.ElectricBoiler))
+            foreach (var pu in pPlant.Units.Where(x => x.ProducesElectricity && x.UnitType.id != (int)PBASTypes.PowerUnitTypes.ElMK))
             {
                 var plansForDayAndPu = pPlant.Controller.DayPlan.Plans.ToList()
                     .Where(p => (p.MarketType == MarketType.Block 
@@ -248,7 +248,7 @@ namespace Brivero.Planner.DataAndControllers
                     || p.MarketType == MarketType.Spot
                     || p.MarketType == MarketType.Spot15M)
                     && ((p.Status == Status.Accepted || (p.Status == Status.NotSet && !isForSure)) && p.FromUtc >= pFromUTC && p.ToUtc <= pToUTC 
-                    && p.PowerUnitId == pu.PowerunitID && p.PowerUnit.UnitType.id != (int)EUnitTypes_BK.ElectricBoiler)).ToList();
+                    && p.PowerUnitId == pu.PowerunitID && p.PowerUnit.UnitType.id != (int)PBASTypes.PowerUnitTypes.ElMK)).ToList();
                 foreach (var plan in plansForDayAndPu)
                 {
                     // A plan is a start only if no non-rejected market plan for the same unit ends
@@ -256,7 +256,7 @@ namespace Brivero.Planner.DataAndControllers
                     // this package's Plans, while the candidates come from the plant controller's
                     // day plan.
                     var compareTo = Plans.Where(p => (p.MarketType == MarketType.Block || p.MarketType == MarketType.BlockDAH15MResolution || p.MarketType == MarketType.Spot || p.MarketType == MarketType.Spot15M)
-                    && (p.Status != Status.Rejected && p.ToUtc == plan.FromUtc && p.PowerUnitId == pu.PowerunitID && p.PowerUnit.UnitType.id != (int)EUnitTypes_BK.ElectricBoiler)).Select(p => p.Id);
+                    && (p.Status != Status.Rejected && p.ToUtc == plan.FromUtc && p.PowerUnitId == pu.PowerunitID && p.PowerUnit.UnitType.id != (int)PBASTypes.PowerUnitTypes.ElMK)).Select(p => p.Id);
                     var lastPlan = compareTo.Any();
                     if (!lastPlan)//If it has started on previous day. No cost for PU
                     {

@@ -14,12 +14,6 @@ using Brivero.Planner.DataAndControllers.Model.PowerPlantCtrl;
 using Brivero.Planner.DataAndControllers.Model.PowerUnit;
 using Brivero.Planner.HelperClasses;
 using Brivero.Planner.PBASServer;
-using Brivero.Planner.PowerUnitCtrl;
-using Brivero.Planner.SiteCtrl;
-using Brivero.Planner.TrafficLight;
-using Brivero.Planner.NEASCHP;
-using Brivero.Planner.DataAndControllers.Model.Master;
-using Brivero.Planner.PBASServer.Model;
 
 namespace Brivero.Planner.DataAndControllers
 {

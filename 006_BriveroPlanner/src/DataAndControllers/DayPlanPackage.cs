@@ -5,8 +5,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using Brivero.Chp.CHPEnums;
-using Brivero.Chp.CHPUtils;
-using Brivero.Planner.DataAndControllers.Managers;
+using CHPUtils;
 using Brivero.Planner.DataAndControllers.Mappings;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Forecast;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
@@ -17,16 +16,9 @@ using Brivero.Planner.DataAndControllers.Model.PlanPackage;
 using Brivero.Planner.DataAndControllers.Model.PowerPlantCtrl;
 using Brivero.Planner.Extensions;
 using Brivero.Planner.PBASServer;
-using Brivero.Planner.Working.EffectPlanning;
-using Brivero.Planner.Working.EffectPlanning.Plan3;
 using System.Reflection;
 using Brivero.Planner.HelperClasses;
-using Brivero.Planner.HelperClasses.OnlineData;
 using Brivero.BidApi.Dto;
-using Brivero.PlanApi.DTO.Response.Query;
-using Brivero.Planner.PlanApi.DTO.Response.QUery;
-using Brivero.Planner.DataAndControllers.Model.ApiModel.PowerUnitControl;
-using Brivero.Planner.HelperClasses.Bids.Blocks;
 using MoreLinq;
 
 #endregion using statements
@@ -410,7 +402,7 @@ namespace Brivero.Planner.DataAndControllers
             return lastId;
         }
 
-        public void AddBlock(Block block, DateTime lastRunUtc, bool allowMerge = true, bool triggerEvent = true, bool splitBlockBids = true, bool useDefaultBlockBidPrice = true)
+        public void AddBlock(Block block, DateTime lastRunUtc = default(DateTime), bool allowMerge = true, bool triggerEvent = true, bool splitBlockBids = true, bool useDefaultBlockBidPrice = true)
         {
             var newBlocks = new List<Block>();
 

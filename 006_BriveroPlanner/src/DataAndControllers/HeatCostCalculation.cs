@@ -1,5 +1,5 @@
 using System;
-using Brivero.Chp.CHPUtils;
+using CHPUtils;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.Price.Enums;
@@ -142,7 +142,7 @@ namespace Brivero.Planner.DataAndControllers
             {
                 gasPrice = 99;
             }
-            else if (gasInfo.GasPriceSource == Brimetra.MasterDataApi.DTOs.GasPriceSource.FixedPrice)
+            else if (gasInfo.GasPriceSource == Brivero.Pbas.MasterDataApi.DTOs.GasPriceSource.Custom)
             {
                 gasPrice = gasInfo.GasCost;
             }
@@ -165,20 +165,20 @@ namespace Brivero.Planner.DataAndControllers
         /// Maps the price source to the market key used by the gas price lookup. Any other source
         /// returns false with an empty string.
         /// </summary>
-        private bool TryParseGasPriceSource(Brimetra.MasterDataApi.DTOs.GasPriceSource source, out string s)
+        private bool TryParseGasPriceSource(Brivero.Pbas.MasterDataApi.DTOs.GasPriceSource source, out string s)
         {
             switch (source)
             {
-                case Brimetra.MasterDataApi.DTOs.GasPriceSource.NPGas:
+                case Brivero.Pbas.MasterDataApi.DTOs.GasPriceSource.GPNSpot:
                     s = "NPG";
                     return true;
-                case Brimetra.MasterDataApi.DTOs.GasPriceSource.NCGas:
+                case Brivero.Pbas.MasterDataApi.DTOs.GasPriceSource.EEX_NCGSpot:
                     s = "NCG";
                     return true;
-                case Brimetra.MasterDataApi.DTOs.GasPriceSource.TTF:
+                case Brivero.Pbas.MasterDataApi.DTOs.GasPriceSource.TTFSpot:
                     s = "TTF";
                     return true;
-                case Brimetra.MasterDataApi.DTOs.GasPriceSource.GXF:
+                case Brivero.Pbas.MasterDataApi.DTOs.GasPriceSource.Dong:
                     s = "DONG";
                     return true;
                 default:

@@ -14,6 +14,7 @@ using Brivero.Planner.DataAndControllers.Model.DataModel.Enums;
 using Brivero.Planner.DataAndControllers.Model.OnlineData;
 using Brivero.Planner.DataAndControllers.Model.PowerPlantCtrl;
 using Brivero.Planner.PBASServer;
+using PBASTypes;
 using Brivero.Planner.DataAndControllers.Services.OnlineData;
 using Brivero.Planner.Extensions;
 

@@ -223,7 +223,7 @@ namespace Brivero.Planner.DataAndControllers
       DateTime fromUtc,
       List<Block> plans,
       Site plant,
-      bool isForSure)
+      bool isForSure = false)
     {
       try
       {
@@ -275,7 +275,7 @@ namespace Brivero.Planner.DataAndControllers
       DateTime toUtc,
       List<Block> plans,
       Site plant,
-      bool isForSure)
+      bool isForSure = false)
     {
       double earnings = 0.0;
       for (DateTime fromUtc1 = fromUtc; fromUtc1 < toUtc; fromUtc1 = fromUtc1.AddHours(1.0))

@@ -131,7 +131,7 @@ namespace Brivero.Planner.DAL.API
             // is not caught here.
             var httpResponse = (HttpWebResponse)httpClient.GetResponse();
 
-            var streamReader = new StreamReader(httpResponse.GetResponseStream());
+            using var streamReader = new StreamReader(httpResponse.GetResponseStream());
             var responseString = streamReader.ReadToEnd();
 
             // TypeNameHandling.None prevents the response from choosing which .NET types get
@@ -172,7 +172,7 @@ namespace Brivero.Planner.DAL.API
 
             var httpResponse = (HttpWebResponse)httpClient.GetResponse();
 
-            var streamReader = new StreamReader(httpResponse.GetResponseStream());
+            using var streamReader = new StreamReader(httpResponse.GetResponseStream());
             var responseString = streamReader.ReadToEnd();
 
             var json = new JsonSerializerSettings
@@ -217,7 +217,7 @@ namespace Brivero.Planner.DAL.API
             httpClient.Headers.Add("Authorization", $"bearer {_authClient.AccessToken}");
 
             var httpResponse = (HttpWebResponse)httpClient.GetResponse();
-            var streamReader = new StreamReader(httpResponse.GetResponseStream());
+            using var streamReader = new StreamReader(httpResponse.GetResponseStream());
             var responseString = streamReader.ReadToEnd();
 
             var json = new JsonSerializerSettings

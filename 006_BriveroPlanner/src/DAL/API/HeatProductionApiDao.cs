@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using Brivero.Chp.CHPUtils;
+using CHPUtils;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 
 using ServiceStack;

@@ -6,6 +6,7 @@ using CRMApi.Dto.V3;
 using MoreLinq;
 using Brivero.Chp.CHPEnums;
 using Brimetra.MasterDataApi.DTOs.V1;
+using Brimetra.MasterDataApi.DTOs.V2;
 using ServiceStack;
 using ServiceStack.Text;
 using Ext = MoreLinq.MoreEnumerable;

@@ -1,7 +1,6 @@
 using System;
-using ExternalForecastApi.Dto.V2;
 using MoreLinq;
-using Brivero.Chp.CHPUtils;
+using CHPUtils;
 using ServiceStack;
 using Serilog;
 using Ext = MoreLinq.MoreEnumerable;
@@ -38,8 +37,8 @@ namespace Brivero.Planner.DAL.API
             // any other area is rejected.
             switch (balanceArea)
             {
-            case PBASTypes.GeoID.DKWest:
-            case PBASTypes.GeoID.DKEast:
+            case PBASTypes.GeoID.DK1:
+            case PBASTypes.GeoID.DK2:
                 reportUrl = "dkReport";
                 break;
             case PBASTypes.GeoID.GBGBAreaSET:

@@ -18,12 +18,14 @@ namespace Brivero.Planner.DataAndControllers.Mappings
   using PBASTypes;
 
   using Status = Brivero.Planner.DataAndControllers.Model.ApiModel.Planning.Status;
+  using BidType = Brivero.Chp.CHPEnums.BidType;
+  using Brivero.Planner.Extensions;
 
   /// <summary>
   /// Method for mapping from the ApiModel to the planner client model and vise versa. <br/>
   /// Contains multiple methods operating on a Block.
   /// </summary>
-  public class BidMapping
+  public static class BidMapping
   {
     /// <summary>
     /// Maps API model to the planner client model.
@@ -150,7 +152,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
                 Price = Convert.ToDouble(block.Price),
                 MarketDirection = marketDirection,
                 Id = block.Guid,
-                CreatedUtc = SmartDate.CreateLocal(DateTime.Now, TimeZoneDefines.Denmark).Utc0,
+                CreatedUtc = SmartDate.CreateLocal(DateTime.Now).Utc0,
                 CreatedBy = DataManager.Instance.User.LoginToShow,
                 Assets = new[] { newAssetId },
                 Currency = block.Currency,
@@ -431,7 +433,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
     /// Map the block to PlanBlock
     /// </summary>
     /// <param name="block">The block</param>
-    public static PlanBlock MapBlockToPlanBlock(Block block)
+    public static PlanBlock MapBlockToPlanBlock(this Block block)
     {
       // PlanBlock times are the UTC times shifted by a fixed one hour, e.g. 10:00 UTC becomes
       // 11:00; this offset stays one hour all year, even in summer time.
@@ -480,7 +482,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
     /// Creates a list of plan blocks from a list of blocks
     /// </summary>
     /// <param name="blocks">List of blocks to convert</param>
-    public static List<PlanBlock> MapBlocksToPlanBlocks(List<Block> blocks)
+    public static List<PlanBlock> MapBlocksToPlanBlocks(this List<Block> blocks)
     {
       var planBlockList = new List<PlanBlock>();
       foreach (var block in blocks)

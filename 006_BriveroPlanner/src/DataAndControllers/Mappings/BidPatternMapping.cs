@@ -35,7 +35,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
             bo.AddonType = (AddonTypeInternal)dto.AddonType-1;
             bo.Currency = dto.Currency;
             bo.Mw = dto.Mw;
-            bo.SubMarketType = dto.SubMarketType;
+            bo.SubMarketType = (BidPatternTypeInternal)dto.SubMarketType;
             // A null Values list makes Select throw, so the service must send an empty list rather
             // than null.
             bo.Values = MapBidPatternValuesV2(dto.Values);
@@ -49,10 +49,10 @@ namespace Brivero.Planner.DataAndControllers.Mappings
             dto.BidType = bo.MarketType.MapMarketTypeToBidType();
             dto.BidLevel = bo.BidLevel;
             // Inverse of the offset in the other Map: internal 0 goes out as 1.
-            dto.AddonType = (Brimetra.MasterDataApi.DTOs.AddonType)bo.AddonType+1;
+            dto.AddonType = (Brivero.Pbas.MasterDataApi.DTOs.AddonType)bo.AddonType+1;
             dto.Currency = bo.Currency;
             dto.Mw = bo.Mw;
-            dto.SubMarketType = bo.SubMarketType;
+            dto.SubMarketType = (Brivero.Pbas.MasterDataApi.DTOs.BidPatternType)bo.SubMarketType;
             dto.Values = MapBidPatternValuesV2(bo.Values);
             return dto;
         }

@@ -16,13 +16,13 @@ namespace Brivero.Planner.DataAndControllers.Mappings
                 case PBASTypes.Currency.DKK:
                     return Currency.Dkk;
                 case PBASTypes.Currency.EUR:
-                    return Currency.Eur;
+                    return Currency.EUR;
                 case PBASTypes.Currency.GBP:
-                    return Currency.Gbp;
+                    return Currency.GBP;
                 case PBASTypes.Currency.SEK:
-                    return Currency.Sek;
+                    return Currency.SEK;
                 default:
-                    return Currency.Eur;
+                    return Currency.EUR;
             }
         }
 
@@ -34,13 +34,13 @@ namespace Brivero.Planner.DataAndControllers.Mappings
         {
             switch (currency)
             {
-                case Currency.Eur:
+                case Currency.EUR:
                     return "EUR";
-                case Currency.Gbp:
+                case Currency.GBP:
                     return "GBP";
                 case Currency.Dkk:
                     return "DKK";
-                case Currency.Sek:
+                case Currency.SEK:
                     return "SEK";
                 default:
                     return "EUR";
@@ -62,11 +62,11 @@ namespace Brivero.Planner.DataAndControllers.Mappings
             {
                 case Currency.Dkk:
                     return PBASTypes.Currency.DKK;
-                case Currency.Eur:
+                case Currency.EUR:
                     return PBASTypes.Currency.EUR;
-                case Currency.Gbp:
+                case Currency.GBP:
                     return PBASTypes.Currency.GBP;
-                case Currency.Sek:
+                case Currency.SEK:
                     return PBASTypes.Currency.SEK;
                 default:
                     return PBASTypes.Currency.EUR;

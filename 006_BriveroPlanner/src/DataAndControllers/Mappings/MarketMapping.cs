@@ -6,10 +6,11 @@ using Brivero.Chp.CHPEnums;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brimetra.MasterDataApi.DTOs.V1;
 using Brivero.Planner.PBASServer;
+using BidType = Brivero.Chp.CHPEnums.BidType;
 
 namespace Brivero.Planner.DataAndControllers.Mappings
 {
-  public class MarketMapping
+  public static class MarketMapping
   {
     /// <summary>
     /// Markets whose bids are activations rather than capacity or energy offers. None of these
@@ -122,7 +123,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
     /// yields the 15-minute market type, not the one passed in. Activation types, Breakdown,
     /// HeatProduction, Comment, Tariff and AccuBalance have no case and give Undefined.
     /// </summary>
-    public static BidType MapMarketTypeToBidType(MarketType market)
+    public static BidType MapMarketTypeToBidType(this MarketType market)
     {
       switch (market)
       {
@@ -214,7 +215,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
     /// without a case, give MarketType.Unspecified. MapUnitV1Markets relies on this fallback, so an
     /// unlisted bid type becomes MarketId = (int)Unspecified rather than an error.
     /// </summary>
-    public static MarketType MapBidTypeToMarketType(BidType market)
+    public static MarketType MapBidTypeToMarketType(this BidType market)
     {
       switch (market)
       {

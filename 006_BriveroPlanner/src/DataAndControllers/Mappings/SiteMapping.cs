@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using UnitV1 = Brimetra.MasterDataApi.DTOs.V1.UnitV1;
+using SiteLightV1 = Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData.SiteLightV1;
 
 namespace Brivero.Planner.DataAndControllers.Mappings
 {
@@ -17,7 +18,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
     /// PbasServerMasterData.SiteLightV1) and the planner's Site, SiteData, GasInfo and Powerplant
     /// models, in both directions.
     /// </summary>
-    public class SiteMapping
+    public static class SiteMapping
     {
         public static Site Map(SiteV1 siteV1)
         {
@@ -205,7 +206,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
             }
         }
 
-        public static List<SiteLightV1> MapSiteLightV1(List<Brivero.Planner.PbasServerMasterData.SiteLightV1> list)
+        public static List<SiteLightV1> MapSiteLightV1(this List<Brivero.Planner.PbasServerMasterData.SiteLightV1> list)
         {
             return list.Select(Map).ToList();
         }
@@ -233,7 +234,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
         /// Returns null for a null site. Both unit lists are mapped with the new plant as their
         /// parent.
         /// </summary>
-        public static Powerplant MapSiteToPowerplant(Site site)
+        public static Powerplant MapSiteToPowerplant(this Site site)
         {
             if (site == null)
                 return null;
@@ -261,7 +262,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
             return plant;
         }
 
-        public static Site MapPowerplantToSite(Powerplant powerplant)
+        public static Site MapPowerplantToSite(this Powerplant powerplant)
         {
             if (powerplant == null)
                 return null;

@@ -17,11 +17,11 @@ namespace Brivero.Planner.DataAndControllers.Mappings
                 case Model.ApiModel.Planning.Status.Created:
                     return Status.Created;
                 case Model.ApiModel.Planning.Status.Accepted:
-                    return Status.Confirmed;
+                    return Status.Accepted;
                 case Model.ApiModel.Planning.Status.Rejected:
                     return Status.Rejected;
                 case Model.ApiModel.Planning.Status.Dependant:
-                    return Status.Dependent;
+                    return Status.Dependant;
                 default:
                     throw new NotSupportedException("The status: " + status + " is not recognized");
             }
@@ -36,11 +36,11 @@ namespace Brivero.Planner.DataAndControllers.Mappings
             {
                 case Status.Created:
                     return Model.ApiModel.Planning.Status.Created;
-                case Status.Confirmed:
+                case Status.Accepted:
                     return Model.ApiModel.Planning.Status.Accepted;
                 case Status.Rejected:
                     return Model.ApiModel.Planning.Status.Rejected;
-                case Status.Dependent:
+                case Status.Dependant:
                     return Model.ApiModel.Planning.Status.Dependant;
                 default:
                     throw new NotSupportedException("The status: " + status + " is not recognized");

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using Brivero.Planner.DataAndControllers.HMI.Pages.HomePage;
 using Brivero.Chp.CHPEnums;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.PBASServer;

@@ -175,7 +175,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
             // InvalidCastException.
             if (unit.GetType() == typeof(Unit))
             {
-                tankCapasity = ((Unit)unit).MaxMw;
+                tankCapasity = (double)((Unit)unit).MaxMw;
             }
             else
             {

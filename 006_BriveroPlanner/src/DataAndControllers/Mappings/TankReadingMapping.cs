@@ -8,7 +8,6 @@ using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 
 namespace Brivero.Planner.DataAndControllers.Mappings
 {
-  using Brivero.Planner.DataAndControllers.HMI.Pages.HomePage;
   using Brivero.Planner.DataAndControllers.Model;
   using Brivero.Planner.DataAndControllers.Model.OnlineData;
   using Brivero.Planner.PBASServer;

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using Castle.Components.DictionaryAdapter;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.PBASServer;
 using Brimetra.MasterDataApi.DTOs.V1;
 using Market = Brivero.Planner.PBASServer.Market;
+using UnitDataV1 = Brimetra.MasterDataApi.DTOs.V1.UnitDataV1;
 
 namespace Brivero.Planner.DataAndControllers.Mappings
 {
@@ -30,7 +30,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
                 MaintinencePeriods = MaintenancePeriodMapping.Map(unitV1.MaintenancePeriods.ToList()),
                 MarketTypes = unitV1.Markets != null
                     ? MarketMapping.Map(unitV1.Markets.ToList())
-                    : new EditableList<CHPEnums.BidType>(),
+                    : new List<Brivero.Chp.CHPEnums.BidType>(),
                 IsActive = unitV1.IsActive,
                 RampDownTime = unitV1.RampDownTime,
                 RampUpTime = unitV1.RampUpTime,

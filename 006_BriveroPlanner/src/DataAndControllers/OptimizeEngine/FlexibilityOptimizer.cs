@@ -1,5 +1,5 @@
 using Brivero.Chp.CHPEnums;
-using Brivero.Chp.CHPUtils;
+using CHPUtils;
 using Brivero.Planner.DataAndControllers.Mappings;
 using Brivero.Planner.DataAndControllers.Model;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;

@@ -444,7 +444,7 @@ namespace Brivero.Planner.DataAndControllers.Services
         private IList<Block> ConvertCurrenciesOnBlockList(IList<Block> list, Currency guiCurrency)
         {
             // With no user currency chosen, prices are returned exactly as the API gave them.
-            if (guiCurrency == Currency.NONE)
+            if (guiCurrency == Currency.Unspecified)
             {
                 return list;
             }
@@ -473,7 +473,7 @@ namespace Brivero.Planner.DataAndControllers.Services
         {
             foreach (var block in list)
             {
-                if (block.Currency == Currency.NONE)
+                if (block.Currency == Currency.Unspecified)
                 {
                     block.Currency = this.GetCurrencyByGeoId(block.GeoId);
                 }

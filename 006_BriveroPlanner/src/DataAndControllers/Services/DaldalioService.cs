@@ -1,4 +1,5 @@
 using CRMApi.Dto.V3;
+using CRMApi.Dto.V3.Enums;
 using Brivero.Planner.DAL.API;
 using Serilog;
 using System.Linq;
@@ -30,15 +31,15 @@ namespace Brivero.Planner.DataAndControllers.Services
             {
                 if (market == "MRL")
                 {
-                    if (contract.Products.Any(p => p.ProductName == ProductName.FullMRL))
-                        if (contract.Products.All(p => p.ProductName != ProductName.MRL))
+                    if (contract.Products.Any(p => p.ProductName == EProductName.FullMRL))
+                        if (contract.Products.All(p => p.ProductName != EProductName.MRL))
                             return true;
                 }
                     
                 if (market == "SRL")
                 {
-                    if (contract.Products.Any(p => p.ProductName == ProductName.FullSRL))
-                        if (contract.Products.All(p => p.ProductName != ProductName.SRL))
+                    if (contract.Products.Any(p => p.ProductName == EProductName.FullSRL))
+                        if (contract.Products.All(p => p.ProductName != EProductName.SRL))
                             return true;
                 }
             }

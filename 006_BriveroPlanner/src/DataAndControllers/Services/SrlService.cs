@@ -3,16 +3,15 @@ using Brivero.BidApi.Dto.V1.Enums;
 using Brivero.Chp.BidUtils;
 using Brivero.Chp.CHPEnums;
 using Brivero.Planner.DataAndControllers.Mappings;
-using Brivero.Planner.DataAndControllers.Model.ApiModel.Assets;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
-using Brivero.Planner.DataAndControllers.ValueTypes;
-using Brivero.Planner.DataAndControllers.ValueTypes.Datasources;
 using Brivero.Planner.HelperClasses;
 using NodaTime;
+using NodaTime.Calendars;
 using PBASTypes;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Currency = Brivero.Chp.CHPEnums.Currency;
 
 namespace Brivero.Planner.DataAndControllers.Services
 {
@@ -230,7 +229,7 @@ namespace Brivero.Planner.DataAndControllers.Services
             var dtz = DateTimeZoneProviders.Tzdb.GetSystemDefault();
             // Uses the ISO week-year of the given date, which can differ from its calendar year
             // around New Year.
-            var startOfWeekLocal = LocalDate.FromWeekYearWeekAndDay(weekNum.Week.WeekYear, weekNum.Week.WeekOfWeekYear,
+            var startOfWeekLocal = LocalDate.FromWeekYearWeekAndDay(WeekYearRules.Iso.GetWeekYear(weekNum.Week.Date), WeekYearRules.Iso.GetWeekOfWeekYear(weekNum.Week.Date),
                 IsoDayOfWeek.Monday);
             var endOfWeekLocal = startOfWeekLocal.Plus(Period.FromWeeks(1));
 
@@ -279,7 +278,7 @@ namespace Brivero.Planner.DataAndControllers.Services
 
             public override string ToString()
             {
-                return Week.WeekOfWeekYear.ToString();
+                return WeekYearRules.Iso.GetWeekOfWeekYear(Week.Date).ToString();
             }
         }
 

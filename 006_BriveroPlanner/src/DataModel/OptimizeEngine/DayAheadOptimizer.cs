@@ -14,6 +14,7 @@ using Brivero.Planner.PBASServer;
 using PBASTypes;
 using Brivero.Chp.CHPEnums;
 using CHPUtils;
+using PlantType = Brivero.Planner.DataAndControllers.Model.ApiModel.Planning.PlantType;
 
 namespace Brivero.Planner.DataModel.OptimizeEngine
 {

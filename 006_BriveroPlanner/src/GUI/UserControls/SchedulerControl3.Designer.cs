@@ -8,7 +8,7 @@ using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Services.Scheduler;
-using Brivero.Planner.DragDropPlanner;
+using static Brivero.Planner.GUI.UserControls.DragDropPlanner;
 using Brivero.Planner.PBASServer;
 
 namespace Brivero.Planner.GUI.UserControls

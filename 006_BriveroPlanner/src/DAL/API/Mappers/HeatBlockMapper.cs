@@ -4,7 +4,6 @@ using System.Linq;
 using CHPUtils;
 using HeatPlanningApi.DTOs.V1;
 using Brivero.Chp.CHPEnums;
-using Brivero.Chp.CHPUtils;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using HeatBlockType = HeatPlanningApi.DTOs.V1.Enums.HeatBlockType;

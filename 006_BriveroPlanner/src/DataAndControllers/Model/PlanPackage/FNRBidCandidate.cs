@@ -4,6 +4,7 @@ using PBASTypes;
 using Brivero.Chp.CHPEnums;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
+using PlantType = Brivero.Planner.DataAndControllers.Model.ApiModel.Planning.PlantType;
 
 namespace Brivero.Planner.DataAndControllers.Model.PlanPackage
 {

@@ -58,12 +58,12 @@ namespace Brivero.Planner.DataAndControllers.Model.Price
 		/// With NOT_USED, or an area that holds no prices, this searches every area. An unknown
 		/// area does not give null. Returns null only when nothing is stored at all.
 		/// </summary>
-		public SpotPriceData GetLastUpdate(GeoID geoId = GeoID.NOT_USED)
+		public SpotPriceData GetLastUpdate(GeoID geoId = GeoID.NOT_SET)
 		{
 			SpotPriceData res = null;
 			// The snapshot lets the loop run while other threads add areas.
 			IEnumerable<ConcurrentDictionary<DateTime, SpotPriceData>> prices = this._prices.Values.ToList();
-			if (geoId != GeoID.NOT_USED && this._prices.ContainsKey((int)geoId))
+			if (geoId != GeoID.NOT_SET && this._prices.ContainsKey((int)geoId))
 			{
 				prices = new List<ConcurrentDictionary<DateTime, SpotPriceData>> { this._prices[(int)geoId] };
 			}
@@ -85,11 +85,11 @@ namespace Brivero.Planner.DataAndControllers.Model.Price
 		/// Within each area, the entry with the newest LastUpdateSettlement wins. Ties go to the
 		/// latest forecast hour. Then the newest across areas is kept.
 		/// </summary>
-		public SpotPriceData GetLastUpdateSettlement(GeoID geoId = GeoID.NOT_USED)
+		public SpotPriceData GetLastUpdateSettlement(GeoID geoId = GeoID.NOT_SET)
 		{
 			SpotPriceData res = null;
 			IEnumerable<ConcurrentDictionary<DateTime, SpotPriceData>> prices = this._prices.Values.ToList();
-			if (geoId != GeoID.NOT_USED && this._prices.ContainsKey((int)geoId))
+			if (geoId != GeoID.NOT_SET && this._prices.ContainsKey((int)geoId))
 			{
 				prices = new List<ConcurrentDictionary<DateTime, SpotPriceData>> { this._prices[(int)geoId] };
 			}
@@ -213,8 +213,8 @@ namespace Brivero.Planner.DataAndControllers.Model.Price
 					// The window is widened to whole units (floored start, ceiled end) and is
 					// half-open. Example: 10:20 to 12:10 covers hours from 10:00 up to, but not
 					// including, 13:00.
-					DateTime fromUtc = fromLocal.DKLocalToUTC().Floor();
-					DateTime toUtc = toLocal.DKLocalToUTC().Ceiling();
+					DateTime fromUtc = fromLocal.DKLocalToUTC().Floor(DateTimeResolution.Hour);
+					DateTime toUtc = toLocal.DKLocalToUTC().Ceiling(DateTimeResolution.Hour);
 					var spotPrices = _prices[(int)geoId].Values;
 					var spotPricesFiltered = spotPrices.Where(p => p.ForecastHour_UTC >= fromUtc && p.ForecastHour_UTC < toUtc).ToList();
 					// Average over nullable values skips nulls and yields null only if every value

@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using Brivero.Chp.CHPEnums;
 using Brivero.Chp.CHPEnums.Utils;
-using Brivero.Chp.CHPUtils;
+using CHPUtils;
 using Brivero.Planner.DAL;
 using Brivero.Planner.DataAndControllers.Mappings;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
@@ -235,7 +235,7 @@ namespace Brivero.Planner.DataAndControllers.Model.Price
         /// <summary>
         /// The result is in the display currency.
         /// </summary>
-        public double GetPriceToUse(Unit powerUnit)
+        public double GetPriceToUse(Unit powerUnit = null)
 	{
 		var currencyConverter = new CurrencyConverter(PbasServerDao.Instance);
 		var displayCurrency = DataManager.Instance.Currency;

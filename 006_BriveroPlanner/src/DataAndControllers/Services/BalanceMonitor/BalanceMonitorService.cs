@@ -1,14 +1,13 @@
 using DevExpress.XtraCharts;
 using Brivero.BidApi.Dto;
 using Brivero.Chp.CHPEnums;
-using Brivero.Chp.CHPUtils;
+using CHPUtils;
 using Brivero.Pbas.CommonApi.Dto;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.BalanceMonitor;
 using Brivero.Planner.DataAndControllers.Model.OnlineData;
 using Brivero.Planner.DAL;
-using Brivero.Planner.DataAndControllers.Services.ApiService;
 using Brivero.Planner.PBASServer;
 using System;
 using System.Collections.Generic;
@@ -167,7 +166,7 @@ namespace Brivero.Planner.DataAndControllers.Services.BalanceMonitor
         public List<PriceData> GetFinancialData(int powerplantId, DateTime fromUtc, DateTime toUtc, Currency currency)
         {
             decimal perMwh = 0.1m;
-            if (currency == Currency.Eur)
+            if (currency == Currency.EUR)
             {
                 var exRate = PbasServerDao.Instance.GetExchangeRateDKKToEUR(fromUtc);
 
@@ -242,7 +241,7 @@ namespace Brivero.Planner.DataAndControllers.Services.BalanceMonitor
             var intradayUp = siteTags.FirstOrDefault(t => t.Type == TagType.IntradayDown);
             var aktor = siteTags.FirstOrDefault(t => t.Type == TagType.AktorPlan);
 
-            var returnTags = siteTags.Where(t => t.Type != TagType.Undefined).ToList();
+            var returnTags = siteTags.Where(t => t.Type != TagType.Unknown).ToList();
 
             var forCalc = new List<Tag> { prodPlan, intradayDown, intradayUp };
             // Null inputs are skipped here. This is only safe because the spot plan is always

@@ -409,8 +409,8 @@ namespace Brivero.Planner.DataAndControllers.Services.BalanceMonitor
                 // Hour bounds come from the earliest and latest readings. When the latest reading
                 // is not on the hour, the ceiling adds one more bucket, and the loop includes it
                 // because the end is inclusive.
-                var start = data.Min(d => d.TimestampUtc).Floor(DateTimeResolution.Hourly);
-                var end = data.Max(d => d.TimestampUtc).Ceiling(DateTimeResolution.Hourly);
+                var start = data.Min(d => d.TimestampUtc).Floor(DateTimeResolution.Hour);
+                var end = data.Max(d => d.TimestampUtc).Ceiling(DateTimeResolution.Hour);
                 var onlineData = data.ToList();
 
                 for (var hourUtc = start; hourUtc <= end; hourUtc = hourUtc.AddHours(1d))

@@ -364,7 +364,7 @@ namespace Brivero.Planner.DataAndControllers.Services.BalanceMonitor
             var mapping = new Mapping();
 
             var tagNamesInEur = new List<String>();
-            if (currency == Currency.Eur)
+            if (currency == Currency.EUR)
                 tagNamesInEur = GetTagTypesInEur();
 
             // One rate, taken at the start of the range, is applied to the whole period. It is

@@ -7,7 +7,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Brivero.Chp.CHPEnums;
-using Brivero.Planner.DataAndControllers.Clients;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Forecast;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
@@ -15,9 +14,6 @@ using Brivero.Planner.DataAndControllers.Model.OnlineData;
 using Brivero.Planner.DataAndControllers.Model.PowerPlantCtrl;
 using Brivero.Planner.DataAndControllers.Model.PowerPlantCtrl.Enums;
 using Brivero.Planner.DataAndControllers.Model.Sites;
-using Brivero.Planner.DataAndControllers.Schedules;
-using Brivero.Planner.DataAndControllers.Utilities;
-using Brivero.Planner.DataAndControllers.ViewModels;
 using Brivero.Planner.DataModel.OptimizeEngine;
 using Brivero.Planner.Extensions;
 using Brivero.Planner.GUI.UserControls;
@@ -66,11 +62,11 @@ namespace Brivero.Planner.DataAndControllers.Services.GrpPlanning
                 // window follows DK local days across daylight-saving changes.
                 var fromUtc = localStartDateTime.LocalToUTC(BriveroTimeZone.DK);
                 var toUtc = dayToLocal.LocalToUTC(BriveroTimeZone.DK);
-                Utilities.DataManager.Instance.OnlineCache.SetOnlineDataCache(optimizer.PlanToOptimize.Site, fromUtc, toUtc);
+                DataManager.Instance.OnlineCache.SetOnlineDataCache(optimizer.PlanToOptimize.Site, fromUtc, toUtc);
                 // The indexer assumes SetOnlineDataCache left an entry for this plant's
                 // PowerplantId; if it did not, the lookup throws.
                 optimizer.PlanToOptimize.ForecastData =
-                    Utilities.DataManager.Instance.OnlineCache.ForecastData[optimizer.PlanToOptimize.Site.PowerplantId]
+                    DataManager.Instance.OnlineCache.ForecastData[optimizer.PlanToOptimize.Site.PowerplantId]
                         .ToList();
             }
 
@@ -98,7 +94,7 @@ namespace Brivero.Planner.DataAndControllers.Services.GrpPlanning
                 DayToOptimizeToLocal = dayToLocal,
                 DayOrders = GetDayOrders(plantTreeStructure.Plant, dayFromByRule, dayToLocal),
                 ExpectBoiler = plantTreeStructure.Plant.OptimizeSettingsNew.ExpectBoiler,
-                SpotPrices = Utilities.DataManager.Instance.PriceCache.SpotPrices.ForGeoID(plantTreeStructure.Plant.GeoIdInt),
+                SpotPrices = DataManager.Instance.PriceCache.SpotPrices.ForGeoID(plantTreeStructure.Plant.GeoIdInt),
                 SimpleElectricBoilerStrategy = false,
                 SplitBlockBids = plantTreeStructure.Plant.OptimizeSettingsNew.SplitBlockBids,
                 Strategy = OptimizationStratigyEnum.OfftakeAndFeasable
@@ -134,7 +130,7 @@ namespace Brivero.Planner.DataAndControllers.Services.GrpPlanning
                 // floating-point division.
                 optUnit.StartCostMWh = optUnit.Unit.OptimizeSettings.StartCostPerRun /
                     (double)optUnit.Unit.GetMarketDefaultMW(MarketType.Block,
-                      FlowDirectionMapping.Map(optUnit.Unit.ProducingConsuming) == FlowDirectionEnum.Flow ? MarketDirection.Up : MarketDirection.Down);
+                      FlowDirectionMapping.Map(optUnit.Unit.ProducingConsuming) == Model.DataModel.Enums.FlowDirection.Production ? MarketDirection.Up : MarketDirection.Down);
 
                 if(optUnit.Unit.UnitType == null || optUnit.Unit.UnitType.id != 9)
                 {
@@ -297,8 +293,8 @@ namespace Brivero.Planner.DataAndControllers.Services.GrpPlanning
                             NodeType = "Plant",
                             FrequencyMarket = p.IsFnr,
                             Parent = (p.SiteData.BriveroPlanning == true && p.Units.Any(q => q.TreLedsTarif)) ? "BRIVERO3LED" : 
-                            (p.SiteData.BriveroPlanning == true && p.GeoIdInt == (int)BriveroGeoArea.DK_Vest) ? "NEASDK" :
-                            (p.SiteData.BriveroPlanning == true && p.GeoIdInt == (int)BriveroGeoArea.DK_Ost) ? "NEASDK" : (p.SiteData.BriveroPlanning == true && p.SiteData.Country == "Tyskland") ? "NEASDE" : "NEASOTHER"
+                            (p.SiteData.BriveroPlanning == true && p.GeoIdInt == (int)PBASTypes.GeoID.DK1) ? "NEASDK" :
+                            (p.SiteData.BriveroPlanning == true && p.GeoIdInt == (int)PBASTypes.GeoID.DK2) ? "NEASDK" : (p.SiteData.BriveroPlanning == true && p.SiteData.Country == "Tyskland") ? "NEASDE" : "NEASOTHER"
                         };
                         pts.Key = p.PowerplantId.ToString();
                         pts.Plant = p;
@@ -347,7 +343,7 @@ namespace Brivero.Planner.DataAndControllers.Services.GrpPlanning
                 pTreeList.Add(new PlantTreeStructure
                 {
                     NodeType = "Group",
-                    Name = GUIHelper.PBASMain.Mode != default(ClientSettings.PBASMainModes) ? Resources.GroupPlanning_SectionDefault : Resources.GroupPlanning_Section4,
+                    Name = GUIHelper.PBASMain.Mode != default(Model.DataModel.Enums.PBASPlannerMode) ? Resources.GroupPlanning_SectionDefault : Resources.GroupPlanning_Section4,
                     Parent = "",
                     Key = "NEASOTHER"
                 });

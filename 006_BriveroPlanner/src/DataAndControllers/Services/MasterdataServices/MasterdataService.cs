@@ -4,6 +4,8 @@ using Brivero.Planner.DataAndControllers.Mappings;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.OperationPoint;
 using Brivero.Planner.PBASServer;
+using BidType = Brivero.Chp.CHPEnums.BidType;
+using SiteLightV1 = Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData.SiteLightV1;
 using Brimetra.MasterDataApi.DTOs.V1;
 using Brimetra.MasterDataApi.DTOs.V2;
 using System;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Brivero.OnlineDataApi.Dto.V3;
-using Brivero.Planner.BusinessLogic.Managers;
 using Brivero.Planner.DAL;
 using Brivero.Planner.DAL.API;
 using Brivero.Planner.DataAndControllers.Mappings;
@@ -15,9 +14,6 @@ using Unit = Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData.Unit;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Forecast;
 using MoreLinq;
 using ExternalForecastApi.Dto;
-using Brivero.Planner.DataAndControllers.ApiOnly.ApiService.PLC;
-using Brivero.Planner.DataAndControllers.ApiOnly.DtoAutoMapping;
-using Brivero.Planner.DataAndControllers.ApiOnly.DtoManualMapping;
 using Brivero.Planner.DataAndControllers.EnumExt;
 
 namespace Brivero.Planner.DataAndControllers.Services.OnlineData
@@ -241,6 +237,14 @@ namespace Brivero.Planner.DataAndControllers.Services.OnlineData
             return returnValueMapped;
         }
         
+
+        //Online API Forecast: heat expectancy and the weather behind it, none when not asked for
+        private IEnumerable<SiteForecastV2> GetOnlineApiPlantForecastData(Site site, DateTime fromUtc, DateTime toUtc, bool includeForecast)
+        {
+            if (!includeForecast) return null;
+            var calculationModels = new[] { ECalculationModel.OperationalExpectancy, ECalculationModel.SolarRadiaiton, ECalculationModel.Temperature, ECalculationModel.WindSpeed };
+            return _externalForecastDao.GetExternalPowerForecasts(new[] { site.Id }, calculationModels, fromUtc, toUtc);
+        }
 
         //Online API Forecast
         private List<HeatForecast> ProcessOnlineApiPlantForecastData(Site site, IEnumerable<SiteForecastV2> externalForecast, DateTime? fromUtc, DateTime? toUtc)

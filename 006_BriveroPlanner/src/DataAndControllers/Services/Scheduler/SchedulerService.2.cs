@@ -6,7 +6,6 @@ using DevExpress.XtraScheduler.Drawing;
 using CHPUtils;
 using Brivero.Chp.BidUtils;
 using Brivero.Planner.DataAndControllers.DataModel;
-using Brivero.Planner.DataAndControllers.Industry;
 using Brivero.Planner.DataAndControllers.Model;
 using Brivero.Planner.DataAndControllers.Model.ApiModel;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
@@ -15,7 +14,7 @@ using Brivero.Planner.DataAndControllers.Model.Scheduler;
 using Brivero.Planner.GUI;
 using Brivero.Planner.GUI.Dialogs;
 using Brivero.Planner.GUI.UserControls;
-using Brivero.Planner.GUI.UserControls.DragDropPlanner;
+using static Brivero.Planner.GUI.UserControls.DragDropPlanner;
 using Brivero.Planner.Properties;
 using System;
 using System.Collections.Generic;
@@ -320,7 +319,7 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
             DrawBidIcons(bid, e);
         }
 
-        public void DrawTimeCells(Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData.Site plant, DevExpress.XtraScheduler.SchedulerControl schedCtrl, List<ALVAVELAvailabilityStatus> alvavelUnits, PlannerMode mode, System.Drawing.Font font, CustomDrawObjectEventArgs e)
+        public void DrawTimeCells(Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData.Site plant, DevExpress.XtraScheduler.SchedulerControl schedCtrl, List<GUI.ALVAVELAvailabilityStatus> alvavelUnits, PlannerMode mode, System.Drawing.Font font, CustomDrawObjectEventArgs e)
         {
             TimeCell tc = (TimeCell)e.ObjectInfo;
 

@@ -8,12 +8,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using DataPlanner = Brivero.Planner.DataAndControllers.Model.DataModel.Planning.DataPlanner;
 using Day = DevExpress.XtraScheduler.Day;
 using MarketType = Brivero.Planner.DataAndControllers.Model.ApiModel.Planning.MarketType;
-using Brivero.Planner.DataAndControllers.Model.DAO.DB_MarketProgramming;
 using PowerPlant = Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData.Site;
-using Brivero.Planner.DataAndControllers.Model.DataModel.Planning;
 using Brivero.Planner.PBASServer;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Unit = Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData.Unit;
@@ -22,21 +19,17 @@ using DevExpress.XtraScheduler.Localization.Internal;
 using DevExpress.XtraScheduler.Localization;
 using CHPUtils;
 using Brivero.Planner.Properties;
-using LinqLib.Switch;
 using Brivero.Planner.DataAndControllers.Model.DataModel.Enums;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Chp.CHPEnums;
-using Brivero.Planner.WCF;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Forecast;
-using Brivero.Planner.GUI.UserControls.DragDropPlanner;
+using static Brivero.Planner.GUI.UserControls.DragDropPlanner;
 using System.Globalization;
 using Brivero.Planner.GUI.Dialogs;
 using DevExpress.Xpo;
 using NodaTime;
 using DevExpress.XtraEditors;
 using System.Drawing;
-using Brivero.Planner.GUI.Base;
-using Brivero.Planner.GUI.WinModules;
 using Brivero.Planner.DataAndControllers.Model.OperationPoint;
 using DevExpress.Charts.Native;
 using Brivero.Planner.DataAndControllers.Services.Scheduler;
@@ -340,7 +333,7 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
 
             // The default MW, temperature adjustment, balance-market capacity cap and FNR rounding
             // run in this order and are applied even after a cancel.
-            bid.Mw = bid.PowerUnit.GetMarketDefaultMW(bid.MarketType, bid.Direction, bid.FromLocal, optimalMode: selectedMode);
+            bid.Mw = bid.PowerUnit.GetMarketDefaultMW(bid.MarketType, bid.Direction, bid.FromLocal, oMtoUse: selectedMode);
 
             bid.AdjustMWforTemp();
             bid.AdjustBalanceMarketToRemainingCapacity(plant.Controller.DayPlan.Plans.ToList());

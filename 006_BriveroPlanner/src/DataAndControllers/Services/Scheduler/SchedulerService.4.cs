@@ -6,15 +6,14 @@ using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.DataModel.Enums;
 using Brivero.Planner.GUI;
 using Brivero.Planner.GUI.UserControls;
-using Brivero.Planner.GUI.UserControls.DragDropPlanner;
-using Brivero.Planner.HelperClasses.GraphicsExtension;
+using static Brivero.Planner.GUI.UserControls.DragDropPlanner;
+using static Brivero.Planner.HelperClasses.GraphicsExtension;
 using Brivero.Planner.Properties;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DataManager = Brivero.Planner.GUI.DataManager;
 
 namespace Brivero.Planner.DataAndControllers.Services.Scheduler
 {
@@ -68,7 +67,7 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
                 var bidsff = CreatebidFromIntervals(bids, bid);
                 if (bidsff.Any())
                 {
-                    this.InsertBids(bidsff);
+                    InsertBids(bidsff);
                 }
             }
             // Close and then Dispose, so the form is released whether or not bids were created.

@@ -18,6 +18,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
+using Currency = Brivero.Chp.CHPEnums.Currency;
 
 namespace Brivero.Planner.DataAndControllers.Services.Scheduler
 {
@@ -246,7 +247,7 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
             if (bid == pb2Dropping)
             {
                 pen.DashStyle = DashStyle.Solid;
-                pen.Brush = new LinearGradientBrush(e.Bounds, Color.Orange, Color.OrangeRed, 0);
+                pen.Brush = new LinearGradientBrush(e.Bounds, Color.Orange, Color.OrangeRed, 0f);
                 pen.Width = 2;
             }
 
@@ -271,7 +272,7 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
             GraphicsExtension.DrawRoundedRectangle(e.Graphics, pen, rectInside, 2, pt);
         }
 
-        private void DrawAlvavelAvailCells(ISelectableIntervalViewInfo timeCell, List<ALVAVELAvailabilityStatus> alvavelUnits, CustomDrawObjectEventArgs e)
+        private void DrawAlvavelAvailCells(ISelectableIntervalViewInfo timeCell, List<GUI.ALVAVELAvailabilityStatus> alvavelUnits, CustomDrawObjectEventArgs e)
         {
 
             int unitID = (int)timeCell.Resource.Id;
@@ -296,8 +297,8 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
                 if (urgent)
                 {
                     if (alvavelUnits == null)
-                        alvavelUnits = new List<ALVAVELAvailabilityStatus>();
-                    var alvavelUnitStatus = new ALVAVELAvailabilityStatus
+                        alvavelUnits = new List<GUI.ALVAVELAvailabilityStatus>();
+                    var alvavelUnitStatus = new GUI.ALVAVELAvailabilityStatus
                     {
                         From = timeCell.Interval.Start,
                         To = timeCell.Interval.End,
@@ -503,7 +504,7 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
             List<Unit> units = new List<Unit>();
             if (plant.IsHelsingør)
             {
-                units = GetHelsingorHeatSorting(plant);
+                units = GetLanvatixHeatSorting(plant);
             }
             else
             {

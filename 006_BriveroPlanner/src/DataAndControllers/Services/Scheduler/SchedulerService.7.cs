@@ -4,14 +4,13 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.Drawing;
 using Brivero.Chp.CHPEnums;
-using Brivero.Pbas.Common;
 using Brivero.Planner.DataAndControllers.DataModel;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.PlanPackage;
-using Brivero.Planner.Framework.Util;
-using Brivero.Planner.GUI.UserControls.DragDropPlanner;
+using static Brivero.Planner.GUI.UserControls.DragDropPlanner;
 using Brivero.Planner.PBASServer;
+using PBASTypes;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -371,7 +370,7 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
             return retunr;
         }
 
-        private DevExpress.XtraEditors.XtraForm CreateDialog(System.Drawing.Size maxSize, System.Drawing.Size minSize, string caption)
+        private DevExpress.XtraEditors.XtraForm CreateDialog(System.Drawing.Size maxSize, System.Drawing.Size minSize, string caption = null)
             {
 
             // The dialog is fixed-size within the given bounds and centred on the screen. The

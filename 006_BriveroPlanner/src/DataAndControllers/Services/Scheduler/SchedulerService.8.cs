@@ -6,7 +6,7 @@ using DevExpress.XtraScheduler;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.PowerUnit;
-using Brivero.Planner.GUI.UserControls.DragDropPlanner;
+using static Brivero.Planner.GUI.UserControls.DragDropPlanner;
 using Brivero.Planner.PBASServer;
 using DevExpress.XtraEditors;
 
@@ -182,7 +182,7 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
             }
             else if (mode == PlannerMode.Heat)
             {
-                sortedUnits = this.GetSortedHeatUnits(plant);
+                sortedUnits = GetSortedHeatUnits(plant);
             }
 
             // An empty sorted list falls back to the plant's units in their own order, so the

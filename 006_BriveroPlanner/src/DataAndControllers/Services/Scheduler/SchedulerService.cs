@@ -7,18 +7,14 @@ using DevExpress.Office.Utils;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraScheduler.iCalendar.Components;
 using Brivero.Chp.CHPEnums;
-using Brivero.Chp.CHPModels;
-using Brivero.Chp.CHPModels.Model;
-using Brivero.Planner.DataAndControllers.AppointmentViewInfoPainter;
 using Brivero.Planner.DataAndControllers.DataModel;
-using Brivero.Planner.DataAndControllers.Helpers;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.OperationPoint;
 using Brivero.Planner.DataAndControllers.Model.PlanPackage;
 using Brivero.Planner.Extensions;
 using Brivero.Planner.GUI.Dialogs;
-using Brivero.Planner.GUI.UserControls.DragDropPlanner;
+using static Brivero.Planner.GUI.UserControls.DragDropPlanner;
 using Brivero.Planner.Properties;
 
 namespace Brivero.Planner.DataAndControllers.Services.Scheduler
@@ -223,7 +219,7 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
                 // the bid came from; it is then reset from the appointment's resource, the unit it
                 // now sits on.
                 app.PB2.PowerUnit = plant.Units.FirstOrDefault(p => p.PowerunitID == app.PB2.PowerUnitId);
-                if (app.PowerUnit.UnitType.id == (int)EUnitType.Condensation)
+                if (app.PowerUnit.UnitType.id == (int)PBASTypes.PowerUnitTypes.ExtraCondensing)
                 {
                     GtChanged(plant, app, moveHour);
                 }
@@ -409,9 +405,9 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
                         bool turbineHoldsOperationPoint = false;
                         // Deleting a condensation bid on a plant that has a turbine counts as no
                         // effect-plan change when an operation point is still linked to it.
-                        if (pb.PowerUnit.UnitType.id == (int)EUnitType.Condensation)
+                        if (pb.PowerUnit.UnitType.id == (int)PBASTypes.PowerUnitTypes.ExtraCondensing)
                         {
-                            if (plant.Units.Any(x => x.UnitType.id ==(int)EUnitType.Turbine))
+                            if (plant.Units.Any(x => x.UnitType.id ==(int)PBASTypes.PowerUnitTypes.Turbine))
                             {
                                 Block op = plant.Controller.DayPlan.Plans.FirstOrDefault(
                                     x => x.LinkedBlockBidIdGuid == pb.Guid);
@@ -522,8 +518,8 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
             // change on its own does not trigger it here.
             if (changedBlocksAffectsDecarbonReport)
             {
-                EventPusher.TriggerPlanUpdated(schedCtrl, plant, triggerGlobalHeatUpdate: true, 
-                    triggerEffectPlanUpdate: changedMarketsCauseEffectPlanUpdate);
+                EventPusher.TriggerPlanUpdated(schedCtrl, plant, true, 
+                    updateEffectPlan: changedMarketsCauseEffectPlanUpdate);
             }
         }
     }

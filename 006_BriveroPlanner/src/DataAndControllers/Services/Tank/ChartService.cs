@@ -1,16 +1,11 @@
-using CHPEnums;
 using CHPUtils;
-using PBASControls;
 using Brivero.Planner.DataAndControllers.Model.Charts;
-using Brivero.Planner.DataAndControllers.Model.ApiModel.Geografics;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.OnlineData;
-using Brivero.Planner.DataAndControllers.Utilities;
 using Brivero.Planner.Properties;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CHPEnums.Utils;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DAL;
 

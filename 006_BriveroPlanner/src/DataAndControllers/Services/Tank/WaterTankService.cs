@@ -1,10 +1,7 @@
 using CHPUtils;
-using Brivero.Chp.Common.StaticData;
 using Brivero.Planner.DataAndControllers.Model.Charts;
-using Brivero.Planner.DataAndControllers.Model.ApiModel.Geografics;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.OnlineData;
-using Brivero.Planner.DataAndControllers.Utilities;
 using Brivero.Planner.DAL;
 using Brivero.Planner.PBASServer;
 using Brivero.Planner.Properties;

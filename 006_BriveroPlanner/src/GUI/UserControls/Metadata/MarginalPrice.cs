@@ -11,7 +11,6 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraSpreadsheet.Model;
 using DevExpress.XtraTab;
 using Brivero.Planner.DataAndControllers;
-using Brivero.Planner.DataAndControllers.Model.Output;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.PowerUnit;
 using Brivero.Planner.DataAndControllers.Model.Price;

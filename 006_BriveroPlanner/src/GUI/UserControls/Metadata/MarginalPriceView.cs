@@ -9,19 +9,18 @@ namespace Brivero.Planner.GUI.UserControls.Metadata
     using System.Reflection;
     using DataAndControllers;
     using DataAndControllers.Model.ApiModel.MasterData;
-    using DataAndControllers.Model.ApiModel.Portfolio;
     using DevExpress.XtraCharts;
     using DevExpress.XtraLayout;
     using DevExpress.XtraSpreadsheet.Commands;
     using global::Brivero.Chp.CHPEnums;
     using Brivero.Planner.DataAndControllers.Model.Price.Enums;
-    using Brivero.Planner.DataAndControllers.Utils;
     using Brivero.Planner.DAL;
     using Brivero.Planner.PBASServer;
     using Brivero.Pbas.MasterDataApi.DTOs;
     using DevExpress.XtraEditors;
     using Brivero.Planner.Properties;
     using PBASTypes;
+    using Currency = global::Brivero.Chp.CHPEnums.Currency;
     using ServiceStack;
 
     public partial class MarginalPrice : DevExpress.XtraEditors.XtraUserControl

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
-using Brivero.Planner.DataAndControllers.MasterData;
 using Brivero.Planner.Properties;
 
 namespace Brivero.Planner.GUI.UserControls.Metadata

@@ -7,8 +7,6 @@ using System.ComponentModel;
 
 using DevExpress.XtraEditors;
 
-using PBAS;
-using PBAS.Controls;
 
 
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;

@@ -8,7 +8,6 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.XtraEditors.Repository;
-using PBAS.LANG;
 using Brivero.Planner.DataAndControllers.Model.Price;
 using Brivero.Planner.DataAndControllers.Model.Price.Enums;
 using Brivero.Planner.PBASServer;

@@ -8,6 +8,7 @@ using Brivero.Planner.DataAndControllers.Model.DataModel.Enums;
 using Brivero.Planner.Properties;
 using Brivero.Planner.PBASServer;
 using PBASTypes;
+using Currency = Brivero.Chp.CHPEnums.Currency;
 
 namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
 {
@@ -189,7 +190,7 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
         {
             get
             {
-                return GeoId == GeoID.VestDK || GeoId == GeoID.OestDK;
+                return GeoId == GeoID.DK1 || GeoId == GeoID.DK2;
             }
         }
 
@@ -297,6 +298,16 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
             }
         }
 
+        /// <summary>
+        /// A Selrelio plant, known by its name.
+        /// </summary>
+        public bool IsSelrelio => Name != null && Name.IndexOf("Selrelio", StringComparison.OrdinalIgnoreCase) >= 0;
+
+        /// <summary>
+        /// A Raltatec plant, known by its name.
+        /// </summary>
+        public bool IsRaltatec => Name != null && Name.IndexOf("Raltatec", StringComparison.OrdinalIgnoreCase) >= 0;
+
         public bool IsViborg
         {
             get
@@ -316,7 +327,7 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
             get
             {
                 var plantCurrency = Currency.DKK;
-                if ((GeoId == GeoID.VestDK || GeoId == GeoID.OestDK) && !IsNordjyllandsværket) plantCurrency = Currency.EUR;
+                if ((GeoId == GeoID.DK1 || GeoId == GeoID.DK2) && !IsNordjyllandsværket) plantCurrency = Currency.EUR;
                 else if (GeoId == GeoID.SE1 || GeoId == GeoID.SE2 || GeoId == GeoID.SE3 || GeoId == GeoID.SE4) plantCurrency = Currency.SEK;
                 return plantCurrency;
             }

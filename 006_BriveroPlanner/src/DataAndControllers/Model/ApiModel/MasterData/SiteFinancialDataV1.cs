@@ -1,4 +1,4 @@
-using Brivero.Puma.ApiDto;
+using Brivero.Puma.Api.Dto;
 using System;
 using System.Collections.Generic;
 

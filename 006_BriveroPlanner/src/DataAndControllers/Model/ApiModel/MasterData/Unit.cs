@@ -7,28 +7,18 @@ using System.Runtime.Serialization;
 using System.Text;
 using CHPUtils;
 using Brivero.Chp.CHPEnums;
-using Brivero.Planner.DataAndControllers.Legacy.MasterdataServices;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
-using Brivero.Planner.DataAndControllers.Model.Base;
-using Brivero.Planner.DataAndControllers.Model.Chp40;
-using Brivero.Planner.DataAndControllers.Model.Interface;
 using Brivero.Planner.DataAndControllers.Model.Price;
 using Brivero.Planner.DataAndControllers.Services;
 using Brivero.Planner.DataAndControllers.Services.MasterdataServices;
-using Brivero.Planner.DataAndControllers.Services.PbasServices;
 using Brivero.Planner.Extensions;
-using Brivero.Planner.Legacy.Global;
 using Brivero.Planner.PBASServer;
-using Brivero.Planner.PBASServer.ExceptionHandling;
 using Brivero.Planner.Properties;
 using NodaTime;
-using Brivero.Planner.DataAndControllers.DSTCalculation;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
-using Brivero.Planner.DataAndControllers.Model.Base;
 using Brivero.Chp.CHPEnums;
 using Brivero.Planner.DataAndControllers.Model.OperationPoint;
 using Brivero.Planner.DataAndControllers.Services.MasterdataServices;
-using Brivero.Planner.DataAndControllers.Services.PbasServices;
 using Brivero.Planner.DAL;
 using Brivero.Planner.PBASServer;
 using BidType = Brivero.Planner.PBASServer.BidType;
@@ -61,7 +51,7 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
 
         #region Public members
         [NonSerialized]
-        public Model.PowerUnit.HeatCostCalculation HeatPrice;
+        public DataAndControllers.HeatCostCalculation HeatPrice;
         /// <summary>
         /// Bruges til temperaturberegninger
         /// </summary>
@@ -76,7 +66,7 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
         public Unit()
         {
             TemperatureMW = new Dictionary<decimal, double>();
-            HeatPrice = new Model.PowerUnit.HeatCostCalculation(this);
+            HeatPrice = new DataAndControllers.HeatCostCalculation(this);
             OptimizeSettings = new UnitOptimizeSettings { AvailableHours = string.Empty };
             BidPatterns = new List<BidPattern>();
             FrequencyMarketOverride = false;
@@ -1025,7 +1015,7 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
         /// </summary>
         public decimal MarginalPriceForHour(DateTime hourLocal)
         {
-            HeatPrice =  new Model.PowerUnit.HeatCostCalculation(this);
+            HeatPrice =  new DataAndControllers.HeatCostCalculation(this);
 
             if (OptimizeSettings != null && OptimizeSettings.MarginalPriceSource == 1)
             {

@@ -11,7 +11,7 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
         public decimal OperationMaintenanceCost { get; set; }
         public double? PowerDistributionTax { get; set; }
 
-        public Brimetra.MasterDataApi.DTOs.HeatPriceCalculationFormula HeatPriceCalculationFormula { get; set; }
+        public Brivero.Pbas.MasterDataApi.DTOs.HeatPriceCalculationFormula HeatPriceCalculationFormula { get; set; }
 
         /// <summary>
         /// Reads true only for formula V. Assigning false always selects Traditional, so any other
@@ -19,12 +19,12 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
         /// </summary>
         public bool UseFormulaV
         {
-            get { return HeatPriceCalculationFormula == Brimetra.MasterDataApi.DTOs.HeatPriceCalculationFormula.V; }
+            get { return HeatPriceCalculationFormula == Brivero.Pbas.MasterDataApi.DTOs.HeatPriceCalculationFormula.V; }
             set
             {
                 HeatPriceCalculationFormula = value
-                    ? Brimetra.MasterDataApi.DTOs.HeatPriceCalculationFormula.V
-                    : Brimetra.MasterDataApi.DTOs.HeatPriceCalculationFormula.Traditional;
+                    ? Brivero.Pbas.MasterDataApi.DTOs.HeatPriceCalculationFormula.V
+                    : Brivero.Pbas.MasterDataApi.DTOs.HeatPriceCalculationFormula.E;
             }
         }
         

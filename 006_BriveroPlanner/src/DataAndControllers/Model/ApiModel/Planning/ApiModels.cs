@@ -16,6 +16,12 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.Planning
         Rejected = 2,
         Locked = 3,
         Dependant = 4,
+        Prospect = 5,
+        NotSet = 6,
+        Undetermined = 7,
+        Requested = 8,
+        Confirmed = Accepted,
+        Dependent = Dependant,
     }
 
     /// <summary>
@@ -90,7 +96,14 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.Planning
         Intraday15 = 87,
         Intraday15Activation = 88,
         AfrrEnergy15Fine = 89,
-        MfrrEnergy15Fine = 90
+        MfrrEnergy15Fine = 90,
+        FrequencyReg = 91,
+        PreliminaryReserve = 92,
+        MiddleTierReserve = 93,
+        SpotDayAhead = 94,
+        PriceDependent = 95,
+        Production = 96,
+        CentricaBalancing = CalneviaBalancing
     }
 
     /// <summary>
@@ -160,7 +173,9 @@ namespace Brivero.Planner.DataAndControllers.Model.DataModel.Enums
         ProductionController,
         ALVAVEL,
         Standard,
-        BalanceOnly
+        BalanceOnly,
+        MidtermPlanner,
+        Default = Standard
     }
 
     /// <summary>

@@ -8,15 +8,15 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.Planning
 
     using Brivero.Chp.CHPEnums;
     using Brivero.Chp.CHPEnums.Utils;
-    using Brivero.Chp.CHPUtils;
+    using CHPUtils;
     using Brivero.Planner.DAL;
     using Brivero.Planner.DataAndControllers.Mappings;
     using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
-    using Brivero.Planner.DataAndControllers.Model.ApiModel.Portfolio;
     using Brivero.Planner.DataAndControllers.Model.DataModel;
     using Brivero.Planner.DataAndControllers.Model.DataModel.Enums;
     using Brivero.Planner.DataAndControllers.Services;
     using Brivero.Planner.PBASServer;
+    using Brivero.Planner.Extensions;
     using Brivero.Planner.Properties;
 
     using NodaTime;

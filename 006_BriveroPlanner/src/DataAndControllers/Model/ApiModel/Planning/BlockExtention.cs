@@ -1,6 +1,5 @@
 using CHPUtils;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
-using Brivero.Planner.DataAndControllers.Other;
 using Brivero.Planner.PBASServer;
 using PBASTypes;
 using System;
