@@ -125,6 +125,11 @@ namespace ExternalForecastApi.Dto
         MetDeskEuro4,
 
         MarketIntraday,
-        MarketDayAhead
+        MarketDayAhead,
+
+        OperationalExpectancy,
+        SolarRadiaiton,
+        Temperature,
+        WindSpeed
     }
 }

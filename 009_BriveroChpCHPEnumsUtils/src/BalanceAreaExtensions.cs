@@ -278,5 +278,10 @@ namespace Brivero.Chp.CHPEnums.Utils
 					return new int[0];
 			}
 		}
+
+		public static bool In(this Country country, params Country[] countries)
+		{
+			return Array.IndexOf(countries, country) >= 0;
+		}
 	}
 }

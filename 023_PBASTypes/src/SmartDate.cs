@@ -418,6 +418,7 @@ namespace PBASTypes
 			GeoID geoID = Geoid;
 			switch (geoID)
 			{
+				case GeoID.DK:
 				case GeoID.DK1:
 				{
 					num = 1;

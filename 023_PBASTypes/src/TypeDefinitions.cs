@@ -108,7 +108,11 @@ namespace PBASTypes
 
         // Aalborg
         AMV_AMV1_EL = 55,
-        AMV_AMV3_EL = 56
+        AMV_AMV3_EL = 56,
+
+        WaterLevel_Reservoir = 57,
+        HeatFromCHP = 58,
+        HeatFromBoiler = 59
 }
 
     /// <summary>
@@ -284,7 +288,53 @@ namespace PBASTypes
         APG = 12,
         RTE = 13,
         Swissgrid = 14,
-        Terna = 15
+        Terna = 15,
+
+        // Aliases: other names for the members above
+        ShouldBeSet = NOT_SET,
+        Unknown = NOT_SET,
+        BiddingZone_DK1 = DK1,
+        BiddingZone_DK2 = DK2,
+        DE1 = Tennet_DE,
+        DE2 = EnBW_DE,
+        DE3 = Amprion_DE,
+        DE4 = Hertz50_DE,
+        GB = NationalGrid_UK,
+        GBGBAreaSET = NationalGrid_UK,
+        France = RTE,
+
+        DK = 16,
+        Denmark = DK,
+        EE = 17,
+        FI = 18,
+        LT = 19,
+        LV = 20,
+        NL = 21,
+        NO = 22,
+        NO1 = 23,
+        NO2 = 24,
+        NO3 = 25,
+        Mainland = 26,
+        Germany = 27,
+        Sweden = 28,
+        NorthernNo = 29,
+        SouthernNo = 30,
+        FinlandOmx = 31,
+        EveningBalance = 32,
+        SweSett = 33,
+        NorthernJp = 34,
+        Nordpool = 35,
+        Dk = 36,
+        No = 37,
+        GK = 38,
+        HH = 39,
+        HistoricalUndefined = 40,
+        N1 = 41,
+        N2 = 42,
+        O1 = 43,
+        O2 = 44,
+        S1 = 45,
+        S2 = 46
 }
 
     public enum CommentTypes
@@ -296,7 +346,21 @@ namespace PBASTypes
     public enum ProducingConsuming
     {
         Produktion =0,
-        Forbrug=1
+        Forbrug=1,
+        Both = 2,
+        None = 3,
+        BlokheatProducer = 4,
+
+        // Aliases
+        Producing = Produktion,
+        PRODUCING = Produktion,
+        Producer = Produktion,
+        Production = Produktion,
+        HeatProducing = Produktion,
+        HeatProducingConsuming = Produktion,
+        Consuming = Forbrug,
+        CONSUMING = Forbrug,
+        Consumer = Forbrug
     }
 
     public enum ReportTypes
@@ -678,7 +742,15 @@ namespace PBASTypes
       /// </summary>
       AccuTank = 0,
       BioTank = 1,
-      WaterTank = 2
+      WaterTank = 2,
+      Master = 3,
+      Pct = 4,
+      Production = 5,
+
+      // Aliases
+      WATER = WaterTank,
+      COOLING = AccuTank,
+      HEATING = BioTank
    }
 
    public enum PowerUnitMarginalPriceSources // Same in HUsDLL()
@@ -732,7 +804,14 @@ namespace PBASTypes
         Accepteret = 1,
         Afvist = 2,
         Låst = 3,
-        Betinget = 4
+        Betinget = 4,
+
+        // English names
+        Created = Oprettet,
+        Accepted = Accepteret,
+        Rejected = Afvist,
+        Locked = Låst,
+        Dependant = Betinget
     }
 
     /// <summary>
@@ -793,12 +872,70 @@ namespace PBASTypes
         /// </summary>
         AccuTank = 16,
         BioTank = 17,
-        BioHeater = 18
+        BioHeater = 18,
+
+        // Aliases of the codes above
+        GasTurbine = GT,
+        Turbine = GM,
+        Gasmotor = GM,
+        HydroTurbine = DT,
+        HeatCoolingPlant = DT,
+        ElectricConsumer = EK,
+        SolarPanel = EK,
+        ELKEDEL = EK,
+        ElMK = EK,
+        Boiler = GK,
+        OilBoiler = OK,
+        WaterPowerPlant = CST,
+        WindTurbine = BST,
+        HeatPump = VP,
+        Elvarmepumpe = VP,
+        COOLINGTANK = AccuTank,
+        HEATINGTANK = BioTank,
+        ElectricHeatingTurbine = BioHeater,
+
+        CHP = 19,
+        KV = CHP,
+        MOTORKV = 20,
+        MainBoiler = 21,
+        SolidFuelBoiler = 22,
+        BackPressureTurbine = 23,
+        ExtraCondensing = 24,
+        ElectricityConsumer = 25,
+        Converter = 26,
+        Tank = 27,
+        CondensingEconomizer = 28,
+        Furnace = 29,
+        HeatExchanger = 30,
+        StirlingCHP = 31,
+        Reducer = 32,
+        ThermalOil = 33,
+        GKSlave = 34,
+        Motor = 35,
+        MotorSlave = 36,
+        Koel = 37,
+        JohnsonSlave = 38,
+        JohnsonControls = 39,
+        VindMQ = 40,
+        SOLCELLE = 41,
+        TempBoost = 42,
+        UniversalUnit = 43,
+        Blok = 44,
+        MaskiCHPsim = 45,
+        KontLast = 46,
+        Udsugning = 47,
+        OESgenerisk_CHP = 48,
+        OesOTD_unit = 49,
+        ForsyningsUnit = 50,
+        TurbinePeltonMicroHydro = 51,
+        ImportEksport = 52,
+        MaskinMotorGeneric = 53,
+        HybridPowerUnit = 54
     }
 
     /// <summary>
     /// The underlying type is byte. New markets must stay at 255 or below; the highest value used
-    /// now is 90.
+    /// now is 92.
     /// </summary>
     public enum MarketEnm : byte
     {
@@ -880,8 +1017,49 @@ namespace PBASTypes
         Intraday15Activation = 88,
         AfrrEnergy15Fine = 89,
 
-        MfrrEnergy15Fine = 90
+        MfrrEnergy15Fine = 90,
 
+        FDRD2Up = 91,
+        FDRD2Down = 92,
+
+        // Aliases: other names for the markets above
+        PrimaryReserve = PriRsv,
+        ElSpot = Spot,
+        Block = Blokbud,
+        BlockBid = Blokbud,
+        Availability = AvailableManuelReserve,
+        AvailabilityManuelReserve = AvailableManuelReserve,
+        ManuelReserveAvailable = AvailableManuelReserve,
+        ManuelReserve = ManuelReserveBud,
+        RegulerkraftMarked = ManuelReserveBud,
+        ManuelReserveActivation = ManuelReserveAktivering,
+        ManualReserveActivation = ManuelReserveAktivering,
+        Breakdown = Nedbrud,
+        Uoplyst = Nedbrud,
+        ExtraManuelReserve = EkstraManuelReserve,
+        ManuelReserveExtra = EkstraManuelReserve,
+        IntradayRecommendation = HandelsAnbefaling,
+        IntradayTrade = Trade,
+        Hour = Timebud,
+        TimeBid = Timebud,
+        Tariff = TreLedsTarif,
+        ThreeTierTariff = TreLedsTarif,
+        GasBoilerOperation = GasKedelDrift,
+        HeatProduction = Varmeproduktion,
+        Comment = Kommentar,
+        Intraday = IntradayOffer,
+        AccuBalance = Ødrift,
+        AccumulatedBalancingMarket = Ødrift,
+        IntradayBEB = IntradayOfferBEB,
+        IntradayOfferBeb = IntradayOfferBEB,
+        IntradayActivationBeb = IntradayActivationBEB,
+        BalancingMarket = BalanceMarket,
+        FRRA = FRRABid,
+        DravoniaSRLAvailabilityBid = SRLMVVAvailabilityBid,
+        DravoniaMRLAvailabilityBid = MRLMVVAvailabilityBid,
+        DravoniaSRLActivation = SRLMVVActivation,
+        DravoniaMRLActivation = MRLMVVActivation,
+        mFRREnergy15Activation = MfRREnergy15Activation
     }
 
     public enum FreqControledRsv

@@ -905,6 +905,26 @@ namespace CRMApi.Dto.V3.Enums
         BriveroDirectPPNotifications = 348710184,
 
         /// <summary>
+        /// MRL
+        /// </summary>
+        MRL = 348710185,
+
+        /// <summary>
+        /// Full MRL
+        /// </summary>
+        FullMRL = 348710186,
+
+        /// <summary>
+        /// SRL
+        /// </summary>
+        SRL = 348710187,
+
+        /// <summary>
+        /// Full SRL
+        /// </summary>
+        FullSRL = 348710188,
+
+        /// <summary>
         /// NONE OF THE ABOVE OR NOT SET
         /// </summary>
         NotSet = 2147483646,

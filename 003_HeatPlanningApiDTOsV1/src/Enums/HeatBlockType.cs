@@ -7,6 +7,7 @@ namespace HeatPlanningApi.DTOs.V1.Enums
         /// </summary>
         Unspecified = 0,
         HeatProduction = 1,
-        AccuBalance = 2
+        AccuBalance = 2,
+        KeepGreen = 3
     }
 }

@@ -164,7 +164,19 @@ namespace Brivero.OnlineDataApi.Dto.V3
 
         /// <summary>Est. set point percentage</summary>
         [EnumMember]
-        EstimatedSetPointPercentage = 24
+        EstimatedSetPointPercentage = 24,
+
+        /// <summary>Heat production.</summary>
+        [EnumMember]
+        HeatProduction = 25,
+
+        /// <summary>Unit effect.</summary>
+        [EnumMember]
+        UnitEffect = 26,
+
+        /// <summary>Storage level in percent.</summary>
+        [EnumMember]
+        StoragePct = 27
     }
 
     /// <summary>What kind of unit should be used for representing online data values</summary>
@@ -255,7 +267,20 @@ namespace Brivero.OnlineDataApi.Dto.V3
 
         /// <summary> Cubicmeter used to measure flowrate/volume.</summary>
         [EnumMember]
-        CubicMeter
+        CubicMeter,
+
+        /// <summary>MW per minute.</summary>
+        [EnumMember]
+        MegawattMinute,
+
+        /// <summary>Same value as MegaWatt; not a separate data contract member.</summary>
+        MW = MegaWatt,
+
+        /// <summary>Same value as MegaWattHour; not a separate data contract member.</summary>
+        EnergyMWh = MegaWattHour,
+
+        /// <summary>Same value as CubicMeter; not a separate data contract member.</summary>
+        VolumeCubicMeter = CubicMeter
     }
 
     /// <summary>TSOType relates to the various ProductionGroup Ids</summary>

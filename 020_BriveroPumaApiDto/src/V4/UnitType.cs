@@ -1,7 +1,7 @@
 namespace Brivero.Puma.Api.Dto.V4
 {
     /// <summary>
-    /// Same codes as V3 and V5 UnitType.
+    /// Same codes as V3 and V5 UnitType for 0 to 35; the members from 36 on exist only here.
     /// </summary>
     public enum UnitType
     {
@@ -40,6 +40,23 @@ namespace Brivero.Puma.Api.Dto.V4
         ServerCluster = 32,
         VirtualUnit = 33,
         TransformerUnit = 34,
-        Proxy = 35
+        Proxy = 35,
+
+        ELECTRICBOILER = ElectricBoiler,
+        HEATPUMPOPEN2WATER = HeatPump,
+        TANKWATER = AccumulationTank,
+        GENERATORGAS = 36,
+        GENERATORSTEAM = 37,
+        GENERATORWOOD = 38,
+        STIRLINGCHPWOOD = 39,
+        PIPELINE = 40,
+        CONDENSINGECONOMIZER = 41,
+        EXTRACTION = 42,
+        BREAKPOINT = 43,
+        REDUCER = 44,
+        INFINITECAPACITYBOILER = 45,
+        THERMALOIL = 46,
+        TANKCOOLING = 47,
+        TANKHEATING = 48
     }
 }

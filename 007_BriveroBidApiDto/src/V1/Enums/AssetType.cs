@@ -7,6 +7,7 @@ namespace Brivero.BidApi.Dto.V1.Enums
     {
         None,
         MeterPoint,
-        Unit
+        Unit,
+        PowerUnit = Unit
     }
 }

@@ -8,6 +8,7 @@ namespace Brivero.BidApi.Dto.V1.Enums
         Created,
         Accepted,
         Rejected,
-        Dependant
+        Dependant,
+        ActiveBalanceArea
     }
 }

@@ -10,6 +10,10 @@ namespace Brivero.BidApi.Dto.V1.Enums
         Off = 3,
         ElevatedRights = 4,
         FullValidationGroupPlanner = 5,
-        LateDeadlines = 6
+        LateDeadlines = 6,
+        ActiveBalanceArea = 7,
+        Error = 8,
+        Validate = Full,
+        DoNotValidate = Off
     }
 }

@@ -9,6 +9,9 @@
       E = 0,
 
 			//"V-metoden"
-      V = 1
+      V = 1,
+
+      Direkte = E,
+      Indirekte = V
   }
 }
