@@ -24,6 +24,10 @@ namespace Brivero.Planner.PBASServer {
         
         [EnumMemberAttribute()]
         Down_Consumption = 5,
+        
+        ProducingPriceAdjust = Up_Production,
+        
+        ConsumingPriceAdjust = Up_Consumption,
     }
     
     /// <summary>

@@ -16,6 +16,7 @@ using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.Price;
 using Brivero.Planner.DataAndControllers.Services;
 using Brivero.Planner.DAL.API;
+using CHPUtils;
 using PBASTypes;
 
 namespace Brivero.Planner.PBASServer
@@ -635,7 +636,7 @@ namespace Brivero.Planner.PBASServer
 
                         if (market == MarketType.FNRD1 || market == MarketType.FNRD2 || market == MarketType.PrimaryReserve)
                         {
-                            return (decimal)OptimizeSettings.DefaultPriUpPrice.Value;
+                            return (decimal)OptimizeSettings.DefaultPriUpPrice;
                         }
 
                         return 1000.0M;
@@ -695,7 +696,7 @@ namespace Brivero.Planner.PBASServer
 
                         if (market == MarketType.FNRD1 || market == MarketType.FNRD2 || market == MarketType.PrimaryReserve)
                         {
-                            return (decimal)OptimizeSettings.DefaultPriDownPrice.Value;
+                            return (decimal)OptimizeSettings.DefaultPriDownPrice;
                         }
                         return 0.0M;
                     }

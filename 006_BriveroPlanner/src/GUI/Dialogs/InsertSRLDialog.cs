@@ -55,7 +55,7 @@ namespace Brivero.Planner.GUI.Dialogs
             {
                 var selected = (SrlService.SrlNodaTimeItem)cbWeekNum.SelectedItem;
 
-                var start = LocalDate.FromWeekYearWeekAndDay(selected.Week.WeekYear, selected.Week.WeekOfWeekYear, IsoDayOfWeek.Monday);
+                var start = LocalDate.FromWeekYearWeekAndDay(WeekYearRules.Iso.GetWeekYear(selected.Week.Date), WeekYearRules.Iso.GetWeekOfWeekYear(selected.Week.Date), IsoDayOfWeek.Monday);
                 var end = start.Plus(Period.FromDays(6));
 
                 lblDays.Text = start.ToString("d", DateTimeFormatInfo.CurrentInfo) + " - " +
@@ -190,16 +190,16 @@ namespace Brivero.Planner.GUI.Dialogs
 
         private void SetUpWeekDropdown()
         {
-            var nowUtc = SystemClock.Instance.Now.InUtc(); //Current time in utc
+            var nowUtc = SystemClock.Instance.GetCurrentInstant().InUtc(); //Current time in utc
 
             // The first offered week lies one standard week from now. It is listed only while the
             // deadline for that week has not yet passed. Five more weeks follow it, so there are
             // five or six entries.
-            var deadlineTomorrow = nowUtc.Plus(Duration.FromStandardWeeks(1));
+            var deadlineTomorrow = nowUtc.Plus(Duration.FromDays(7));
             var date = Instant.FromDateTimeUtc(DateTime.SpecifyKind(_baseBid.FromUtc, DateTimeKind.Utc));
             // Weeks are matched by week-of-year number alone, compared as text against the item's
             // ToString. If the block's week is not in the list, the first entry is selected.
-            int weekOfInserted = date.InUtc().WeekOfWeekYear;
+            int weekOfInserted = WeekYearRules.Iso.GetWeekOfWeekYear(date.InUtc().Date);
 
             //Add the first item only if it's not passed deadline
             if (DateTime.Now < SubBidTypeUtils.GetMVVSRLDeadlineLocal(deadlineTomorrow.ToDateTimeUtc()))
@@ -210,7 +210,7 @@ namespace Brivero.Planner.GUI.Dialogs
             //Add 5 weeks forward
             for (int i = 1; i < 6; i++)
             {
-                var weekUtc = deadlineTomorrow.Plus(Duration.FromStandardWeeks(i));
+                var weekUtc = deadlineTomorrow.Plus(Duration.FromDays(7 * i));
                 var item = new SrlService.SrlNodaTimeItem(weekUtc);
                 cbWeekNum.Items.Add(item);
             }

@@ -96,7 +96,7 @@ namespace Brivero.Planner.GUI.Dialogs
             var plants = DataManager.Instance.AvailablePlantsV1;
             lookUpPlant.Properties.DataSource = plants?.OrderBy(p => p.Name).ToList();
             lookUpPlant.Properties.DisplayMember = "Name";
-            lookUpPlant.Properties.ValueMember = "PowerPlantID";
+            lookUpPlant.Properties.ValueMember = "PowerPlantId";
             lookUpPlant.EditValue = null;
         }
 

@@ -45,7 +45,8 @@ namespace Brivero.Planner.GUI.UserControls
         /// <summary>
         /// Shows the plant's plan from fromLocal to toLocal. The plant is assigned on every call,
         /// which rebinds the scheduler to the plant's current plan; a new plant also rebinds its
-        /// units. forceLayout rebinds the units for the same plant as well.
+        /// units. forceLayout rebinds the units for the same plant as well. Which units are shown
+        /// is chosen in the scheduler's own unit filter, so powerUnitId is not used here.
         /// </summary>
         public void ShowDay(DateTime day, DateTime fromLocal, DateTime toLocal, Site plant, int? powerUnitId, bool forceLayout)
         {

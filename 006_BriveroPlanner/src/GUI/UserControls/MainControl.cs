@@ -17,7 +17,6 @@ namespace Brivero.Planner.GUI.UserControls
 {
     using DevExpress.XtraBars.Docking;
 
-    using Brivero.Controls;
 
     public partial class MainControl : UserControl
     {

@@ -13,7 +13,6 @@ using Brivero.Planner.DataAndControllers.Model.PowerPlantCtrl;
 using Brivero.Planner.Extensions;
 using Brivero.Planner.PBASServer;
 using Brivero.Planner.Properties;
-using PBASControls;
 using PBASTypes;
 using DevExpress.XtraScheduler;
 using DevExpress.XtraVerticalGrid.Events;

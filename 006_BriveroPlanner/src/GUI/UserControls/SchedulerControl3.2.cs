@@ -21,7 +21,6 @@ using Brivero.Planner.DataAndControllers.Services;
 using Brivero.Planner.DataAndControllers.Services.Scheduler;
 using Brivero.Planner.PBASServer;
 using Brivero.Planner.Properties;
-using PBASControls;
 using SchedulerMenuItem = DevExpress.XtraScheduler.SchedulerMenuItem;
 
 namespace Brivero.Planner.GUI.UserControls

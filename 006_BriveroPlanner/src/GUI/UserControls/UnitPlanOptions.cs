@@ -6,7 +6,7 @@ namespace Brivero.Planner.GUI.UserControls
     /// </summary>
     public class UnitPlanOptions
     {
-        public int UnitID { get; set; }
+        public System.Guid UnitID { get; set; }
 
         public int PowerUnitID { get; set; }
 

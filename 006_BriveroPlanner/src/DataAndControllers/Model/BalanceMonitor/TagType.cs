@@ -125,6 +125,9 @@ namespace Brivero.Planner.DataAndControllers.Model.BalanceMonitor
         /// Has no TagAlias, so it maps to no stored tag.
         /// </summary>
         [Description("Ukendt")]
-        Unknown
+        Unknown,
+
+        [Description("Total plan netto")]
+        TotalPlanNet
     }
 }

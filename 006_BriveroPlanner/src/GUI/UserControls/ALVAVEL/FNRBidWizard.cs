@@ -10,7 +10,6 @@ using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.GrpPlanning;
 using Brivero.Planner.DataAndControllers.Model.PlanPackage;
-using Brivero.Planner.DataAndControllers.MVPS;
 using Brivero.Planner.Properties;
 using Brivero.Planner.DAL;
 
@@ -18,6 +17,46 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
 {
     public partial class FNRBidWizard : DevExpress.XtraEditors.XtraUserControl
     {
+        /// <summary>ALVAVEL number of each FNR plant, keyed by PowerplantId.</summary>
+        private readonly Dictionary<int, int> AlvavelPPIDMap;
+        /// <summary>The consuming unit (e-boiler) of each loaded FNR plant, keyed by ALVAVEL number.</summary>
+        private readonly Dictionary<int, Unit> elBoilers;
+        private readonly List<FNRBidHourPriceEngine> priceGridEngines = new List<FNRBidHourPriceEngine>();
+        private readonly List<FNRBidHourPriceBoiler> priceGridBoilers = new List<FNRBidHourPriceBoiler>();
+
+        public FNRBidWizard()
+        {
+            InitializeComponent();
+            AlvavelPPIDMap = _getAlvavelPPIdMap();
+            elBoilers = new Dictionary<int, Unit>();
+            foreach (var plant in DataManager.Instance.LoadedPlants.Where(p => AlvavelPPIDMap.ContainsKey(p.PowerplantId)))
+            {
+                var boiler = plant.Units.FirstOrDefault(u => u.ProducingConsuming == ProducingConsuming.Consuming);
+                if (boiler != null) elBoilers[AlvavelPPIDMap[plant.PowerplantId]] = boiler;
+            }
+            gridControl2.DataSource = priceGridEngines;
+            gridControl3.DataSource = priceGridBoilers;
+            dateEditFNRD1.DateTime = DateTime.Today.AddDays(1);
+            dateEditFNRD2.DateTime = DateTime.Today.AddDays(1);
+            InsertGlobalSettingsEonfnrd2();
+            recalc_EditValueChanged(this, EventArgs.Empty);
+        }
+
+        /// <summary>The price grids follow the D1 day, the activation and the prospects choice.</summary>
+        private void recalc_EditValueChanged(object sender, EventArgs e)
+        {
+            if (AlvavelPPIDMap == null) return;
+            try
+            {
+                ReCalcEngines();
+                ReCalcBoilers();
+            }
+            catch (Exception ex)
+            {
+                DataManager.Instance.AddBriveroLog(ex, Brivero.Planner.PBASServer.LogMessageTypes.Error, GetType().FullName, System.Reflection.MethodBase.GetCurrentMethod().Name);
+            }
+        }
+
         /// <summary>
         /// Repaint bid-grid based on risk. Orange=Producer
         /// </summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using CHP;
 using DevExpress.XtraBars;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
@@ -13,7 +12,6 @@ using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.PBASServer;
 using Site = Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData.Site;
 using DevExpress.XtraPivotGrid.Data;
-using Brivero.Planner.DataAndControllers.Model.ApiModel.HeatPlanning;
 
 namespace Brivero.Planner.GUI.UserControls.ALVAVEL
 {

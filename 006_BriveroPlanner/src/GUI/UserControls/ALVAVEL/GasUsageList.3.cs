@@ -9,16 +9,12 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Brivero.Chp.CHPEnums;
-using Brivero.Planner.API.Models;
-using Brivero.Planner.BLL;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Forecast;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.PowerPlantCtrl;
-using Brivero.Planner.GUI.Reporting.ALVAVEL;
 using Brivero.Planner.PBASServer;
-using PBASControls;
 
 namespace Brivero.Planner.GUI.UserControls.ALVAVEL
 {

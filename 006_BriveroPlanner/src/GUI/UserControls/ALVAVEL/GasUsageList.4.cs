@@ -16,11 +16,9 @@ using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.PowerPlantCtrl;
 using Brivero.Planner.Extensions;
 using Brivero.Planner.GUI.Dialogs;
-using Brivero.Planner.GUI.Extensions;
 using Brivero.Planner.PBASServer;
 using DevExpress.XtraEditors.Controls;
 using System.Text;
-using Brivero.Mail;
 
 namespace Brivero.Planner.GUI.UserControls.ALVAVEL
 {

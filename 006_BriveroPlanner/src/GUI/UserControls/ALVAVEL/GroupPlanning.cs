@@ -20,11 +20,9 @@ using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-using Red.PBASControlsNew;
 
 using CHPUtils;
 using MoreLinq;
-using PteraPbas;
 
 namespace Brivero.Planner.GUI.UserControls.ALVAVEL
 {

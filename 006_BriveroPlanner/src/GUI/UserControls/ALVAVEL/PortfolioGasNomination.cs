@@ -211,12 +211,12 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
             btnGasNominationSettings.Enabled = false;
             DateTime now = DateTime.Now;
             // Moves now to the start of its UTC+1 day before the calendar date is taken.
-            now = now.GetUTC1StartTime(1);
+            now = SmartDate.GetUTC1StartTime(now, 1);
             var date = new DateTime(now.Year, now.Month, now.Day, 0, 0, 0);
             // Example: with today as the 10th, the window runs from the start of the 9th to the
             // end of the 15th, in UTC.
-            _fromUtc = date.GetUTC1StartTime(1).UTC1ToUTC().AddDays(-1);
-            _toUtc = date.GetUTC1EndTime(1).UTC1ToUTC().AddDays(5);
+            _fromUtc = SmartDate.UTC1ToUTC(SmartDate.GetUTC1StartTime(date, 1)).AddDays(-1);
+            _toUtc = SmartDate.UTC1ToUTC(SmartDate.GetUTC1EndTime(date, 1)).AddDays(5);
             groupProgress.BringToFront();
             // Placed left of and above the centre, since the control's width and height are halved
             // or thirded and the group's full size subtracted.

@@ -12,12 +12,9 @@ using Brivero.Planner.DataAndControllers.Model;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.PowerPlantCtrl;
 using Brivero.Planner.PBASServer;
-using Pbas.PBASBid.PBASGui.Helpers;
 using DevExpress.XtraBars;
 using Brivero.Planner.DataAndControllers.Model.OnlineData;
 using Brivero.Planner.Properties;
-using PBASControls;
-using PBASRemoting;
 
 namespace Brivero.Planner.GUI.UserControls.Charts
 {

@@ -128,7 +128,7 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
                                         .Any(x => x.UnitType.id != (int)PowerUnitTypes.MainBoiler
                                                 && x.UnitType.id != (int)PowerUnitTypes.Boiler
                                                 && x.UnitType.id != (int)PowerUnitTypes.SolidFuelBoiler
-                                                && x.OptimizeSettings.MarginalPriceSource == (int)MarginalPriceSource.DsOffers);
+                                                && x.OptimizeSettings.MarginalPriceSource == (int)MarginalPriceSourceEnum.DsOffers);
                 return false;
             }
         }
@@ -419,7 +419,7 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
         {
             foreach (var unit in Units)
             {
-                if (unit.OptimizeSettings != null && unit.OptimizeSettings.MarginalPriceSource == (int)MarginalPriceSource.Pbas)
+                if (unit.OptimizeSettings != null && unit.OptimizeSettings.MarginalPriceSource == (int)MarginalPriceSourceEnum.Pbas)
                 {
                     unit.MarginalPriceForHour(DateTime.Now);
                 }

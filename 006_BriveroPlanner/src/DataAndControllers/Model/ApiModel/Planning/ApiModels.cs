@@ -20,12 +20,14 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.Planning
         NotSet = 6,
         Undetermined = 7,
         Requested = 8,
+        Offered = 9,
         Confirmed = Accepted,
+        Declined = Rejected,
         Dependent = Dependant,
     }
 
     /// <summary>
-    /// Values are fixed codes with gaps, for example 7, 8, 10, 11 and 47 to 71 are unused; never
+    /// Values are fixed codes with gaps, for example 7, 8, 10, 11 and 51 to 71 are unused; never
     /// renumber them.
     /// </summary>
     public enum MarketType
@@ -78,6 +80,10 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.Planning
         MRLMVVActivation = 44,
         CalneviaBalancing = 45,
         FFR = 46,
+        mFRRCapacity = 47,
+        mFRREnergy60 = 48,
+        FNR = 49,
+        FNRDOWN = 50,
         aFRRCapacity = 72,
         aFRREnergy = 73,
         aFRRCapacity15 = 74,

@@ -6,6 +6,8 @@ namespace Brivero.Planner.DataAndControllers.Model.PowerPlantCtrl.Enums
     public enum OptimizationStratigyEnum
     {
         OfftakeOnly,
-        OfftakeAndFeasable
+        OfftakeAndFeasable,
+        HeatDemand = OfftakeOnly,
+        Revenue = OfftakeAndFeasable
     }
 }
