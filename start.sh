@@ -12,7 +12,7 @@ mono stubs/Server/bin/Debug/net48/Server.exe > "$root/.run/server.log" 2>&1 &
 server=$!
 trap 'kill $server 2>/dev/null' EXIT
 for i in $(seq 1 60); do
-  curl -s -o /dev/null http://127.0.0.1:8734/ && break
+  grep -q "^ready" "$root/.run/server.log" && break
   kill -0 $server 2>/dev/null || { cat "$root/.run/server.log"; exit 1; }
   sleep 1
 done

@@ -9,6 +9,15 @@ runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.conso
 out=$root/tests/out
 rm -rf "$out"; mkdir -p "$out"
 source tests/zoneinfo.sh "$out/zoneinfo"
+# The stand-in server that the planner's tests talk to, for the length of the run.
+mono stubs/Server/bin/Debug/net48/Server.exe > "$out/server.log" 2>&1 &
+server=$!
+trap 'kill $server 2>/dev/null' EXIT
+for i in $(seq 1 60); do
+  grep -q "^ready" "$out/server.log" && break
+  kill -0 $server 2>/dev/null || { cat "$out/server.log"; exit 1; }
+  sleep 1
+done
 status=0
 for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
   name=$(basename "$dll" .dll)

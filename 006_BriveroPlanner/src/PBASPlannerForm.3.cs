@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Brivero.BidApi.Dto;
 using Brivero.Chp.BidUtils;
-using Brivero.Chp.CHPUtils.Properties;
 using Brivero.LogApi.Dtos;
 using Brivero.OnlineDataApi.Dto;
 using Brivero.Planner.DAL;
@@ -16,7 +15,6 @@ using Brivero.Planner.GUI.Forms;
 using Brivero.Planner.GUI.Help;
 using Brivero.Planner.GUI.UserControls;
 using Brivero.Planner.GUI.UserControls.ALVAVEL;
-using Brivero.Planner.GUI.UserControls.FnrBid;
 using Brivero.Planner.GUI.UserControls.Reports;
 using Brivero.Planner.GUI.UserControls.WELNOLIA;
 using Brivero.Planner.PBASServer;
@@ -30,16 +28,9 @@ using System.Net;
 using System.Reflection;
 using System.Xml.Linq;
 using System.Windows.Forms;
-using Brivero.Planner.GUI.UserControls.ALVAVEL.UNO;
-using Brivero.Planner.GUI.UserControls.Boss;
 using Brivero.Planner.Properties;
-using Brivero.Planner.GUI.UserControls.ALVAVEL.IntermediateBid;
 using Brivero.Planner.GUI.Dialogs;
-using Brivero.Planner.Helpers;
 using Environment = System.Environment;
-using Brivero.Planner.PackageWrappers;
-using Brivero.Planner.GUI.UserControls.SubPlanners;
-using PbasDailyMenu = Brivero.Planner.GUI.UserControls.PbasDailyMenu;
 
 namespace Brivero.Planner
 {

@@ -13,7 +13,6 @@ using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Services;
 using Brivero.Planner.GUI.Dialogs;
 using Brivero.Planner.GUI.UserControls;
-using Brivero.Planner.Helpers;
 using Brivero.Planner.PBASServer;
 using Brivero.Planner.Properties;
 using Image = System.Drawing.Image;

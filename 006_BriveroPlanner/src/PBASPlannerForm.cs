@@ -1,13 +1,6 @@
 using DevExpress.LookAndFeel;
 using Brivero.BidApi.Dto;
-using Brivero.MarginalPrices;
 using Brivero.Pbas.CommonApi.Dto;
-using Brivero.Planner.MasterDataApi;
-using Brivero.Planner.OnlineApi;
-using Brivero.Planner.PBASServer.Dto;
-using Brivero.Planner.PriceApi;
-using Brivero.Planner.SubBiddingServer;
-using Brivero.Puma.ApiDto;
 using NodaTime;
 using Brimetra.MasterDataApi.DTOs;
 using System.Globalization;
@@ -17,7 +10,6 @@ namespace Brivero.Planner {
   #region using
 
   using DataManager = Brivero.Planner.DataAndControllers.DataManager;
-  using ImpulseSolver = Brivero.Planner.DataAndControllers.Optimization.ImpulseSolver;
   using Timer = System.Windows.Forms.Timer;
   using UserControls = Brivero.Planner.GUI.UserControls;
 

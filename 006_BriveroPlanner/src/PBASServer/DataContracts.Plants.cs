@@ -142,6 +142,12 @@ namespace Brivero.Planner.PBASServer
     public partial class PowerunitIntraday : IExtensibleDataObject
     {
         public ExtensionDataObject ExtensionData { get; set; }
+        [DataMember] public int PowerunitID { get; set; }
+        [DataMember] public DateTime Date { get; set; }
+        [DataMember] public int MaxHours { get; set; }
+        [DataMember] public int MaxStarts { get; set; }
+        [DataMember] public int MinConsHours { get; set; }
+        [DataMember] public bool CreateReverseBids { get; set; }
     }
 
     [DataContract(Name = "IntradayFlexibility", Namespace = "http://schemas.datacontract.org/2004/07/PBAS.Bll")]

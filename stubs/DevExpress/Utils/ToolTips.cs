@@ -44,6 +44,7 @@ namespace DevExpress.Utils
     {
         public SuperToolTip() { Items = new ToolTipItemCollection(); }
         public ToolTipItemCollection Items { get; private set; }
+        public int MaxWidth { get; set; }
 
         internal string GetTitle()
         {

@@ -128,9 +128,9 @@ namespace Brivero.Planner.DataAndControllers.Mappings
     /// <returns>API model</returns>
     private static AssetBidV1 Map(Block block)
     {
-      // The client status is converted by enum name, so every Status name used here must also
-      // exist in the API Status enum, or Enum.Parse throws ArgumentException.
-      var status = (Brivero.BidApi.Dto.V1.Enums.Status) Enum.Parse(typeof (Brivero.BidApi.Dto.V1.Enums.Status), block.Status.ToString());
+      // The client status is converted by value, as its names have aliases; a status with no
+      // API counterpart throws NotSupportedException.
+      var status = StatusMapping.Map(block.Status);
       var marketDirection = block.Direction;
 
       // The asset takes the Unit's id when Unit is set, otherwise the PowerUnit's; if both are

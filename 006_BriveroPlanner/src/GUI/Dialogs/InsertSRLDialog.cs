@@ -10,7 +10,6 @@ using Brivero.Chp.BidUtils;
 using Brivero.Chp.CHPEnums;
 using Brivero.Planner.DAL.API;
 using Brivero.Planner.DataAndControllers;
-using Brivero.Planner.DataAndControllers.DataAccess;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Services;
 using Brivero.Planner.GUI.Help;

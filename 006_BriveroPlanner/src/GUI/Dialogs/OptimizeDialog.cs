@@ -10,7 +10,6 @@ using Brivero.Planner.DataAndControllers.Model.ApiModel;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Forecast;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
-using Brivero.Planner.DataAndControllers.Model.ApiModel.Prices;
 using Brivero.Planner.DataAndControllers.Model.DataModel.Enums;
 using Brivero.Planner.DataAndControllers.Model.PowerPlantCtrl;
 using Brivero.Planner.DataAndControllers.Model.PowerPlantCtrl.Enums;
@@ -19,7 +18,7 @@ using Brivero.Planner.Extensions;
 using Brivero.Planner.GUI.UserControls;
 using Brivero.Planner.PBASServer;
 using PBASTypes;
-using CHPUtils = Brivero.Chp.CHPUtils;
+using Planning = Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 
 namespace Brivero.Planner.GUI.Dialogs
 {
@@ -126,7 +125,7 @@ namespace Brivero.Planner.GUI.Dialogs
                         MaxStartsPerDay = unitPlan.MaxNumberOfStarts,
                         MarginalCostMargin = marginalCostMargin,
                         StartCostMWh = unitPlan.StartCostPerRun/
-                                       unit.GetMarketDefaultMW(Planning.MarketType.Block
+                                       (double)unit.GetMarketDefaultMW(Planning.MarketType.Block
                                                                , unit.ProducingConsuming == ProducingConsuming.Producing
                                                                      ? MarketDirection.Up
                                                                      : MarketDirection.Down)
@@ -414,7 +413,7 @@ namespace Brivero.Planner.GUI.Dialogs
                             MaxStartsPerDay = unitOptions.MaxNumberOfStarts,
                             MarginalCostMargin = unitOptions.BlockBidPricePrognosisMargin,
                             StartCostMWh = unitOptions.StartCostPerRun /
-                                           unit.GetMarketDefaultMW(Planning.MarketType.Block,
+                                           (double)unit.GetMarketDefaultMW(Planning.MarketType.Block,
                                                                     unit.ProducingConsuming ==
                                                                     ProducingConsuming.Producing
                                                                         ? MarketDirection.Up

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using CHPUtils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using Brivero.Planner.DataAndControllers.Api;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.DataModel.Enums;
 using Brivero.Planner.GUI.Forms;

@@ -4,12 +4,10 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraTab;
 using Brivero.Planner.DataAndControllers;
-using Brivero.Planner.DataAndControllers.Controller;
 using Brivero.Planner.DataAndControllers.Model;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.GUI.UserControls.Charts;
 using Brivero.Planner.GUI.UserControls.Charts.NewCharts;
-using Brivero.Utils;
 using Site = Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData.Site;
 using Brivero.Planner.Properties;
 
@@ -76,7 +74,7 @@ namespace Brivero.Planner.GUI.UserControls
                     if (IsInitialized)
                     {
                         RefreshVisual(Plant);
-                        Plant.Controller.LoadPlanPackage(GetDays(), autoOpen: autoOpen);
+                        Plant.Controller.LoadPlanPackage(GetDays(), false);
                     }
                 }
                 else

@@ -122,7 +122,7 @@ namespace Brivero.Planner.GUI.UserControls
       repositoryItemRadioGroup1.Items[1].Value = UpDownMarketEnm.Down;
       // This subscribes to a static event, so the popup stays reachable from EventPusher while the
       // subscription lasts.
-      DataAndControllers.EventPusher.DayPlanUpdated += EventPusher_DayPlanUpdated;
+      EventPusher.DayPlanUpdated += EventPusher_DayPlanUpdated;
 
       repositoryItemRadioGroup1.Items[0].Description = Resources.PlanBlockProperty_DirectionUp;
       repositoryItemRadioGroup1.Items[1].Description = Resources.PlanBlockProperty_DirectionDown;

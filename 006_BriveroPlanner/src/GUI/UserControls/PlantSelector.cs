@@ -26,6 +26,7 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Brivero.Planner.Extensions;
 
 namespace Brivero.Planner.GUI.UserControls
 {
@@ -405,7 +406,7 @@ namespace Brivero.Planner.GUI.UserControls
                 return;
             }
 
-            Country country = GeoIdExtensions.ToBalanceArea(pts.Plant.GeoId).GetCountry();
+            Country country = pts.Plant.BalanceArea.GetCountry();
 
             if (country.In(Country.Denmark))
             {

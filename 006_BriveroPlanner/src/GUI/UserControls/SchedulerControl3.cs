@@ -223,7 +223,7 @@ namespace Brivero.Planner.GUI.UserControls
 
     public bool FnrMode { get; set; }
 
-    public List<ALVAVELAvailabilityStatus> AlvavelUnitList { get; set; }
+    public List<GUI.ALVAVELAvailabilityStatus> AlvavelUnitList { get; set; }
 
     private Block BlockDropping { get; set; }
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraTreeList;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers;
-using Brivero.Planner.DataAndControllers.Controllers;
 using DevExpress.XtraGrid.Views.Layout.ViewInfo;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Reflection;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
-using PbasMasterData = Brivero.Planner.PBASServer.T_MasterData;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.PBASServer;
 using Brivero.Planner.Properties;

@@ -246,6 +246,7 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
             //Reset labels so that they are always in same order and color
             foreach (MarketType mT in Enum.GetValues(typeof(MarketType)))
             {
+                if (marketTypeLabels.ContainsKey(mT)) continue; // an alias repeats its member's value
                 Color c = Color.Yellow;
                 // Block and BlockDAH15MResolution are orange, and every other market type is
                 // yellow.

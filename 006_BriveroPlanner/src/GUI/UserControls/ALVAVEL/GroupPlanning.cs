@@ -23,6 +23,7 @@ using System.Windows.Forms;
 
 using CHPUtils;
 using MoreLinq;
+using Brivero.Planner.Extensions;
 
 namespace Brivero.Planner.GUI.UserControls.ALVAVEL
 {
@@ -195,7 +196,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                 // filled in again.
                 this._grpPlanningService.ClearRegFromPlan(site, this._unitMarketSelector1, this.daySelector, dk);
 
-                _ = site.Controller.DayPlan.FillFlexibility(site, this._unitMarketSelector1.UnitVsMarkets, DataManager.Instance.PriceCache.SpotPrices.ForGeoID(site.GeoIdInt), this.daySelector.DateTime, this.daySelector.DateTime.AddDays(1), false);
+                site.Controller.DayPlan.FillFlexibility(site, this._unitMarketSelector1.UnitVsMarkets, DataManager.Instance.PriceCache.SpotPrices.ForGeoID(site.GeoIdInt), this.daySelector.DateTime, this.daySelector.DateTime.AddDays(1), false, false);
 
                 EventPusher.TriggerPlanUpdated(this, site, true, true);
             }
@@ -357,7 +358,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
             // changed by this run.
             var currentPowerplant = GUIHelper.CurrentPowerplant;
 
-            currentPowerplant?.Controller.DayPlan.TriggerPlanUpdated(this);
+            currentPowerplant?.Controller.DayPlan.TriggerPlanUpdated(this, true);
         }
 
         private void btnAddReg_Click(object sender, EventArgs e)

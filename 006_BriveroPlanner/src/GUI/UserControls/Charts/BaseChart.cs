@@ -7,7 +7,6 @@ using DevExpress.XtraCharts;
 using CHPUtils;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
-using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning.Regulations.FCR_D;
 using Brivero.Planner.PBASServer;
 using DevExpress.XtraPivotGrid;
 

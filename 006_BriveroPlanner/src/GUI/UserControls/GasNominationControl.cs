@@ -1,0 +1,84 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using DevExpress.XtraEditors;
+using Brivero.Planner.DataAndControllers;
+using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
+using Brivero.Planner.DataAndControllers.Model.GasNomination;
+using Brivero.Planner.DataAndControllers.Services.GasNomination;
+using Brivero.Planner.PBASServer;
+using PBASTypes;
+
+namespace Brivero.Planner.GUI.UserControls
+{
+    /// <summary>
+    /// Gas estimate of one plant: the server's gas plan with the correction factors, shown per gas
+    /// day (06 to 06) against the live gas readings, and mailed as CSV to the recipients.
+    /// </summary>
+    public partial class GasNominationControl : XtraUserControl
+    {
+        private readonly Site _plant;
+        private readonly GasNominationService _service = new GasNominationService();
+        private List<GasNominationHelper> _nomination = new List<GasNominationHelper>();
+
+        public GasNominationControl(Site plant)
+        {
+            _plant = plant;
+            InitializeComponent();
+            spinTurbines.EditValue = 1.0m;
+            spinBoilers.EditValue = 1.0m;
+            btnSend.Enabled = DataManager.Instance.AllowSaveSettings;
+            Load += (s, e) => Calculate();
+        }
+
+        private void Calculate()
+        {
+            try
+            {
+                Cursor = System.Windows.Forms.Cursors.WaitCursor;
+                bool includeBoilers = checkBoilers.Checked;
+                _nomination = _service.CalculateGasPlanServer(_plant, DateTime.Today, DateTime.Today.AddDays(5),
+                    Convert.ToDouble(spinTurbines.EditValue), Convert.ToDouble(spinBoilers.EditValue), includeBoilers) ?? new List<GasNominationHelper>();
+                var online = _service.GetActualPegimData(_plant, SmartDate.CreateLocal(DateTime.Today.AddDays(-7)), SmartDate.CreateLocal(DateTime.Now), includeBoilers) ?? new List<GasNominationHelper>();
+                var days = _service.CreateGridDataFromOnlineData(online, _plant, _nomination);
+                if (days.Count >= 2)
+                    days = _service.CreateaGridDataFromNomination(days, _nomination);
+                gridDays.DataSource = days;
+                gridNomination.DataSource = _nomination.OrderBy(n => n.TimeUTC).ToList();
+            }
+            catch (Exception ex)
+            {
+                DataManager.Instance.AddBriveroLog(ex, LogMessageTypes.Error, GetType().FullName, MethodBase.GetCurrentMethod().Name);
+                XtraMessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                Cursor = System.Windows.Forms.Cursors.Default;
+            }
+        }
+
+        private void btnCalculate_Click(object sender, EventArgs e)
+        {
+            Calculate();
+        }
+
+        private void btnSend_Click(object sender, EventArgs e)
+        {
+            var recipients = txtRecipients.Text.Split(new[] { ';', ',', ' ' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            if (!recipients.Any() || !_nomination.Any())
+                return;
+            try
+            {
+                string title = "BRIVERO Gasnominering for " + _plant.Name;
+                _service.SendMail(_plant, "noreply@sender.example", title, title + "\n\nBeskeden kan ikke besvares.", _nomination, recipients);
+                XtraMessageBox.Show(Properties.Resources.MSG_MailForGasNominationSended);
+            }
+            catch (Exception ex)
+            {
+                DataManager.Instance.AddBriveroLog(ex, LogMessageTypes.Error, GetType().FullName, MethodBase.GetCurrentMethod().Name);
+                XtraMessageBox.Show(Properties.Resources.MSG_ErrorContactOperator);
+            }
+        }
+    }
+}
