@@ -55,6 +55,16 @@ namespace DevExpress.XtraEditors
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
 
+        /// <summary>Handlers of the text shown for a value; kept by the repository item, which makes the display text.</summary>
+        public event CustomDisplayTextEventHandler CustomDisplayText
+        {
+            add { properties.CustomDisplayText += value; ShowValueSafe(); }
+            remove { properties.CustomDisplayText -= value; }
+        }
+
+        /// <summary>The binding manager of the editor's first data binding; null when it is not bound.</summary>
+        public BindingManagerBase BindingManager { get { return DataBindings.Count > 0 ? DataBindings[0].BindingManagerBase : null; } }
+
         public IStyleController StyleController { get; set; }
         public UserLookAndFeel LookAndFeel { get { return properties.LookAndFeel; } }
         public SuperToolTip SuperTip { get; set; }
@@ -187,14 +197,14 @@ namespace DevExpress.XtraEditors
             Inner.BringToFront();
         }
 
-        /// <summary>Raises ButtonPressed/ButtonClick; a drop-down button opens the popup.</summary>
+        /// <summary>Raises ButtonPressed/ButtonClick; a drop-down button opens the popup, or closes it when open.</summary>
         internal void OnEditorButtonClick(EditorButton button)
         {
             var e = new ButtonPressedEventArgs(button);
             var p = ButtonPressed; if (p != null) p(this, e);
             var h = ButtonClick; if (h != null) h(this, e);
             properties.RaiseButtonClick(this, e);
-            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) ShowPopup();
+            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown) { if (IsPopupOpen) ClosePopup(); else ShowPopup(); }
         }
 
         internal virtual void ApplyAppearance()

@@ -439,6 +439,7 @@ namespace DevExpress.XtraEditors
                 dropDown.Closed += (s, e) => SetPopupOpen(false);
             }
             dropDown.Items.Clear();
+            dropDown.AutoClose = Properties.CloseOnLostFocus || Properties.CloseOnOuterMouseClick;
             Size size = Properties.PopupFormSize.IsEmpty ? pc.Size : Properties.PopupFormSize;
             pc.Visible = true;
             var host = new ToolStripControlHost(pc) { AutoSize = false, Size = size, Margin = Padding.Empty, Padding = Padding.Empty };

@@ -141,6 +141,10 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowPopupCloseButton { get; set; } = true;
         public PopupBorderStyles PopupBorderStyle { get; set; }
         public KeyShortcut CloseUpKey { get; set; }
+        /// <summary>With both false the popup stays open until the editor's drop-down button is pressed again.</summary>
+        public bool CloseOnLostFocus { get; set; } = true;
+        public bool CloseOnOuterMouseClick { get; set; } = true;
+        public ResizeMode PopupResizeMode { get; set; }
 
         public event EventHandler Popup;
         public event EventHandler Closed;

@@ -187,6 +187,7 @@ namespace DevExpress.XtraLayout
         public LayoutGroupItemCollection Items { get; private set; }
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool ExpandButtonVisible { get; set; }
+        public GroupElementLocation ExpandButtonLocation { get; set; }
         public bool Expanded { get; set; }
         public bool GroupBordersVisible { get { return groupBordersVisible; } set { groupBordersVisible = value; Relayout(); } }
 

@@ -21,9 +21,7 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.Planning
         Undetermined = 7,
         Requested = 8,
         Offered = 9,
-        Confirmed = Accepted,
         Declined = Rejected,
-        Dependent = Dependant,
     }
 
     /// <summary>
