@@ -101,7 +101,7 @@ namespace DevExpress.XtraBars
             CausesValidation = false;
         }
 
-        public BarManager Manager { get; internal set; }
+        public BarManager Manager { get; set; }
 
         internal BarDockStyle Side
         {

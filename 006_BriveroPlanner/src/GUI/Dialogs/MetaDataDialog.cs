@@ -43,12 +43,10 @@ namespace Brivero.Planner.GUI.Dialogs
             Text = Resources.MetaDataDialog_Title + " - " + plant.Name;
             tabPages.TabPages.Clear();
 
-            AddPage(MetaDialogTabEnum.MasterData, Resources.MetaDataDialog_MasterData, CreateMasterDataPage());
-            AddPage(MetaDialogTabEnum.MarginalCost, Resources.MetaDataDialog_MarginalPriceCalc, CreateMarginalPricePage());
-            _optimizeSettings = new UnitAutoPlanSelector();
-            _optimizeSettings.ShowUnit(plant);
-            AddPage(MetaDialogTabEnum.OptimizeSettings, Resources.MetaDataDialog_SettingsForOptimize, _optimizeSettings);
-            AddPage(MetaDialogTabEnum.BidPattern, "Prisskabeloner", CreateBidPatternPage());
+            AddPage(MetaDialogTabEnum.MasterData, Resources.MetaDataDialog_MasterData, CreateMasterDataPage);
+            AddPage(MetaDialogTabEnum.MarginalCost, Resources.MetaDataDialog_MarginalPriceCalc, CreateMarginalPricePage);
+            AddPage(MetaDialogTabEnum.OptimizeSettings, Resources.MetaDataDialog_SettingsForOptimize, CreateOptimizeSettingsPage);
+            AddPage(MetaDialogTabEnum.BidPattern, "Prisskabeloner", CreateBidPatternPage);
 
             var selected = tabPages.TabPages.Cast<XtraTabPage>().FirstOrDefault(p => (int)(MetaDialogTabEnum)p.Tag == tab);
             if (selected != null)
@@ -56,8 +54,19 @@ namespace Brivero.Planner.GUI.Dialogs
             ShowDialog(GUIHelper.PBASMain);
         }
 
-        private void AddPage(MetaDialogTabEnum tab, string caption, Control content)
+        /// <summary>A tab whose content cannot be built shows the error instead, so the other tabs still open.</summary>
+        private void AddPage(MetaDialogTabEnum tab, string caption, Func<Control> createContent)
         {
+            Control content;
+            try
+            {
+                content = createContent();
+            }
+            catch (Exception ex)
+            {
+                DataManager.Instance.AddBriveroLog(ex, LogMessageTypes.Error, GetType().FullName, MethodBase.GetCurrentMethod().Name);
+                content = new LabelControl { Text = ex.Message };
+            }
             var page = new XtraTabPage { Text = caption, Tag = tab };
             content.Dock = DockStyle.Fill;
             page.Controls.Add(content);
@@ -90,6 +99,13 @@ namespace Brivero.Planner.GUI.Dialogs
             var marginalPrice = new MarginalPrice();
             marginalPrice.ShowDay(_plant);
             return marginalPrice;
+        }
+
+        private Control CreateOptimizeSettingsPage()
+        {
+            _optimizeSettings = new UnitAutoPlanSelector();
+            _optimizeSettings.ShowUnit(_plant);
+            return _optimizeSettings;
         }
 
         private Control CreateBidPatternPage()
@@ -128,7 +144,7 @@ namespace Brivero.Planner.GUI.Dialogs
                     entry.Key.UnitData.PowerEfficiencyFactor = (decimal)entry.Value.PowerEff;
                     entry.Key.UnitData.TotalEfficiencyFactor = (decimal)entry.Value.TotalEff;
                 }
-                foreach (var options in _optimizeSettings.UnitPlanOptions ?? new List<UnitPlanOptions>())
+                foreach (var options in _optimizeSettings?.UnitPlanOptions ?? new List<UnitPlanOptions>())
                 {
                     var settings = _plant.Units.Where(u => u.Id == options.UnitID).Select(u => u.OptimizeSettings).FirstOrDefault();
                     if (settings == null)

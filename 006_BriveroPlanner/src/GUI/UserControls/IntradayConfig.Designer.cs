@@ -56,7 +56,7 @@ namespace Brivero.Planner.GUI.UserControls
             // 
             // lookUnit
             // 
-            this.lookUnit.Location = new System.Drawing.Point(144, 33);
+            this.lookUnit.Location = new System.Drawing.Point(172, 33);
             this.lookUnit.Name = "lookUnit";
             this.lookUnit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -65,7 +65,7 @@ namespace Brivero.Planner.GUI.UserControls
             this.lookUnit.Properties.DisplayMember = "Name";
             this.lookUnit.Properties.NullText = "";
             this.lookUnit.Properties.ValueMember = "PowerunitID";
-            this.lookUnit.Size = new System.Drawing.Size(150, 20);
+            this.lookUnit.Size = new System.Drawing.Size(124, 20);
             this.lookUnit.TabIndex = 2;
             this.lookUnit.EditValueChanged += new System.EventHandler(this.lookUnit_EditValueChanged);
             // 
@@ -73,7 +73,7 @@ namespace Brivero.Planner.GUI.UserControls
             // 
             this.lblMaxHours.Location = new System.Drawing.Point(8, 65);
             this.lblMaxHours.Name = "lblMaxHours";
-            this.lblMaxHours.Size = new System.Drawing.Size(130, 13);
+            this.lblMaxHours.Size = new System.Drawing.Size(160, 13);
             this.lblMaxHours.TabIndex = 3;
             this.lblMaxHours.Text = "Maks. timer:";
             // 
@@ -84,7 +84,7 @@ namespace Brivero.Planner.GUI.UserControls
             0,
             0,
             0});
-            this.spinMaxHours.Location = new System.Drawing.Point(144, 62);
+            this.spinMaxHours.Location = new System.Drawing.Point(172, 62);
             this.spinMaxHours.Name = "spinMaxHours";
             this.spinMaxHours.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -101,7 +101,7 @@ namespace Brivero.Planner.GUI.UserControls
             // 
             this.lblMaxStarts.Location = new System.Drawing.Point(8, 91);
             this.lblMaxStarts.Name = "lblMaxStarts";
-            this.lblMaxStarts.Size = new System.Drawing.Size(130, 13);
+            this.lblMaxStarts.Size = new System.Drawing.Size(160, 13);
             this.lblMaxStarts.TabIndex = 5;
             this.lblMaxStarts.Text = "Maks. starter:";
             // 
@@ -112,7 +112,7 @@ namespace Brivero.Planner.GUI.UserControls
             0,
             0,
             0});
-            this.spinMaxStarts.Location = new System.Drawing.Point(144, 88);
+            this.spinMaxStarts.Location = new System.Drawing.Point(172, 88);
             this.spinMaxStarts.Name = "spinMaxStarts";
             this.spinMaxStarts.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -129,7 +129,7 @@ namespace Brivero.Planner.GUI.UserControls
             // 
             this.lblMinConsHours.Location = new System.Drawing.Point(8, 117);
             this.lblMinConsHours.Name = "lblMinConsHours";
-            this.lblMinConsHours.Size = new System.Drawing.Size(130, 13);
+            this.lblMinConsHours.Size = new System.Drawing.Size(160, 13);
             this.lblMinConsHours.TabIndex = 7;
             this.lblMinConsHours.Text = "Min. sammenhængende timer:";
             // 
@@ -140,7 +140,7 @@ namespace Brivero.Planner.GUI.UserControls
             0,
             0,
             0});
-            this.spinMinConsHours.Location = new System.Drawing.Point(144, 114);
+            this.spinMinConsHours.Location = new System.Drawing.Point(172, 114);
             this.spinMinConsHours.Name = "spinMinConsHours";
             this.spinMinConsHours.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
@@ -155,10 +155,10 @@ namespace Brivero.Planner.GUI.UserControls
             // 
             // checkReverseBids
             // 
-            this.checkReverseBids.Location = new System.Drawing.Point(142, 140);
+            this.checkReverseBids.Location = new System.Drawing.Point(170, 140);
             this.checkReverseBids.Name = "checkReverseBids";
             this.checkReverseBids.Properties.Caption = "Opret modsatte bud";
-            this.checkReverseBids.Size = new System.Drawing.Size(160, 19);
+            this.checkReverseBids.Size = new System.Drawing.Size(130, 19);
             this.checkReverseBids.TabIndex = 9;
             // 
             // btnSave

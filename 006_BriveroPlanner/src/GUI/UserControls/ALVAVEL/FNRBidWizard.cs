@@ -27,6 +27,8 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
         public FNRBidWizard()
         {
             InitializeComponent();
+            dateEditFNRD1.DateTime = DateTime.Today.AddDays(1);
+            dateEditFNRD2.DateTime = DateTime.Today.AddDays(1);
             AlvavelPPIDMap = _getAlvavelPPIdMap();
             elBoilers = new Dictionary<int, Unit>();
             foreach (var plant in DataManager.Instance.LoadedPlants.Where(p => AlvavelPPIDMap.ContainsKey(p.PowerplantId)))
@@ -36,8 +38,6 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
             }
             gridControl2.DataSource = priceGridEngines;
             gridControl3.DataSource = priceGridBoilers;
-            dateEditFNRD1.DateTime = DateTime.Today.AddDays(1);
-            dateEditFNRD2.DateTime = DateTime.Today.AddDays(1);
             InsertGlobalSettingsEonfnrd2();
             recalc_EditValueChanged(this, EventArgs.Empty);
         }

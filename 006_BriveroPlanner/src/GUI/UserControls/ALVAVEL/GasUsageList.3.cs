@@ -108,9 +108,9 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                     // one record per hour from TankDataEstimate.
                     if (plant.Controller.DayPlan.TankDataEstimate.Count() < 120)
                     {
-                        plant.Controller.TriggerPlanUpdated(this, blocksOnly: false, fromCombinedState: true, additionalDataOnly: false);
-                        plant.Controller.DayPlan.UpdateTankDataEstimate(addPlanningDataToEmptyPeriods: true, fullReload: false, useDataLoadFromTo: true, isInit: true, loadDataFrom: null,
-                            loadDataTo: null, onlyUpdateForecastBoilerUse: -99999, forceUpdate: true, updatingAllPlants: true);
+                        plant.Controller.TriggerPlanUpdated(this, false, true, false);
+                        plant.Controller.DayPlan.UpdateTankDataEstimate(true, false, true, true, null,
+                            null, -99999, true, true);
                     }
                     // Plants are still refreshed above when this is false, but no rows are added
                     // for them.
@@ -125,13 +125,13 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                     // hour. The catch below then logs it and shows the error box, and the list
                     // keeps the rows added so far.
                     dictDataInDb = _dataInDbAlvavel.Where(nomination => nomination.PowerplantID == plant.PowerplantId).ToDictionary(nomination => nomination.HourLocal, nomination => nomination);
-                    dictActualData = _actualDataAlvavel.Where(log => log.PowerplantID == plant.PowerplantId).ToDictionary(log => log.HourLocal, log => log);
+                    dictActualData = _actualDataAlvavel.Where(log => log.PowerPlantID == plant.PowerplantId).ToDictionary(log => log.HourLocal.Value, log => log);
 
                     var heatForecast = plant.Controller.DayPlan.ForecastData;
                     // Only hours with a temperature are keyed. Rows for other hours get a null
                     // AvgTemp.
-                    var temperatures = heatForecast.Where(forecast => forecast.AvgTemp.HasValue)
-                        .ToDictionary(forecast => forecast.HourLocal, forecast => forecast.AvgTemp.GetValueOrDefault());
+                    var temperatures = heatForecast.Where(forecast => forecast.ForecastTemp.HasValue)
+                        .ToDictionary(forecast => forecast.PeriodStart_UTC, forecast => forecast.ForecastTemp.GetValueOrDefault());
                     // Past days are walked as whole days converted to UTC and stepped hourly, so a
                     // daylight-saving day yields 23 or 25 rows rather than 24.
                     for (var day = _showFrom; day < _calcFrom; day = day.AddDays(1))
@@ -199,14 +199,14 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
 
                             // Only the first non-power unit is used as the boiler. A plant without
                             // one keeps a boiler usage of 0 for every hour.
-                            var firstBoilerUnit = plant.Units.Where(unit => !unit.UnitData.IsPowerUnit).FirstOrDefault();
+                            var firstBoilerUnit = plant.Units.Where(unit => !unit.ProducesElectricity).FirstOrDefault();
 
                             if (firstBoilerUnit != null)
                             {
                                 // The tank record is matched on its local start converted to UTC,
                                 // so each estimated hour expects exactly one record at that
                                 // instant.
-                                var tankDataWrap = plant.Controller.DayPlan.TankDataEstimate.Where(tankData => tankData.FromLocal.ToUniversalTime() == hour).FirstOrDefault();
+                                var tankDataWrap = plant.Controller.DayPlan.TankDataEstimate.Where(tankData => tankData.TimeStampLocal.ToUniversalTime() == hour).FirstOrDefault();
                                 double gasProductionBoiler = 0;
                                 gasProductionBoiler = tankDataWrap.HeatUsage.Value;
                                 var efficiency = (double)firstBoilerUnit.UnitData.TotalEfficiencyFactor;
@@ -288,7 +288,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                                     // tank heat usage. It floors that at 0, converts it with the
                                     // same efficiency ratio, and halves the result. First() throws
                                     // when the plant has no power unit.
-                                    var powerUnit = plant.Units.Where(unit => unit.UnitData.IsPowerUnit).First();
+                                    var powerUnit = plant.Units.Where(unit => unit.ProducesElectricity).First();
                                     var plans = plant.Controller.DayPlan.Plans.Where(block => block.Status != Status.Declined).ToList();
                                     var mwaGenerated = Convert.ToDouble(plans.Select(plan => plan.Mw).Sum());
                                     double mwaPower = mwaGenerated * Convert.ToDouble(powerUnit.UnitData.PowerEfficiencyFactor -
@@ -319,7 +319,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                             // Engine gas is summed over every power unit. Each unit re-reads all
                             // non-declined blocks of the plan and applies the coverage of the
                             // current hour.
-                            foreach (var powerUnit in plant.Units.Where(unit => unit.UnitData.IsPowerUnit).ToList())
+                            foreach (var powerUnit in plant.Units.Where(unit => unit.ProducesElectricity).ToList())
                             {
                                 // The per-unit divisor scales TotalEfficiencyFactor by a fixed
                                 // constant. Every engine amount below is divided by it before the

@@ -327,7 +327,7 @@ namespace Brivero.Planner.GUI.UserControls.Metadata
             HeatCostBindingSource.ResetBindings(false);
             numMarginalPrice.Text = PowerUnit.MarginalPrice.ToString();
 
-            if (PowerUnit.OptimizeSettings.MarginalPriceSource == Brivero.Chp.CHPEnums.MarginalPriceSourceEnum.Manual)
+            if (PowerUnit.OptimizeSettings.MarginalPriceSource == (int)Brivero.Chp.CHPEnums.MarginalPriceSourceEnum.Manual)
                 esiWarningMsg.Visibility = LayoutVisibility.Never;
             else if (PowerUnit.UnitType.id != 8)
                 esiWarningMsg.Visibility = LayoutVisibility.Always;
