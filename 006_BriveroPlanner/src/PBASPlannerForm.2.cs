@@ -79,7 +79,7 @@ namespace Brivero.Planner
                 // Widens the navigator by 22 pixels beyond its designer width in this mode.
                 dockPlantNavigator.Width = dockPlantNavigator.Width + 22;
             }
-            else if (Mode == PBASPlannerMode.Standard)
+            else if (Mode == PBASPlannerMode.Standard || Mode == PBASPlannerMode.ProductionController)
             {
                 btnAlvavel.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
                 btnUpdateAlvavelAvailability.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;

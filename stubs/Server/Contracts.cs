@@ -22,6 +22,9 @@ namespace Brivero.StandIn.Server
         [OperationContract(Action="http://tempuri.org/IPBASServer/GetALVAVELAvailabilityJSON", ReplyAction="http://tempuri.org/IPBASServer/GetALVAVELAvailabilityJSONResponse")]
         string GetALVAVELAvailabilityJSON(DateTime pFromUTC, DateTime pToUTC);
 
+        [OperationContract(Action="http://tempuri.org/IPBASServer/GetPlantMappin", ReplyAction="http://tempuri.org/IPBASServer/GetPlantMappinResponse")]
+        T_ALVAVEL_PlantMapping[] GetPlantMappin(int plantType);
+
         [OperationContract(Action="http://tempuri.org/IPBASServer/GetPlantData_CompressedJSONArray", ReplyAction="http://tempuri.org/IPBASServer/GetPlantData_CompressedJSONArrayResponse")]
         byte[][] GetPlantData_CompressedJSONArray(int[] pPowerPlantIDs, bool pBriveroPlanningOnly);
 
@@ -117,6 +120,9 @@ namespace Brivero.StandIn.Server
 
         [OperationContract(Action="http://tempuri.org/IPBASServer/SetPlantComment", ReplyAction="http://tempuri.org/IPBASServer/SetPlantCommentResponse")]
         bool SetPlantComment(int pPowerPlantId, string pComment);
+
+        [OperationContract(Action="http://tempuri.org/IPBASServer/GetActiveVagtName", ReplyAction="http://tempuri.org/IPBASServer/GetActiveVagtNameResponse")]
+        string GetActiveVagtName();
 
         [OperationContract(Action="http://tempuri.org/IPBASServer/GetGlobalSetting", ReplyAction="http://tempuri.org/IPBASServer/GetGlobalSettingResponse")]
         string GetGlobalSetting(string key);

@@ -109,6 +109,7 @@ namespace Brivero.StandIn.Server
             if (r.Is("GET", "v1", "pricecalculator", "unit", "marginalprice")) return MarginalPrice(r);
             if (r.Is("GET", "v3", "units", "*", "onlinedata")) return OnlineData(r, "Unit");
             if (r.Is("GET", "v3", "sites", "*", "onlinedata")) return OnlineData(r, "Site");
+            if (r.Is("GET", "v2", "sites", "externalpowerforecasts")) return SiteForecasts(r);
             if (r.Is("POST", "v1", "logs", "*"))
             {
                 var log = r.Read<LogData>() ?? new LogData();
@@ -309,7 +310,7 @@ namespace Brivero.StandIn.Server
                     }
                 }).ToArray();
             if (r.Method == "GET" && s.Length == 1 && s[0] == "sites")
-                return r.QGuids("ids").Where(Sites.ContainsKey).Select(Site).ToArray();
+                return (r.QGuids("ids") is var ids && ids.Count > 0 ? ids : Sites.Keys.ToList()).Where(Sites.ContainsKey).Select(Site).ToArray(); // no ids: all sites
             if (r.Method == "PUT" && s.Length == 1 && s[0] == "sites")
             {
                 var sites = r.Read<List<SiteV1>>() ?? new List<SiteV1>();
@@ -626,6 +627,34 @@ namespace Brivero.StandIn.Server
                 var u = Store.Unit(id) ?? throw new HttpError(404, "Unknown unit " + id);
                 result[id] = ComputeMarginalPrice(u, compare);
             }
+            return result;
+        }
+
+        // ---------------------------------------------------------------- forecasts
+
+        /// <summary>Hourly forecasts per site and asked model: the heat offtake (OperationalExpectancy, MWh per hour) from the
+        /// plant's demand, solar radiation, temperature and wind speed from the store's weather.</summary>
+        static object SiteForecasts(Request r)
+        {
+            var from = r.QDate("start", DateTime.UtcNow.Date);
+            var to = r.QDate("end", from.AddDays(2));
+            var models = (r.Q("calculationModel") ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(m => E<ExternalForecastApi.Dto.ECalculationModel>(m.Trim())).ToList();
+            var result = new List<ExternalForecastApi.Dto.SiteForecastV2>();
+            foreach (var p in r.QGuids("siteIds").Select(Store.Plant).Where(p => p != null))
+                foreach (var model in models)
+                {
+                    var points = new List<ExternalForecastApi.Dto.DataPointV1>();
+                    for (var t = new DateTime(from.Ticks - from.Ticks % TimeSpan.TicksPerHour, DateTimeKind.Utc); t < to; t = t.AddHours(1))
+                    {
+                        Store.SolarHeat(p, t.AddMinutes(30), out var radiation);
+                        var value = model == ExternalForecastApi.Dto.ECalculationModel.OperationalExpectancy ? Store.HeatDemand(p, t.AddMinutes(30))
+                            : model == ExternalForecastApi.Dto.ECalculationModel.SolarRadiaiton ? radiation
+                            : model == ExternalForecastApi.Dto.ECalculationModel.Temperature ? Store.Temperature(t)
+                            : Math.Round(6 + 3 * Math.Sin(Store.ToDkLocal(t).DayOfYear * 0.7 + t.Hour / 24.0 * 2 * Math.PI), 1);
+                        points.Add(new ExternalForecastApi.Dto.DataPointV1(t, t.AddHours(1), "P50", value));
+                    }
+                    result.Add(new ExternalForecastApi.Dto.SiteForecastV2 { Provider = "Brivero", CalculationModel = model, SiteId = p.Id, CalculationTimeUTC = DateTime.UtcNow.Date, DataPoints = points });
+                }
             return result;
         }
 

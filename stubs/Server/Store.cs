@@ -90,6 +90,8 @@ namespace Brivero.StandIn.Server
         public double TankLevelMwh { get; set; }
         public double HeatDemandMw { get; set; }
         public int ProductionGroupId { get; set; }
+        /// <summary>ALVAVEL plant type of the plant's ALVAVEL mapping (1 FNR, 2 spot, 4 manual spot); 0 = no mapping.</summary>
+        public int AlvavelType { get; set; }
         public Dictionary<int, int> StartCosts { get; set; } = new Dictionary<int, int>();
         public Dictionary<string, string> OptimizeSettings { get; set; } = new Dictionary<string, string>();
         public GasInfoV1 GasInfo { get; set; }
@@ -109,6 +111,22 @@ namespace Brivero.StandIn.Server
         public Dictionary<string, decimal> DkkPerUnit { get; set; } = new Dictionary<string, decimal>();
     }
 
+    /// <summary>A bid (or, for BidType HeatProduction, a heat block) of the seed on the DK local day Day counted from
+    /// today (0 today, 1 tomorrow), from FromHour to ToHour local time.</summary>
+    public class SeedBid
+    {
+        public Guid UnitId { get; set; }
+        public int Day { get; set; }
+        public int FromHour { get; set; }
+        public int ToHour { get; set; }
+        public string BidType { get; set; }
+        public string Direction { get; set; }
+        public double Mw { get; set; }
+        public double Price { get; set; }
+        public string Currency { get; set; } = "EUR";
+        public string Status { get; set; } = "Created";
+    }
+
     public class Seed
     {
         public List<SeedUser> Users { get; set; } = new List<SeedUser>();
@@ -117,6 +135,7 @@ namespace Brivero.StandIn.Server
         public Dictionary<string, string> DefaultUnitOptimizeSettings { get; set; } = new Dictionary<string, string>();
         public Dictionary<string, string> GlobalSettings { get; set; } = new Dictionary<string, string>();
         public Dictionary<string, string> PowerPlantUserSettings { get; set; } = new Dictionary<string, string>();
+        public List<SeedBid> Bids { get; set; } = new List<SeedBid>();
     }
 
     /// <summary>An hourly spot price of one price area (GeoID), in EUR/MWh.</summary>
@@ -166,6 +185,40 @@ namespace Brivero.StandIn.Server
             Seed = JsonSerializer.DeserializeFromString<Seed>(File.ReadAllText(path));
             foreach (var kv in Seed.GlobalSettings) GlobalSettings[kv.Key] = kv.Value;
             GeneratePrices();
+            AddSeedBids();
+        }
+
+        static void AddSeedBids()
+        {
+            var today = ToDkLocal(DateTime.UtcNow).Date;
+            foreach (var s in Seed.Bids)
+            {
+                var from = DkLocalToUtc(today.AddDays(s.Day).AddHours(s.FromHour));
+                var to = DkLocalToUtc(today.AddDays(s.Day).AddHours(s.ToHour));
+                if (s.BidType == "HeatProduction")
+                {
+                    HeatBlocks.Add(new HeatBlock { Id = Guid.NewGuid(), UnitId = s.UnitId, FromUtc = from, ToUtc = to, BlockType = HeatPlanningApi.DTOs.V1.Enums.HeatBlockType.HeatProduction, Mw = (decimal)s.Mw, InsertedBy = "seed", InsertedUtc = DateTime.UtcNow });
+                    continue;
+                }
+                var type = Gateway.E<Brivero.Chp.CHPEnums.BidType>(s.BidType);
+                var bid = new AssetBidV1
+                {
+                    Id = Guid.NewGuid(),
+                    Assets = new[] { new Asset { Id = s.UnitId, AssetType = Brivero.BidApi.Dto.V1.Enums.AssetType.PowerUnit, QuantityMw = s.Mw } },
+                    BidType = new BidTypeV1 { Id = (int)type, Name = type },
+                    MarketDirection = Gateway.E<Brivero.Chp.CHPEnums.MarketDirection>(s.Direction),
+                    Status = Gateway.E<Brivero.BidApi.Dto.V1.Enums.Status>(s.Status),
+                    Currency = Gateway.E<Brivero.Chp.CHPEnums.Currency>(s.Currency),
+                    TotalQuantityMw = s.Mw,
+                    Price = s.Price,
+                    FromUtc = from,
+                    ToUtc = to,
+                    CreatedBy = "seed",
+                    CreatedUtc = DateTime.UtcNow,
+                    SourceSystem = "Planner",
+                };
+                Bids[bid.Id] = bid;
+            }
         }
 
         public static TimeZoneInfo DkZone = FindZone();
@@ -311,6 +364,13 @@ namespace Brivero.StandIn.Server
             if (u.PowerEfficiencyFactor > 0 && u.ProducesElectricity)
                 return mw * (double)(u.TotalEfficiencyFactor - u.PowerEfficiencyFactor) / (double)u.PowerEfficiencyFactor;
             return Math.Abs(mw);
+        }
+
+        /// <summary>Air temperature (°C) by season and hour of the DK day.</summary>
+        public static double Temperature(DateTime utc)
+        {
+            var local = ToDkLocal(utc);
+            return Math.Round(4 + 6 * Math.Sin((local.DayOfYear - 110) / 365.0 * 2 * Math.PI) + 3 * Math.Sin((local.Hour - 9) / 24.0 * 2 * Math.PI), 1);
         }
 
         /// <summary>Solar heat (MW) from the panel area and the sun's height over the DK day.</summary>

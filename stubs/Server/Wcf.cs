@@ -57,7 +57,8 @@ namespace Brivero.StandIn.Server
         public Dictionary<Guid, int> GetPlantIntIdsFromSiteGuids(Guid[] siteGuids)
         {
             lock (Store.Lock)
-                return siteGuids.Distinct().Select(Store.Plant).Where(p => p != null).ToDictionary(p => p.Id, p => p.PowerPlantId);
+                // No site ids asks for all plants (the balance-only start of groups 1 and 7).
+                return (siteGuids?.Length > 0 ? siteGuids.Distinct().Select(Store.Plant).Where(p => p != null) : Store.Seed.Plants).ToDictionary(p => p.Id, p => p.PowerPlantId);
         }
     }
 
@@ -103,6 +104,11 @@ namespace Brivero.StandIn.Server
             return ToUser(user);
         });
 
+        /// <summary>The ALVAVEL mappings of one plant type: the seed's plants with that AlvavelType.</summary>
+        public T_ALVAVEL_PlantMapping[] GetPlantMappin(int plantType) => Locked(() =>
+            Store.Seed.Plants.Where(p => p.AlvavelType != 0 && p.AlvavelType == plantType)
+                .Select(p => new T_ALVAVEL_PlantMapping { BVE_Name = p.Name, AlvavelID = p.PowerPlantId, AlvavelType = p.AlvavelType, PBASID = p.PowerPlantId }).ToArray());
+
         public void InsertLog(T_Log log) => Locked(() =>
         {
             Store.Logs.Add(new LogEntry { Utc = log.TimeStamp_UTC == default(DateTime) ? DateTime.UtcNow : log.TimeStamp_UTC, Level = "Info", User = log.UserName, Text = log.Text + " (" + log.Version + ")" });
@@ -114,6 +120,9 @@ namespace Brivero.StandIn.Server
 
         public User[] GetPlantSubscribers(int plantid) => Locked(() =>
             Store.Seed.Users.Where(u => u.PlantIds == null || u.PlantIds.Contains(plantid)).Select(ToUser).ToArray());
+
+        /// <summary>The person on duty: the first seed user of the duty group (7).</summary>
+        public string GetActiveVagtName() => Locked(() => Store.Seed.Users.FirstOrDefault(u => u.BrugergrpID == 7)?.Navn ?? "");
 
         public string GetGlobalSetting(string key) => Locked(() => Store.GlobalSettings.TryGetValue(key, out var v) ? v : null);
 
@@ -503,14 +512,13 @@ namespace Brivero.StandIn.Server
             return Steps(pFromUTC, pToUTC, TimeSpan.FromHours(1)).Select(t =>
             {
                 var mw = Store.SolarHeat(p, t.AddMinutes(30), out var radiation);
-                var local = Store.ToDkLocal(t);
                 return new T_SolarHeatForecast
                 {
                     PowerPlantID = p.PowerPlantId,
                     Hour_UTC = t,
                     SolarHeatProductionForecast_MWh = mw,
                     SolarRadiationForecast = radiation,
-                    Temperature = Math.Round(4 + 6 * Math.Sin((local.DayOfYear - 110) / 365.0 * 2 * Math.PI) + 3 * Math.Sin((local.Hour - 9) / 24.0 * 2 * Math.PI), 1),
+                    Temperature = Store.Temperature(t),
                     ActualProduction = t < now ? Math.Round(mw * 0.95, 3) : (double?)null,
                     ActualRadiation = t < now ? Math.Round(radiation * 0.95, 1) : (double?)null,
                     SolarPanelArea = p.SolarPanelArea,

@@ -335,11 +335,15 @@ namespace Brivero.Planner.GUI.Dialogs
                     else if (mode == PBASPlannerMode.BalanceOnly)
                     {
                         var user = DataAndControllers.DataManager.Instance.User;
-                        // Groups 1 and 7 trigger LoadPlants with an empty ID list before
-                        // LoadedPlants is read; other users read LoadedPlants as it stands.
+                        // Groups 1 and 7 trigger LoadPlants with an empty ID list (all plants) before
+                        // LoadedPlants is read; other users load their own plants.
                         if (user.BrugergrpID == 1 || user.BrugergrpID == 7)
                         {
                             DataAndControllers.DataManager.Instance.LoadPlants(new List<Guid>());
+                        }
+                        else
+                        {
+                            DataAndControllers.DataManager.Instance.LoadPlants(GetIDsOfPlantsToLoad(powerPlantIDToEmulate));
                         }
 
                         var plants = DataAndControllers.DataManager.Instance.LoadedPlants;
@@ -365,7 +369,7 @@ namespace Brivero.Planner.GUI.Dialogs
                         // DoLoadPlants runs in the background, so the main form below is built
                         // while plants are still loading. This dialog only closes with OK once
                         // that worker completes.
-                        DoLoadPlants(mode);
+                        DoLoadPlants(mode, powerPlantIDToEmulate);
                         mainForm = new PBASPlannerForm(_language) { Mode = mode };
                         mainForm.InitMainForm(DataAndControllers.DataManager.Instance.IsProductionController);
                     }
