@@ -260,8 +260,8 @@ namespace Brivero.Planner
                 //Clone market marketType
                 Block market1 = market.Clone();
                 // The first piece keeps the original FromUtc. Only its end moves to the first
-                // boundary after the truncated start hour.
-                market1.ToUtc = new DateTime(market.FromUtc.Year, market.FromUtc.Month, market.FromUtc.Day, market.FromUtc.Hour, 0, 0).Add(marketDuration);
+                // period boundary after the start (the next hour, or the next quarter).
+                market1.ToUtc = new DateTime(market.FromUtc.Ticks - market.FromUtc.Ticks % marketDuration.Ticks, market.FromUtc.Kind).Add(marketDuration);
 
                 // Add the new hourly market to the plan
                 if (!(market.ToUtc <= market1.ToUtc))

@@ -894,7 +894,7 @@ namespace PBASTypes
         HEATINGTANK = BioTank,
         ElectricHeatingTurbine = BioHeater,
 
-        CHP = 19,
+        CHP = GM,
         KV = CHP,
         MOTORKV = 20,
         MainBoiler = 21,

@@ -88,6 +88,27 @@ namespace Brivero.StandIn.Server
         [OperationContract(Action="http://tempuri.org/IPBASServer/GetAvailableZaltazaTags", ReplyAction="http://tempuri.org/IPBASServer/GetAvailableZaltazaTagsResponse")]
         ZALTAZATag[] GetAvailableZaltazaTags();
 
+        [OperationContract(Action="http://tempuri.org/IPBASServer/GetDWHTimeSeries", ReplyAction="http://tempuri.org/IPBASServer/GetDWHTimeSeriesResponse")]
+        ZALTAZATimeSeries[] GetDWHTimeSeries(string pTagName, DateTime pFromUTC, DateTime pToUTC, Interval pInterval);
+
+        [OperationContract(Action="http://tempuri.org/IPBASServer/GetPowerunitIntradaySettingsJSON", ReplyAction="http://tempuri.org/IPBASServer/GetPowerunitIntradaySettingsJSONResponse")]
+        string GetPowerunitIntradaySettingsJSON(int pPowerunitId, DateTime pDate, bool pGetGeneral);
+
+        [OperationContract(Action="http://tempuri.org/IPBASServer/SaveIntradaySettings", ReplyAction="http://tempuri.org/IPBASServer/SaveIntradaySettingsResponse")]
+        string SaveIntradaySettings(PowerunitIntraday pIntradaySetting);
+
+        [OperationContract(Action="http://tempuri.org/IPBASServer/GetPlantReportDataJSON", ReplyAction="http://tempuri.org/IPBASServer/GetPlantReportDataJSONResponse")]
+        string GetPlantReportDataJSON(int pPlantId, PBASTypes.ProducingConsuming pProduction, DateTime pStartDay, DateTime pEndDay, PBASTypes.ReportTypes pReportType);
+
+        [OperationContract(Action="http://tempuri.org/IPBASServer/GetALVAVELTurbineAvailabilityStandardSetting", ReplyAction="http://tempuri.org/IPBASServer/GetALVAVELTurbineAvailabilityStandardSettingResponse")]
+        T_ALVAVEL_PowerUnitAvbSetting[] GetALVAVELTurbineAvailabilityStandardSetting();
+
+        [OperationContract(Action="http://tempuri.org/IPBASServer/CreateUpdateALVAVELTurbineAvailabilityDefaultSetting", ReplyAction="http://tempuri.org/IPBASServer/CreateUpdateALVAVELTurbineAvailabilityDefaultSettingResponse")]
+        string CreateUpdateALVAVELTurbineAvailabilityDefaultSetting(T_ALVAVEL_PowerUnitAvbSetting pPUAvbSetting);
+
+        [OperationContract(Action="http://tempuri.org/IPBASServer/GetActiveVagtPic", ReplyAction="http://tempuri.org/IPBASServer/GetActiveVagtPicResponse")]
+        string GetActiveVagtPic();
+
         [OperationContract(Action="http://tempuri.org/IPBASServer/GetNjvData", ReplyAction="http://tempuri.org/IPBASServer/GetNjvDataResponse")]
         DWHTimeSeries[] GetNjvData(string[] tags, DateTime fromUtc, DateTime toUtc);
 

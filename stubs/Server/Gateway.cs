@@ -615,7 +615,10 @@ namespace Brivero.StandIn.Server
         static object HeatPrice(Request r)
         {
             var u = Store.Unit(Guid.Parse(r.Q("unitId") ?? "")) ?? throw new HttpError(404, "Unknown unit");
-            return ComputeHeatPrice(u);
+            // The calculator answers in the site's currency.
+            var rate = (double)Store.DkkPer(Store.PlantOf(u).Currency);
+            var price = ComputeHeatPrice(u);
+            return new HeatPriceV1 { UnitId = u.Id, HeatPrice = Math.Round(price.HeatPrice / rate, 2), Parts = price.Parts.ToDictionary(kv => kv.Key, kv => Math.Round(kv.Value / rate, 2)) };
         }
 
         static object MarginalPrice(Request r)
@@ -625,7 +628,7 @@ namespace Brivero.StandIn.Server
             foreach (var id in r.QGuids("unitIds"))
             {
                 var u = Store.Unit(id) ?? throw new HttpError(404, "Unknown unit " + id);
-                result[id] = ComputeMarginalPrice(u, compare);
+                result[id] = Math.Round(ComputeMarginalPrice(u, compare) / Store.DkkPer(Store.PlantOf(u).Currency), 2);
             }
             return result;
         }

@@ -92,6 +92,12 @@ namespace Brivero.StandIn.Server
         public int ProductionGroupId { get; set; }
         /// <summary>ALVAVEL plant type of the plant's ALVAVEL mapping (1 FNR, 2 spot, 4 manual spot); 0 = no mapping.</summary>
         public int AlvavelType { get; set; }
+        /// <summary>The plant's name in the 5-minute data (SKV, VKV); its gas tags carry it as ProductionUnit.</summary>
+        public string ProductionUnitTag { get; set; }
+        /// <summary>Warehouse tags of the plant (GetNjvData): tag name to "kind:id", kind power, heat, plan or sold of a unit id
+        /// (or "bids:unit id:bid type[:direction]", the MW of its accepted bids),
+        /// tank of a plant id, or spot of a GeoId.</summary>
+        public Dictionary<string, string> Tags { get; set; } = new Dictionary<string, string>();
         public Dictionary<int, int> StartCosts { get; set; } = new Dictionary<int, int>();
         public Dictionary<string, string> OptimizeSettings { get; set; } = new Dictionary<string, string>();
         public GasInfoV1 GasInfo { get; set; }

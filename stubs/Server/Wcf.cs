@@ -64,7 +64,7 @@ namespace Brivero.StandIn.Server
 
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple,
         IncludeExceptionDetailInFaults = true, MaxItemsInObjectGraph = int.MaxValue)]
-    public class PbasService : IPBASServer
+    public partial class PbasService : IPBASServer
     {
         const string Ok = "OK";
 
@@ -368,6 +368,7 @@ namespace Brivero.StandIn.Server
                                 { "PowerUnitID", u.PowerUnitId }, { "PowerPlantID", p.PowerPlantId }, { "HourLocal", Store.ToDkLocal(t) },
                                 { "AvailabilityCode", 0 }, { "RevisionDate", m.CreatedUtc },
                             });
+            rows.AddRange(StandardAvailabilityRows(pFromUTC, pToUTC, rows).ToList());
             return JsonConvert.SerializeObject(rows);
         });
 
@@ -576,20 +577,41 @@ namespace Brivero.StandIn.Server
         });
 
         /// <summary>Hourly values of the warehouse tags; the tags this server knows are the units' power ("P_" + unit id,
-        /// see GetAvailableZaltazaTags), from their online effect.</summary>
+        /// see GetAvailableZaltazaTags), from their online effect, and the plants' seed tags (SeedPlant.Tags): measured
+        /// power, heat and tank content up to now, the planned effect (sold: negative) and the spot price (DKK) over the whole range.</summary>
         public DWHTimeSeries[] GetNjvData(string[] tags, DateTime fromUtc, DateTime toUtc) => Locked(() =>
         {
             var now = DateTime.UtcNow;
             var rows = new List<DWHTimeSeries>();
             foreach (var tag in tags ?? new string[0])
             {
-                var unit = tag.StartsWith("P_") && int.TryParse(tag.Substring(2), out var id) ? Store.Unit(id) : null;
-                if (unit == null) continue;
-                foreach (var t in Steps(fromUtc, toUtc < now ? toUtc : now, TimeSpan.FromHours(1)))
-                    rows.Add(new DWHTimeSeries { TagName = tag, DateTimeUTC = t, Value = Store.UnitEffect(unit, t, true), SourceDateTimeUTC = t });
+                var source = tag.StartsWith("P_") ? "power:" + tag.Substring(2) : Store.Seed.Plants.Select(p => p.Tags.TryGetValue(tag, out var s) ? s : null).FirstOrDefault(s => s != null);
+                var kind = source?.Split(':')[0];
+                if (source == null || !int.TryParse(source.Split(':')[1], out var id)) continue;
+                var unit = Store.Unit(id);
+                var measured = kind == "power" || kind == "heat" || kind == "tank";
+                var times = Steps(fromUtc, measured && toUtc > now ? now : toUtc, TimeSpan.FromHours(1)).ToList();
+                var tank = kind == "tank" && Store.Plant(id) != null ? Store.TankLevels(Store.Plant(id), times) : null;
+                foreach (var t in times)
+                {
+                    double? v = kind == "power" && unit != null ? Store.UnitEffect(unit, t, true)
+                        : kind == "heat" && unit != null ? Store.HeatOf(unit, Store.UnitEffect(unit, t, true))
+                        : kind == "plan" && unit != null ? Store.UnitEffect(unit, t, false)
+                        : kind == "sold" && unit != null ? -Store.UnitEffect(unit, t, false)
+                        : kind == "bids" && unit != null ? AcceptedMw(unit, t, source.Split(':'))
+                        : kind == "spot" ? Store.SpotEur(id, t) * (double)Store.DkkPer("EUR")
+                        : tank?[t];
+                    if (v != null) rows.Add(new DWHTimeSeries { TagName = tag, DateTimeUTC = t, Value = Math.Round(v.Value, 3), SourceDateTimeUTC = t });
+                }
             }
             return rows.ToArray();
         });
+
+        /// <summary>MW of the unit's accepted bids of a bid type ("bids:unit:type[:direction]") covering the time.</summary>
+        static double AcceptedMw(SeedUnit unit, DateTime t, string[] source) =>
+            Store.Bids.Values.Where(b => b.DeletedUtc == null && b.FromUtc <= t && b.ToUtc > t && b.Status == Brivero.BidApi.Dto.V1.Enums.Status.Accepted
+                    && b.BidType?.Name.ToString() == source[2] && (source.Length < 4 || b.MarketDirection.ToString() == source[3]) && b.Assets != null && b.Assets.Any(a => a.Id == unit.Id))
+                .Sum(b => b.TotalQuantityMw);
 
         // ------------------------------------------------------------ gas (ALVAVEL) and WELNOLIA
 
@@ -727,7 +749,7 @@ namespace Brivero.StandIn.Server
                 LongDescription = Store.PlantOf(u).Name + " " + u.Name + " gas flow",
                 Unit = "Nm3/h",
                 Source = "Online",
-                ProductionUnit = u.Name,
+                ProductionUnit = Store.PlantOf(u).ProductionUnitTag ?? u.Name,
             }).ToArray());
 
         public T_Skv5minData2[] GetWELNOLIAData(int[] pTagIDs, DateTime pFromUTC, DateTime pToUTC) => Locked(() =>

@@ -385,9 +385,9 @@ namespace Brivero.Planner.DataAndControllers
             var lastId = -9999;
             if (Plans.Count > 0)
             {
-                // The minimum is taken over PowerUnitId, so a plan with a negative unit id lowers
-                // the starting point.
-                lastId = Plans.Min(p => p.PowerUnitId);
+                // The minimum is taken over the plans' ids, so the last internal id handed out
+                // is the starting point.
+                lastId = Plans.Min(p => p.Id);
             }
 
             // If the lowest id present is zero or positive, no internal id has been handed out

@@ -140,7 +140,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
             if (existing != null) return existing;
             var doc = new BaseDocument(this, control) { Caption = control.Text };
             documents.Add(doc);
-            if (Tabs != null) AddPage(doc);
+            if (Tabs != null) { AddPage(doc); Tabs.SelectedTab = doc.Page; } // a new document is the active one
             return doc;
         }
 

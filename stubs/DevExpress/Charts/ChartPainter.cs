@@ -92,6 +92,7 @@ namespace DevExpress.XtraCharts
                         else
                             Include(ref r, p.Values[0]);
                     }
+                if (Environment.GetEnvironmentVariable("DXDIAG") != null) foreach (var s in series) Console.Error.WriteLine($"DXRANGE {s.Name} {s.View.GetType().Name} max={s.Points.Items.Where(p => !p.IsEmpty).Select(p => p.Values[0]).DefaultIfEmpty().Max()} n={s.Points.Items.Count}");
                 if (r.Min <= r.Max && axis.Range.AlwaysShowZeroLevel) { Include(ref r, 0); }
                 if (r.Min <= r.Max && r.Max > r.Min)
                 {

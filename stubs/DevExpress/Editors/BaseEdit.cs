@@ -214,7 +214,7 @@ namespace DevExpress.XtraEditors
             var baseA = properties.Appearance;
             Color back = a.Options.UseBackColor && !a.BackColor.IsEmpty ? a.BackColor : baseA.Options.UseBackColor && !baseA.BackColor.IsEmpty ? baseA.BackColor : Color.Empty;
             Color fore = a.Options.UseForeColor && !a.ForeColor.IsEmpty ? a.ForeColor : baseA.Options.UseForeColor && !baseA.ForeColor.IsEmpty ? baseA.ForeColor : Color.Empty;
-            if (!back.IsEmpty) Inner.BackColor = back; else Inner.ResetBackColor();
+            if (!back.IsEmpty && back.A == 255) Inner.BackColor = back; else Inner.ResetBackColor();
             if (!fore.IsEmpty) Inner.ForeColor = fore; else Inner.ResetForeColor();
             if (baseA.Options.UseFont && baseA.HasFont) Inner.Font = baseA.Font;
             var tb = Inner as TextBox;

@@ -146,6 +146,8 @@ namespace DevExpress.XtraEditors
                 object v = RepositoryItemLookUpEditBase.GetMember(rows[i], LookUpProperties.ValueMember);
                 if (Equals(v, value) || (v != null && value != null && v.ToString() == value.ToString())) { index = i; break; }
             }
+            // Rows added to the data source since it was set are listed first.
+            if (index >= ComboBox.Items.Count) ApplyProperties();
             refreshing = true;
             try { ComboBox.SelectedIndex = index; } finally { refreshing = false; }
         }

@@ -83,6 +83,15 @@ namespace DevExpress.XtraLayout
             PaintCaptions(e.Graphics, captions);
         }
 
+        protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); ClickCaptions(captions, e.Location); }
+
+        /// <summary>A click on the header of a group with an expand button collapses or expands it.</summary>
+        internal static void ClickCaptions(List<Caption> list, Point p)
+        {
+            var c = list.FirstOrDefault(x => x.Group != null && x.Group.ExpandButtonVisible && new Rectangle(x.Bounds.X, x.Bounds.Y, x.Bounds.Width, 26).Contains(p));
+            if (c != null) c.Group.Expanded = !c.Group.Expanded;
+        }
+
         /// <summary>A caption or frame to paint on a host.</summary>
         internal class Caption
         {
@@ -91,6 +100,7 @@ namespace DevExpress.XtraLayout
             public AppearanceObject Appearance;
             public bool Frame;
             public Font Font;
+            public LayoutControlGroup Group;
         }
 
         internal static void PaintCaptions(Graphics g, List<Caption> list)
@@ -106,7 +116,7 @@ namespace DevExpress.XtraLayout
                     {
                         var head = new Rectangle(r.X + 3, r.Y + 3, r.Width - 6, 22);
                         g.FillRectangle(SystemBrushes.ControlLight, head);
-                        TextRenderer.DrawText(g, c.Text, new Font(c.Font, FontStyle.Bold), new Rectangle(head.X + 6, head.Y, head.Width - 12, head.Height), SystemColors.ControlText,
+                        TextRenderer.DrawText(g, (c.Group != null && c.Group.ExpandButtonVisible ? (c.Group.Expanded ? "[-] " : "[+] ") : "") + c.Text, new Font(c.Font, FontStyle.Bold), new Rectangle(head.X + 6, head.Y, head.Width - 12, head.Height), SystemColors.ControlText,
                             TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
                     }
                     continue;
@@ -135,7 +145,8 @@ namespace DevExpress.XtraLayout
         {
             var ins = group.GetInsets();
             if (group.GroupBordersVisible && group.TabOwner == null)
-                hostCaptions.Add(new Caption { Bounds = area, Text = group.TextVisible ? group.Text : null, Frame = true, Font = Font });
+                hostCaptions.Add(new Caption { Bounds = group.Expanded ? area : new Rectangle(area.X, area.Y, area.Width, CollapsedHeight), Text = group.TextVisible ? group.Text : null, Frame = true, Font = Font, Group = group });
+            if (!group.Expanded) { foreach (var i in group.Items) HideItem(i); return new Size(area.Width, CollapsedHeight); }
             var content = new Rectangle(area.X + ins.Left, area.Y + ins.Top, Math.Max(0, area.Width - ins.Horizontal), Math.Max(0, area.Height - ins.Vertical));
             var items = group.Items.ToList();
             var visible = items.Where(i => i.IsVisible && i.HasBounds).ToList();
@@ -146,7 +157,7 @@ namespace DevExpress.XtraLayout
             foreach (var item in visible)
             {
                 int x1 = xs[item.Location.X], x2 = xs[item.Location.X + item.Size.Width];
-                int y1 = ys[item.Location.Y], y2 = ys[item.Location.Y + item.Size.Height];
+                int y1 = ys[item.Location.Y], y2 = ys[item.Location.Y + Extent(item)];
                 LayoutItem(item, new Rectangle(x1, y1, x2 - x1, y2 - y1), host, hostCaptions);
             }
             return new Size(usedW + ins.Horizontal, usedH + ins.Vertical);
@@ -162,7 +173,7 @@ namespace DevExpress.XtraLayout
             foreach (var i in items)
             {
                 edges.Add(vertical ? i.Location.Y : i.Location.X);
-                edges.Add(vertical ? i.Location.Y + i.Size.Height : i.Location.X + i.Size.Width);
+                edges.Add(vertical ? i.Location.Y + Extent(i) : i.Location.X + i.Size.Width);
             }
             var list = edges.ToList();
             int n = list.Count - 1;
@@ -174,7 +185,7 @@ namespace DevExpress.XtraLayout
                 bool covered = false, growable = false;
                 foreach (var i in items)
                 {
-                    int i1 = vertical ? i.Location.Y : i.Location.X, i2 = i1 + (vertical ? i.Size.Height : i.Size.Width);
+                    int i1 = vertical ? i.Location.Y : i.Location.X, i2 = i1 + (vertical ? Extent(i) : i.Size.Width);
                     if (i1 <= a && i2 >= b) { covered = true; if (i.CanGrow(vertical)) growable = true; }
                 }
                 len[s] = covered ? b - a : 0;
@@ -197,6 +208,10 @@ namespace DevExpress.XtraLayout
             used = (int)Math.Round(pos - origin);
             return map;
         }
+
+        /// <summary>Height of a collapsed group: its header only.</summary>
+        private const int CollapsedHeight = 30;
+        private static int Extent(BaseLayoutItem i) { var g = i as LayoutControlGroup; return g != null && !g.Expanded ? CollapsedHeight : i.Size.Height; }
 
         private void LayoutItem(BaseLayoutItem item, Rectangle r, Control host, List<Caption> hostCaptions)
         {

@@ -188,7 +188,8 @@ namespace DevExpress.XtraLayout
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public bool ExpandButtonVisible { get; set; }
         public GroupElementLocation ExpandButtonLocation { get; set; }
-        public bool Expanded { get; set; }
+        private bool expanded;
+        public bool Expanded { get { return expanded; } set { expanded = value; Relayout(); } }
         public bool GroupBordersVisible { get { return groupBordersVisible; } set { groupBordersVisible = value; Relayout(); } }
 
         /// <summary>The layout control whose Root this is; or the tabbed group holding this page.</summary>
@@ -274,7 +275,7 @@ namespace DevExpress.XtraLayout
 
         internal override bool CanGrow(bool vertical)
         {
-            if (!base.CanGrow(vertical)) return false;
+            if (!base.CanGrow(vertical) || (vertical && !Expanded)) return false;
             var visible = Items.Where(i => i.IsVisible).ToList();
             return visible.Count == 0 || visible.Any(i => i.CanGrow(vertical));
         }
@@ -380,6 +381,7 @@ namespace DevExpress.XtraLayout
         public LayoutTabPage() { UseVisualStyleBackColor = true; }
 
         protected override void OnPaint(PaintEventArgs e) { base.OnPaint(e); LayoutControl.PaintCaptions(e.Graphics, Captions); }
+        protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); LayoutControl.ClickCaptions(Captions, e.Location); }
         protected override void OnSizeChanged(EventArgs e)
         {
             base.OnSizeChanged(e);

@@ -26,6 +26,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
             {
                 Id = siteV1.Id,
                 Name = siteV1.DisplayName,
+                Comments = siteV1.Comments,
                 Units = UnitMapping.Map(siteV1.Units.ToList())
             };
 
@@ -323,6 +324,10 @@ namespace Brivero.Planner.DataAndControllers.Mappings
                     return BalanceArea.SouthernNorway;
                 case GeoID.NorthernJp:
                     return BalanceArea.Japan;
+                case GeoID.DK1:
+                    return BalanceArea.DK1;
+                case GeoID.DK2:
+                    return BalanceArea.DK2;
                 default:
                     break;
             }
@@ -355,6 +360,10 @@ namespace Brivero.Planner.DataAndControllers.Mappings
                     return GeoID.SouthernNo;
                 case BalanceArea.Japan:
                     return GeoID.NorthernJp;
+                case BalanceArea.DK1:
+                    return GeoID.DK1;
+                case BalanceArea.DK2:
+                    return GeoID.DK2;
                 default:
                     break;
             }

@@ -12,7 +12,8 @@ namespace Brivero.Planner.GUI.UserControls
     public partial class DragDropPlanner : XtraUserControl
     {
         /// <summary>
-        /// What a planning view shows; Heat shows the heat production units and markets.
+        /// What a planning view shows; Heat shows the heat production units and markets, AllPowerStuff
+        /// (the Normal view) every market but heat.
         /// </summary>
         public enum PlannerMode
         {
@@ -21,7 +22,7 @@ namespace Brivero.Planner.GUI.UserControls
             RegPower,
             PowerProduction,
             Heat,
-            AllPowerStuff
+            AllPowerStuff = Normal
         }
 
         public DragDropPlanner(PlannerMode mode)

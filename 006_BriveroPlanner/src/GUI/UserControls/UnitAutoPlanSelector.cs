@@ -180,8 +180,9 @@ namespace Brivero.Planner.GUI.UserControls
             // Rebuilds the rows from the units' stored OptimizeSettings and replaces the bound
             // list. Values edited in the grid but not written back to the settings are no longer
             // shown afterwards.
-            UnitPlanOptions = pPlant.Units
-                .Where(p => p.PowerunitID != 707 && (p.ProducesElectricity || p.ProducingConsuming == ProducingConsuming.BlokheatProducer))
+            var units = pPlant.Units
+                .Where(p => p.PowerunitID != 707 && (p.ProducesElectricity || p.ProducingConsuming == ProducingConsuming.BlokheatProducer)).ToList();
+            var options = units
                 .Select(p => p.OptimizeSettings).Select(p => new UnitPlanOptions()
                 {
                     IncludeAvailabilityBid = p.IncludeAvailabilityBid,
@@ -201,6 +202,9 @@ namespace Brivero.Planner.GUI.UserControls
                     StartCostPerRun = p.StartCostPerRun,
                     UseCustomMarginalPrice = p.UseCustomMarginalPrice
                 }).ToList();
+            // Each row carries the ids of its unit, which the unit column and the save go by.
+            for (int i = 0; i < units.Count; i++) { options[i].PowerUnitID = units[i].PowerunitID; options[i].UnitID = units[i].Id; }
+            UnitPlanOptions = options;
         }
 
         private void UnitMarketSelector_Load(object sender, EventArgs e)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using CHPUtils;
 using Brivero.Planner.DataAndControllers.Model.OnlineData;
 
 namespace Brivero.Planner.DataAndControllers.Model.BalanceMonitor
@@ -16,6 +17,11 @@ namespace Brivero.Planner.DataAndControllers.Model.BalanceMonitor
         public TagType Type { get; set; }
 
         public DateTime LastUpdateUtc { get; set; }
+
+        /// <summary>
+        /// LastUpdateUtc in Danish local time, as the series list shows it.
+        /// </summary>
+        public DateTime LastUpdateLocal => LastUpdateUtc.UTCToDKLocal();
 
         /// <summary>
         /// Whether the series is fetched from storage.

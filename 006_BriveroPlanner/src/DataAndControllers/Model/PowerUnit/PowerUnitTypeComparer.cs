@@ -17,6 +17,8 @@ namespace Brivero.Planner.DataAndControllers.Model.PowerUnit
 		private PowerUnitTypes[] NoElec = { PowerUnitTypes.Motor, PowerUnitTypes.MotorSlave, PowerUnitTypes.MaskinMotorGeneric, PowerUnitTypes.HybridPowerUnit, PowerUnitTypes.Gasmotor};
 
 		private PowerUnitTypes[][] Groups;
+
+		public PowerUnitTypeComparer() { Groups = new[] { ProducingLarge, ProducingSmall, Slaves, Consuming, NoElec }; }
 		
 		public int Compare(Unit x, Unit y)
 		{

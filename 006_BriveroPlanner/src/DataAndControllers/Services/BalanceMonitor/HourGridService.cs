@@ -15,8 +15,9 @@ namespace Brivero.Planner.DataAndControllers.Services.BalanceMonitor
             bool match = false;
 
             // Both values must be boxed decimals to use the tolerance; a decimal against any other
-            // numeric type falls to exact Equals, which is false across boxed types.
-            if (val1.GetType() == typeof(decimal) && val2.GetType() == typeof(decimal))
+            // numeric type, or a missing (null) value, falls to exact Equals, which is false across
+            // boxed types and between null and a value.
+            if (val1?.GetType() == typeof(decimal) && val2?.GetType() == typeof(decimal))
             {
                 // IsApproximately comes from CHPUtils; values are compared as doubles with
                 // tolerance 0.1.
@@ -24,7 +25,7 @@ namespace Brivero.Planner.DataAndControllers.Services.BalanceMonitor
             }
             else
             {
-                match = val1.Equals(val2);
+                match = Equals(val1, val2);
             }
 
             return match;
