@@ -255,13 +255,21 @@ namespace Brivero.StandIn.Server
 
         static DateTime Published(SpotRow r) => Store.ToDkLocal(Store.DkLocalToUtc(Store.ToDkLocal(r.HourUtc).Date.AddDays(-1).AddHours(13)));
 
+        /// <summary>When the forecast was made: a day before the auction, but not later than now.</summary>
+        static DateTime Forecasted(SpotRow r)
+        {
+            var made = Published(r).AddDays(-1);
+            var now = Store.ToDkLocal(DateTime.UtcNow);
+            return made < now ? made : now;
+        }
+
         public V_SpotPriceData[] GetSpotPriceData(DateTime pFromUTC, DateTime pToUTC) => Locked(() =>
         {
             var dkk = Store.DkkPer("EUR");
             var rows = new List<V_SpotPriceData>();
             foreach (var r in SpotRows(pFromUTC, pToUTC))
             {
-                rows.Add(new V_SpotPriceData { GeoSystemID = r.GeoId, ForecastHourUTC = r.HourUtc, PriceType = "Forecast", PriceDKK = (decimal)Forecast(r) * dkk, ModifiedDateLocal = Published(r).AddDays(-1) });
+                rows.Add(new V_SpotPriceData { GeoSystemID = r.GeoId, ForecastHourUTC = r.HourUtc, PriceType = "Forecast", PriceDKK = (decimal)Forecast(r) * dkk, ModifiedDateLocal = Forecasted(r) });
                 if (!Settled(r.HourUtc)) continue;
                 rows.Add(new V_SpotPriceData { GeoSystemID = r.GeoId, ForecastHourUTC = r.HourUtc, PriceType = "PreliminarySpot", PriceDKK = (decimal)r.Eur * dkk, ModifiedDateLocal = Published(r) });
                 rows.Add(new V_SpotPriceData { GeoSystemID = r.GeoId, ForecastHourUTC = r.HourUtc, PriceType = "SpotPrice", PriceDKK = (decimal)r.Eur * dkk, ModifiedDateLocal = Published(r) });
@@ -288,7 +296,7 @@ namespace Brivero.StandIn.Server
             var rows = new List<PriceDTO>();
             foreach (var r in SpotRows(pFromUTC, pToUTC))
             {
-                rows.Add(new PriceDTO { GeoId = r.GeoId, PriceArea = r.GeoId, TimeUTC = r.HourUtc, PriceType = 1, Price = Forecast(r) * (double)dkk, SamplingUTC = Store.DkLocalToUtc(Published(r).AddDays(-1)) });
+                rows.Add(new PriceDTO { GeoId = r.GeoId, PriceArea = r.GeoId, TimeUTC = r.HourUtc, PriceType = 1, Price = Forecast(r) * (double)dkk, SamplingUTC = Store.DkLocalToUtc(Forecasted(r)) });
                 if (Settled(r.HourUtc))
                     rows.Add(new PriceDTO { GeoId = r.GeoId, PriceArea = r.GeoId, TimeUTC = r.HourUtc, PriceType = 0, Price = r.Eur * (double)dkk, SamplingUTC = Store.DkLocalToUtc(Published(r)) });
             }

@@ -273,8 +273,8 @@ namespace Brivero.OnlineDataApi.Dto.V3
         [EnumMember]
         MegawattMinute,
 
-        /// <summary>Same value as MegaWatt; not a separate data contract member.</summary>
-        MW = MegaWatt,
+        /// <summary>Same value as MegawattMinute; not a separate data contract member.</summary>
+        MW = MegawattMinute,
 
         /// <summary>Same value as MegaWattHour; not a separate data contract member.</summary>
         EnergyMWh = MegaWattHour,

@@ -39,7 +39,7 @@ namespace DevExpress.XtraCharts
             var chart = axis.Diagram?.Chart;
             if (chart == null) return null;
             var r = chart.Painter.GetRange(axis);
-            var v = min ? r.Min : r.Max;
+            var v = min ? r.DataMin ?? r.Min : r.DataMax ?? r.Max;
             return r.IsDateTime ? (object)DateTime.FromOADate(v) : v;
         }
     }

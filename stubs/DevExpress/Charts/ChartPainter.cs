@@ -16,6 +16,8 @@ namespace DevExpress.XtraCharts
     internal struct AxisRangeInfo
     {
         public double Min, Max;
+        /// <summary>The range of the data before the margin is added, as the axis range's MinValue/MaxValue report it.</summary>
+        public double? DataMin, DataMax;
         public bool IsDateTime;
         public double Span => Max - Min;
     }
@@ -92,10 +94,10 @@ namespace DevExpress.XtraCharts
                         else
                             Include(ref r, p.Values[0]);
                     }
-                if (Environment.GetEnvironmentVariable("DXDIAG") != null) foreach (var s in series) Console.Error.WriteLine($"DXRANGE {s.Name} {s.View.GetType().Name} max={s.Points.Items.Where(p => !p.IsEmpty).Select(p => p.Values[0]).DefaultIfEmpty().Max()} n={s.Points.Items.Count}");
                 if (r.Min <= r.Max && axis.Range.AlwaysShowZeroLevel) { Include(ref r, 0); }
                 if (r.Min <= r.Max && r.Max > r.Min)
                 {
+                    r.DataMin = r.Min; r.DataMax = r.Max;
                     var pad = r.Span * 0.05;
                     r.Max += pad;
                     if (r.Min != 0) r.Min -= pad;

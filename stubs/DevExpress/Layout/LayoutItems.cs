@@ -68,7 +68,7 @@ namespace DevExpress.XtraLayout
         public Utils.Padding Spacing { get; set; }
         public Size TextSize { get; set; }
 
-        public string Text { get { return text; } set { text = value ?? ""; Invalidate(); } }
+        public string Text { get { return text; } set { text = value ?? ""; Relayout(); } }
         public bool TextVisible { get { return textVisible; } set { textVisible = value; Relayout(); } }
         public LayoutVisibility Visibility { get { return visibility; } set { visibility = value; Relayout(); } }
         public Point Location { get { return location; } set { location = value; HasBounds = true; Relayout(); } }

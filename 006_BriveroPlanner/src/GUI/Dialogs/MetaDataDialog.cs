@@ -51,6 +51,9 @@ namespace Brivero.Planner.GUI.Dialogs
             var selected = tabPages.TabPages.Cast<XtraTabPage>().FirstOrDefault(p => (int)(MetaDialogTabEnum)p.Tag == tab);
             if (selected != null)
                 tabPages.SelectedTabPage = selected;
+            // The tabs and the button panel are docked and give the dialog its size; under Mono an
+            // auto-sized form does not lay out docked children.
+            AutoSize = false;
             ShowDialog(GUIHelper.PBASMain);
         }
 

@@ -17,6 +17,8 @@ namespace Brivero.Planner.GUI.Help
             InitializeComponent();
             Text = Resources.Contact_Title;
             Load += Contact_Load;
+            // Shown modeless, where a button's DialogResult does not close the form.
+            btnClose.Click += (s, e) => Close();
         }
 
         private void Contact_Load(object sender, EventArgs e)

@@ -122,12 +122,12 @@ namespace Brivero.Planner.GUI.UserControls.Reports
             // 
             this.txtMail.Location = new System.Drawing.Point(110, 109);
             this.txtMail.Name = "txtMail";
-            this.txtMail.Size = new System.Drawing.Size(326, 20);
+            this.txtMail.Size = new System.Drawing.Size(250, 20);
             this.txtMail.TabIndex = 9;
             // 
             // btnExecute
             // 
-            this.btnExecute.Location = new System.Drawing.Point(450, 107);
+            this.btnExecute.Location = new System.Drawing.Point(370, 107);
             this.btnExecute.Name = "btnExecute";
             this.btnExecute.Size = new System.Drawing.Size(120, 23);
             this.btnExecute.TabIndex = 10;
