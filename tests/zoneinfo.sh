@@ -7,3 +7,5 @@ ln -sfn /usr/share/zoneinfo/Europe/Paris "$tz/Romance Standard Time"
 ln -sfn /usr/share/zoneinfo/Europe/London "$tz/GMT Standard Time"
 ln -sfn /usr/share/zoneinfo/Europe/Warsaw "$tz/Central European Standard Time"
 export TZDIR=$tz
+# The planner is run as on a Danish machine: local time is Danish time, as the server's days are.
+export TZ=Europe/Copenhagen

@@ -316,7 +316,7 @@ namespace Brivero.Planner.Tests
             var heat = new HeatCostCalculation(unit);
             unit.Site = new Site { GasInfo = new GasInfo { GasPriceSource = source, GasCost = 250, CorrectionPercentage = 0.05, TransportCost = 8, BrokerFee = 2 } };
 
-            var spot = string.IsNullOrEmpty(market) ? null : DataManager.Instance.GetGasPricesFormarket(market, DateTime.UtcNow.Date);
+            var spot = string.IsNullOrEmpty(market) ? null : DataManager.Instance.GetGasPricesFormarket(market, DateTime.Today.AddHours(12).ToUniversalTime());
             var expected = market == null ? 250 : market == "" ? 0 : spot.dkk * 1.05 + 10;
             Assert.Equal(expected, heat.GetGasPrice(), 6);
         }
