@@ -88,6 +88,9 @@ namespace Brivero.StandIn.Server
         [OperationContract(Action="http://tempuri.org/IPBASServer/GetAvailableZaltazaTags", ReplyAction="http://tempuri.org/IPBASServer/GetAvailableZaltazaTagsResponse")]
         ZALTAZATag[] GetAvailableZaltazaTags();
 
+        [OperationContract(Action="http://tempuri.org/IPBASServer/GetWELNOLIADataJSON", ReplyAction="http://tempuri.org/IPBASServer/GetWELNOLIADataJSONResponse")]
+        string GetWELNOLIADataJSON(int[] pTagIDs, DateTime pFromUTC, DateTime pToUTC);
+
         [OperationContract(Action="http://tempuri.org/IPBASServer/GetDWHTimeSeries", ReplyAction="http://tempuri.org/IPBASServer/GetDWHTimeSeriesResponse")]
         ZALTAZATimeSeries[] GetDWHTimeSeries(string pTagName, DateTime pFromUTC, DateTime pToUTC, Interval pInterval);
 

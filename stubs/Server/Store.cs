@@ -38,6 +38,8 @@ namespace Brivero.StandIn.Server
         public decimal PowerEfficiencyFactor { get; set; }
         public decimal TotalEfficiencyFactor { get; set; }
         public bool UsesGas { get; set; }
+        /// <summary>Id of the unit's gas tag in the 5-minute data, where it differs from the unit id.</summary>
+        public int? GasTagId { get; set; }
         public bool UsesPower { get; set; }
         public bool HeatToTank { get; set; } = true;
         public double MarginalPrice { get; set; }

@@ -751,7 +751,7 @@ namespace Brivero.StandIn.Server
         public T_Skv5minDataDefinition2[] GetWELNOLIADataDefinitaions() => Locked(() =>
             Store.AllUnits.Where(u => u.UsesGas).Select(u => new T_Skv5minDataDefinition2
             {
-                Id = u.PowerUnitId,
+                Id = u.GasTagId ?? u.PowerUnitId,
                 TagName = "GAS_" + u.PowerUnitId,
                 ShortDescription = u.Name + " gas",
                 LongDescription = Store.PlantOf(u).Name + " " + u.Name + " gas flow",
@@ -764,13 +764,13 @@ namespace Brivero.StandIn.Server
         {
             var now = DateTime.UtcNow;
             var rows = new List<T_Skv5minData2>();
-            foreach (var u in (pTagIDs ?? new int[0]).Select(Store.Unit).Where(u => u != null && u.UsesGas))
+            foreach (var u in (pTagIDs ?? new int[0]).Select(GasTagUnit).Where(u => u != null && u.UsesGas))
                 foreach (var t in Steps(pFromUTC, pToUTC < now ? pToUTC : now, TimeSpan.FromMinutes(5)))
                 {
                     var eff = (double)(u.ProducesElectricity ? u.PowerEfficiencyFactor : u.TotalEfficiencyFactor) / 100;
                     // Gas flow in Nm3/h: MW of gas over 0.012157 MW per Nm3/h.
                     var flow = eff > 0 ? Math.Abs(Store.UnitEffect(u, t, true)) / eff / 0.012157 : 0;
-                    rows.Add(new T_Skv5minData2 { TagId = u.PowerUnitId, SkvTimestamp = t, CalcValue = Math.Round(flow, 1) });
+                    rows.Add(new T_Skv5minData2 { TagId = u.GasTagId ?? u.PowerUnitId, SkvTimestamp = t, CalcValue = Math.Round(flow, 1) });
                 }
             return rows.ToArray();
         });

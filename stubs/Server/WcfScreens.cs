@@ -35,6 +35,9 @@ namespace Brivero.StandIn.Server
         /// <summary>Saved standard availability codes of the ALVAVEL units, by unit id.</summary>
         static readonly Dictionary<int, T_ALVAVEL_PowerUnitAvbSetting> AvbSettings = new Dictionary<int, T_ALVAVEL_PowerUnitAvbSetting>();
 
+        /// <summary>The unit whose gas tag has this id (its GasTagId, else its unit id).</summary>
+        static SeedUnit GasTagUnit(int tag) => Store.AllUnits.FirstOrDefault(u => (u.GasTagId ?? u.PowerUnitId) == tag);
+
         static SeedUnit UnitOrFault(int id) => Store.Unit(id) ?? throw new FaultException("Unknown power unit " + id);
 
         // ------------------------------------------------------------ intraday settings
@@ -89,7 +92,7 @@ namespace Brivero.StandIn.Server
                     var mwh = (decimal)b.Assets.Where(a => ids.Contains(a.Id)).Sum(a => a.QuantityMw != 0 ? a.QuantityMw : b.TotalQuantityMw) * hours;
                     var dir = b.MarketDirection.ToString();
                     var name = b.BidType?.Name.ToString() ?? "";
-                    if (Has(name, "Spot") || Has(name, "Block")) spot += dir == "Buy" ? -mwh : mwh;
+                    if (Has(name, "Spot") || Has(name, "Block")) spot += dir == "Buy" || dir == "Down" ? -mwh : mwh;
                     else if (Has(name, "Intraday") && (dir == "Up" || dir == "Sell")) { upMwh += mwh; upValue += mwh * (decimal)b.Price; }
                     else if (Has(name, "Intraday")) { downMwh += mwh; downValue += mwh * (decimal)b.Price; }
                 }
@@ -161,6 +164,10 @@ namespace Brivero.StandIn.Server
         }
 
         // ------------------------------------------------------------ data warehouse, duty person
+
+        /// <summary>The 5-minute values of GetWELNOLIAData, as JSON.</summary>
+        public string GetWELNOLIADataJSON(int[] pTagIDs, DateTime pFromUTC, DateTime pToUTC) =>
+            JsonConvert.SerializeObject(GetWELNOLIAData(pTagIDs, pFromUTC, pToUTC));
 
         /// <summary>One warehouse tag's hourly values, as GetNjvData computes them.</summary>
         public ZALTAZATimeSeries[] GetDWHTimeSeries(string pTagName, DateTime pFromUTC, DateTime pToUTC, Interval pInterval) =>

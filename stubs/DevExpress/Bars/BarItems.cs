@@ -388,6 +388,8 @@ namespace DevExpress.XtraBars
                 var h = ShowingEditor; if (h != null) h(this, new ItemCancelEventArgs(this, link));
             };
             editor.Leave += (s, e) => { var h = HiddenEditor; if (h != null) h(this, new ItemClickEventArgs(this, link)); };
+            // A press on the editor's button shows the editor first, as a click in its text does.
+            editor.ButtonPressed += (s, e) => { var h = ShowingEditor; if (h != null) h(this, new ItemCancelEventArgs(this, link)); };
             editor.EditValueChanged += (s, e) =>
             {
                 if (Manager != null) Manager.ActiveEditItemLink = link;

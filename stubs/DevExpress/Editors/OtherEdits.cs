@@ -444,6 +444,8 @@ namespace DevExpress.XtraEditors
             pc.Visible = true;
             var host = new ToolStripControlHost(pc) { AutoSize = false, Size = size, Margin = Padding.Empty, Padding = Padding.Empty };
             dropDown.Items.Add(host);
+            // The hosted control keeps its designed place unless moved to the drop-down's corner.
+            pc.Location = new Point(1, 1);
             dropDown.Size = new Size(size.Width + 2, size.Height + 2);
             SetPopupOpen(true);
             dropDown.Show(this, new Point(0, Height));

@@ -83,6 +83,7 @@ namespace DevExpress.XtraGrid
             {
                 var gv = View as GridView;
                 if (gv != null && e.RowIndex >= 0) gv.RaiseRowClick(new RowClickEventArgs(ToGrid(new MouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta)), e.RowIndex));
+                if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && Cells.Columns[e.ColumnIndex] is DataGridViewButtonColumn) (ColumnAt(e.ColumnIndex)?.ColumnEdit as RepositoryItemButtonEdit)?.RaiseClick(Cells);
             };
             Cells.KeyDown += (s, e) => { var gv = View as GridView; if (gv != null) gv.RaiseKeyDown(e); };
         }

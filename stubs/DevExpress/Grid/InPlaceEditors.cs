@@ -61,6 +61,10 @@ namespace DevExpress.XtraGrid
         public static DataGridViewColumn CreateColumn(RepositoryItem item, Type valueType)
         {
             if (IsCheck(item, valueType)) return new DataGridViewCheckBoxColumn();
+            // A plain button editor without its text is a button cell showing its first button's caption.
+            var be = item as RepositoryItemButtonEdit;
+            if (be != null && be.GetType() == typeof(RepositoryItemButtonEdit) && be.TextEditStyle != DevExpress.XtraEditors.Controls.TextEditStyles.Standard)
+                return new DataGridViewButtonColumn { Text = be.Buttons.Count > 0 ? be.Buttons[0].Caption : "", UseColumnTextForButtonValue = true, FlatStyle = FlatStyle.Flat };
             var entries = Entries(item, valueType);
             if (entries != null)
                 return new DataGridViewComboBoxColumn { DataSource = entries, DisplayMember = "Text", ValueMember = "Value", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };

@@ -29,6 +29,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             this.editPlantSelector = new DevExpress.XtraBars.BarEditItem();
             this.editPlantSelectorCombo = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            this.plantEdit = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.repositoryItemGridLookUpEdit1View = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.barButtonItem14 = new DevExpress.XtraBars.BarButtonItem();
             this.spinBoilerFactor = new DevExpress.XtraBars.BarEditItem();
