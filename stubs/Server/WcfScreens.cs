@@ -128,9 +128,9 @@ namespace Brivero.StandIn.Server
 
         // ------------------------------------------------------------ ALVAVEL standard availability
 
-        /// <summary>Every unit of the ALVAVEL plants with its saved standard code, or Available (1) when none is saved.</summary>
+        /// <summary>Every turbine of the ALVAVEL plants with its saved standard code, or Available (1) when none is saved.</summary>
         public T_ALVAVEL_PowerUnitAvbSetting[] GetALVAVELTurbineAvailabilityStandardSetting() => Locked(() =>
-            Store.Seed.Plants.Where(IsAlvavel).SelectMany(p => p.Units).Where(u => !IsTankOrSolar(u))
+            Store.Seed.Plants.Where(IsAlvavel).SelectMany(p => p.Units).Where(u => u.ProducesElectricity)
                 .Select(u => AvbSettings.TryGetValue(u.PowerUnitId, out var s) ? s : new T_ALVAVEL_PowerUnitAvbSetting { Id = u.PowerUnitId, PowerunitId = u.PowerUnitId, StandardAvbSetting = 1 })
                 .ToArray());
 
