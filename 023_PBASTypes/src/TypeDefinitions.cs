@@ -890,7 +890,7 @@ namespace PBASTypes
         WindTurbine = BST,
         HeatPump = VP,
         Elvarmepumpe = VP,
-        COOLINGTANK = AccuTank,
+        Tank = AccuTank,
         HEATINGTANK = BioTank,
         ElectricHeatingTurbine = BioHeater,
 
@@ -903,7 +903,7 @@ namespace PBASTypes
         ExtraCondensing = 24,
         ElectricityConsumer = 25,
         Converter = 26,
-        Tank = 27,
+        COOLINGTANK = 27,
         CondensingEconomizer = 28,
         Furnace = 29,
         HeatExchanger = 30,

@@ -772,8 +772,37 @@ namespace Brivero.StandIn.Server
                     var flow = eff > 0 ? Math.Abs(Store.UnitEffect(u, t, true)) / eff / 0.012157 : 0;
                     rows.Add(new T_Skv5minData2 { TagId = u.GasTagId ?? u.PowerUnitId, SkvTimestamp = t, CalcValue = Math.Round(flow, 1) });
                 }
+            var times = Steps(pFromUTC, pToUTC, TimeSpan.FromMinutes(5)).ToList();
+            foreach (var id in (pTagIDs ?? new int[0]).Where(id => id < 0))
+                foreach (var v in CalculatedTag(id, times))
+                    rows.Add(new T_Skv5minData2 { TagId = id, SkvTimestamp = v.Key, CalcValue = Math.Round(v.Value, 2) });
             return rows.ToArray();
         });
+
+        /// <summary>The calculated tags that the planner's TagSelector adds for plant 345 (ids -99 to -115): tank content,
+        /// spot price forecast and price (DKK), the spot plan, the effect plans of the plant's power units in id order and
+        /// its heat forecast. The regulation and PRI prices and the heat forecasts of the sub-areas have no data here.</summary>
+        static Dictionary<DateTime, double> CalculatedTag(int id, List<DateTime> times)
+        {
+            var p = Store.Plant(345);
+            var none = new Dictionary<DateTime, double>();
+            if (p == null) return none;
+            var dkk = (double)Store.DkkPer("EUR");
+            var engines = p.Units.Where(u => u.ProducesElectricity).OrderBy(u => u.PowerUnitId).ToList();
+            Func<DateTime, SpotRow> spot = t => SpotRows(t.AddTicks(-(t.Ticks % TimeSpan.TicksPerHour)), t.AddTicks(1), p.GeoId).FirstOrDefault();
+            switch (id)
+            {
+                case -99: return Store.TankLevels(p, times);
+                case -100: return times.Where(t => spot(t) != null).ToDictionary(t => t, t => Forecast(spot(t)) * dkk);
+                case -101: return times.Where(t => spot(t) != null && Settled(t)).ToDictionary(t => t, t => spot(t).Eur * dkk);
+                case -102: return times.ToDictionary(t => t, t => engines.Sum(u => Store.UnitEffect(u, t, false)));
+                case -107: case -108: case -109:
+                    var unit = engines.Skip(-107 - id).FirstOrDefault();
+                    return unit == null ? none : times.ToDictionary(t => t, t => Store.UnitEffect(unit, t, false));
+                case -110: return times.ToDictionary(t => t, t => Store.HeatDemand(p, t));
+                default: return none;
+            }
+        }
 
         public ZALTAZATag[] GetAvailableZaltazaTags() => Locked(() =>
             Store.AllUnits.Where(u => u.ProducesElectricity).Select(u => new ZALTAZATag { TagName = "P_" + u.PowerUnitId }).ToArray());

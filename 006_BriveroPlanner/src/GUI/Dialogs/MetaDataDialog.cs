@@ -87,14 +87,43 @@ namespace Brivero.Planner.GUI.Dialogs
                 metaData.PowerEff = (double)unit.UnitData.PowerEfficiencyFactor;
                 metaData.TotalEff = (double)unit.UnitData.TotalEfficiencyFactor;
                 metaData.HeatEff = (double)(unit.UnitData.TotalEfficiencyFactor - unit.UnitData.PowerEfficiencyFactor);
-                metaData.MarginalPrice = (double)unit.MarginalPrice;
-                metaData.ValuesChanged += (s, e) => metaData.HeatEff = metaData.TotalEff - metaData.PowerEff;
+                // The unit's heat is valued at the heat price of the unit it is compared with, as in
+                // Unit.DefaultMarginalPrice: its compare unit, else the plant's first boiler.
+                var compare = _plant.Units.FirstOrDefault(x => x.Id == unit.UnitData.MarginalPriceCompareUnitId)
+                    ?? _plant.Units.FirstOrDefault(x => x.UnitType.id == (int)PBASTypes.PowerUnitTypes.Boiler || x.UnitType.id == (int)PBASTypes.PowerUnitTypes.ElectricHeatingTurbine);
+                metaData.BoilerEff = (double)(compare?.UnitData?.TotalEfficiencyFactor ?? 0);
+                metaData.ValuesChanged += (s, e) => FillMarginalPriceCalculation(metaData, unit, compare);
+                FillMarginalPriceCalculation(metaData, unit, compare);
                 var page = new XtraTabPage { Text = unit.Name };
                 page.Controls.Add(metaData);
                 unitTabs.TabPages.Add(page);
                 _unitMetaData.Add(unit, metaData);
             }
             return unitTabs;
+        }
+
+        /// <summary>
+        /// The marginal price calculation per MWh heat from the editors' efficiencies and the unit's
+        /// gas price and taxes (HeatCostCalculation): gas in m3 by NedreBrand, the heat price of the
+        /// unit without its power income against the compare unit's, the difference per MWh power.
+        /// </summary>
+        private static void FillMarginalPriceCalculation(UnitMetaData metaData, Unit unit, Unit compare)
+        {
+            metaData.HeatEff = metaData.TotalEff - metaData.PowerEff;
+            var cost = new HeatCostCalculation(unit);
+            var fuel = metaData.HeatEff > 0 ? 1 / metaData.HeatEff : 0;
+            metaData.ElVarmeFactor = Math.Round(metaData.PowerEff * fuel, 2);
+            metaData.GasforbrugTotal = Math.Round(fuel / HeatCostCalculation.NedreBrand, 2);
+            metaData.GasforbrugEl = Math.Round(metaData.TotalEff > 0 ? metaData.GasforbrugTotal * metaData.PowerEff / metaData.TotalEff : 0, 2);
+            metaData.GasforbrugVarme = Math.Round(metaData.GasforbrugTotal - metaData.GasforbrugEl, 2);
+            metaData.GasOmkostning = Math.Round(fuel * (cost.GasPris + cost.Kvotepris), 2);
+            metaData.GasAfgiftOmkostning = Math.Round(fuel * (cost.Indfødningstarif + cost.Energiafgift + cost.CO2Afgift + cost.NOxAfgift + cost.MetanAfgift), 2);
+            metaData.VarmeprisMinusEl = Math.Round(metaData.GasOmkostning + metaData.GasAfgiftOmkostning + (double)unit.UnitData.OperationMaintenanceCost * metaData.PowerEff * fuel, 2);
+            var boiler = compare != null ? new HeatCostCalculation(compare) : cost;
+            metaData.VarmeprisKedel = Math.Round(metaData.BoilerEff > 0
+                ? (boiler.GasPris + boiler.Kvotepris + boiler.EnergiafgiftKedel + boiler.CO2AfgiftKedel + boiler.NOxAfgiftKedel) / metaData.BoilerEff + (double)(compare?.UnitData?.OperationMaintenanceCost ?? 0)
+                : 0, 2);
+            metaData.MarginalPrice = Math.Round(metaData.PowerEff > 0 ? (metaData.VarmeprisMinusEl - metaData.VarmeprisKedel) * metaData.HeatEff / metaData.PowerEff : 0, 2);
         }
 
         private Control CreateMarginalPricePage()

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using CHPUtils;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
@@ -28,14 +29,14 @@ namespace Brivero.Planner.GUI.UserControls.Reports
             _report.Date = summary.DayLocal.Date;
             try
             {
-                BuildRows(plant);
+                BuildRows(summary, plant);
                 gridHours.DataSource = _report.GridRows;
                 lblTotals.Text = string.Format("Varmeproduktion i alt: {0:N0} MWh (motorer {1:N0}, gaskedler {2:N0}, oliekedler {3:N0})",
                     _report.TotalHeatProductionForDay, _report.TotalEngineHeatProduction, _report.TotalGasBoilerHeatProduction, _report.TotalOilBoilerHeatProduction);
                 lblPrices.Text = string.Format("Gns. varmepris gaskedler: {0:N2} {2}   Gns. varmepris oliekedler: {1:N2} {2}",
-                    _report.AvgGasBoilerHeatProductionPrice, _report.AvgOilBoilerHeatProductionPrice, DataManager.Instance.MoneyUnitMWh);
+                    _report.AvgGasBoilerHeatProductionPrice, _report.AvgOilBoilerHeatProductionPrice, summary.MoneyUnit + "/MWh");
                 lblEarnings.Text = string.Format("Motorernes indtjening mod gaskedler: {0:N2} {2}   mod oliekedler: {1:N2} {2}",
-                    _report.TotalProductionValueEngineVsGK, _report.TotalProductionValueEngineVsOK, DataManager.Instance.MoneyUnit);
+                    _report.TotalProductionValueEngineVsGK, _report.TotalProductionValueEngineVsOK, summary.MoneyUnit);
             }
             catch (Exception ex)
             {
@@ -52,13 +53,14 @@ namespace Brivero.Planner.GUI.UserControls.Reports
             return row;
         }
 
-        private void BuildRows(Site plant)
+        // The day's figures come from the calls the day summary's table makes (SiteService's
+        // CreateDaySummary): engine heat from GetTotalMWhHeatNoGasBoiler, earnings from its hourly DKB.
+        private void BuildRows(DaySummary summary, Site plant)
         {
             var dayPlan = plant.Controller.DayPlan;
             List<Block> plans = dayPlan.Plans.ToList();
-            var fromUtc = _report.Date.ToUniversalTime();
-            var toUtc = fromUtc.AddHours(24);
-            var engines = dayPlan.GetHeatProductionFromEngines(fromUtc, toUtc);
+            var fromUtc = _report.Date.DKLocalToUTC();
+            var toUtc = fromUtc.GetDKLocalDayEndhourInUTC();
             var gasBoilers = dayPlan.GetHeatProductionFromGKs(fromUtc, toUtc);
             var oilBoilers = dayPlan.GetHeatProductionFromOKs(fromUtc, toUtc);
             bool hasOil = oilBoilers.Values.Any(v => v != 0);
@@ -66,23 +68,27 @@ namespace Brivero.Planner.GUI.UserControls.Reports
             var engineRow = AddRow(DaySummaryBindingObject.EngineHeatProductionDataName, "Varme fra motorer", "MWh");
             var gasRow = AddRow(DaySummaryBindingObject.GasBoilerHeatProductionDataName, "Varme fra gaskedler", "MWh");
             var oilRow = hasOil ? AddRow(DaySummaryBindingObject.OilBoilerHeatProductionDataName, "Varme fra oliekedler", "MWh") : null;
-            var enginePriceRow = AddRow(DaySummaryBindingObject.EngineHeatProductinoPriceDataName, "Varmepris motorer", DataManager.Instance.MoneyUnitMWh);
-            var gasPriceRow = AddRow(DaySummaryBindingObject.GasBoilerHeatProductionPriceDataName, "Varmepris gaskedler", DataManager.Instance.MoneyUnitMWh);
-            var earnGasRow = AddRow(DaySummaryBindingObject.TotalEarningsVsGasBoiler, "Indtjening mod gaskedler", DataManager.Instance.MoneyUnit);
-            var earnOilRow = hasOil ? AddRow(DaySummaryBindingObject.TotalEarningsVsOilBoiler, "Indtjening mod oliekedler", DataManager.Instance.MoneyUnit) : null;
+            var enginePriceRow = AddRow(DaySummaryBindingObject.EngineHeatProductinoPriceDataName, "Varmepris motorer", summary.MoneyUnit + "/MWh");
+            var gasPriceRow = AddRow(DaySummaryBindingObject.GasBoilerHeatProductionPriceDataName, "Varmepris gaskedler", summary.MoneyUnit + "/MWh");
+            var earnGasRow = AddRow(DaySummaryBindingObject.TotalEarningsVsGasBoiler, "Indtjening mod gaskedler", summary.MoneyUnit);
+            var earnOilRow = hasOil ? AddRow(DaySummaryBindingObject.TotalEarningsVsOilBoiler, "Indtjening mod oliekedler", summary.MoneyUnit) : null;
 
-            for (int h = 0; h < 24; h++)
+            for (int h = 0; h < 24 && fromUtc.AddHours(h) < toUtc; h++)
             {
                 var hourUtc = fromUtc.AddHours(h);
+                // The boilers' hours are keyed by local hour.
+                var hourLocal = hourUtc.UTCToDKLocal();
                 double value;
-                engineRow.Hours[h] = engines.TryGetValue(hourUtc, out value) ? value : 0;
-                gasRow.Hours[h] = gasBoilers.TryGetValue(hourUtc, out value) ? value : 0;
+                // The table rounds the day's engine heat once, so each hour is the step of the
+                // day's running total and the hours add up to the table's figure.
+                engineRow.Hours[h] = PlanCalculator.GetTotalMWhHeatNoGasBoiler(fromUtc, hourUtc.AddHours(1), plans) - PlanCalculator.GetTotalMWhHeatNoGasBoiler(fromUtc, hourUtc, plans);
+                gasRow.Hours[h] = gasBoilers.TryGetValue(hourLocal, out value) ? value : 0;
                 enginePriceRow.Hours[h] = PlanCalculator.GetAveragePricePerMWhHeatEnginesForHour(hourUtc, plans, plant);
                 gasPriceRow.Hours[h] = dayPlan.GetAverageHeatPriceGasBoilerForHour(hourUtc);
-                earnGasRow.Hours[h] = PlanCalculator.GetEngineEarningsVsGasBoilersForHour(hourUtc, plans, plant);
+                earnGasRow.Hours[h] = summary.DKB != null && h < summary.DKB.Count ? summary.DKB[h] : 0;
                 if (hasOil)
                 {
-                    oilRow.Hours[h] = oilBoilers.TryGetValue(hourUtc, out value) ? value : 0;
+                    oilRow.Hours[h] = oilBoilers.TryGetValue(hourLocal, out value) ? value : 0;
                     earnOilRow.Hours[h] = PlanCalculator.GetEngineEarningsVsOilBoilersForHour(hourUtc, plans, plant);
                 }
             }

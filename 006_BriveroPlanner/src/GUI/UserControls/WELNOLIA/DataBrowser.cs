@@ -45,11 +45,11 @@ namespace Brivero.Planner.GUI.UserControls.WELNOLIA
                 }
                 else
                 {
-                    var ids = selected.Where(t => t.Id > 0).Select(t => t.Id).ToArray();
+                    var ids = selected.Select(t => t.Id).ToArray();
                     if (ids.Any())
                     {
                         var values = PbasServerDao.Instance.GetWELNOLIAData(ids, fromUtc, toUtc);
-                        foreach (var tag in selected.Where(t => t.Id > 0))
+                        foreach (var tag in selected)
                         {
                             AddSeries(tag.LongDescription ?? tag.TagName, values.Where(v => v.TagId == tag.Id).Select(v => new KeyValuePair<DateTime, double>(v.SkvTimestamp, v.CalcValue)));
                         }

@@ -51,13 +51,15 @@ namespace Brivero.Planner.GUI.UserControls.Charts.NewCharts
 
         private void EventPusher_DayPlanUpdated(object sender, DayPlanLoadedEventArgs e)
         {
-            if (IsDisposed || _site == null || !ReferenceEquals(e.Plant, _site)) return;
+            // The chart follows the plant that the plant workspace shows.
+            var plant = GUIHelper.CurrentPowerplant ?? _site;
+            if (IsDisposed || plant == null || !ReferenceEquals(e.Plant, plant)) return;
             if (InvokeRequired)
             {
-                BeginInvoke(new Action(() => ForceRefresh(_site)));
+                BeginInvoke(new Action(() => ForceRefresh(plant)));
                 return;
             }
-            ForceRefresh(_site);
+            ForceRefresh(plant);
         }
 
         private void btnUpdate_Click(object sender, EventArgs e)
