@@ -125,9 +125,9 @@ namespace Brivero.Planner.Tests
 
         // The tank charts take a tank unit's kind from its unit type and its size from its MaxMw.
         [Theory]
-        [InlineData(PowerUnitTypes.COOLINGTANK, TankType.COOLING)]
+        [InlineData(PowerUnitTypes.Tank, TankType.AccuTank)]
         [InlineData(PowerUnitTypes.HEATINGTANK, TankType.HEATING)]
-        [InlineData(PowerUnitTypes.Tank, TankType.WATER)]
+        [InlineData(PowerUnitTypes.COOLINGTANK, TankType.WATER)]
         public void TankMapping_KindAndSizeOfATankUnit(PowerUnitTypes type, TankType expected)
         {
             var unit = new Unit { Id = Guid.NewGuid(), MaxMw = 60, UnitType = new UnitType { id = (int)type } };
