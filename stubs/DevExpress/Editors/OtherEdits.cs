@@ -281,10 +281,22 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler SelectedIndexChanged;
 
+        // The chosen item by its place: items may share one value (items made without a value all have null).
+        private int selectedIndex = -1;
+
         public int SelectedIndex
         {
-            get { return IndexOf(EditValue); }
-            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
+            get { return selectedIndex >= 0 && selectedIndex < Properties.Items.Count && Equals(Properties.Items[selectedIndex].Value, EditValue) ? selectedIndex : IndexOf(EditValue); }
+            set { SelectIndex(value >= 0 && value < Properties.Items.Count ? value : -1, false); }
+        }
+
+        private void SelectIndex(int index, bool byUser)
+        {
+            int old = SelectedIndex;
+            selectedIndex = index;
+            object value = index >= 0 ? Properties.Items[index].Value : null;
+            if (!Equals(EditValue, value)) { if (byUser) OnUserInput(value); else EditValue = value; }
+            else if (old != index) { ShowValueSafe(); var h = SelectedIndexChanged; if (h != null) h(this, EventArgs.Empty); }
         }
 
         private int IndexOf(object value)
@@ -311,7 +323,7 @@ namespace DevExpress.XtraEditors
             {
                 var item = p.Items[i];
                 var rb = new RadioButton { Text = item.Description, Enabled = item.Enabled && !p.ReadOnly, AutoSize = false, Tag = item, UseVisualStyleBackColor = true };
-                rb.CheckedChanged += (s, e) => { if (rb.Checked) OnUserInput(((RadioGroupItem)rb.Tag).Value); };
+                rb.CheckedChanged += (s, e) => { if (rb.Checked) SelectIndex(Inner.Controls.IndexOf(rb), true); };
                 Inner.Controls.Add(rb);
             }
             LayoutItems();
@@ -334,7 +346,7 @@ namespace DevExpress.XtraEditors
 
         internal override void ShowValue(object value)
         {
-            int index = IndexOf(value);
+            int index = SelectedIndex;
             for (int i = 0; i < Inner.Controls.Count; i++) ((RadioButton)Inner.Controls[i]).Checked = i == index;
         }
     }
