@@ -16,5 +16,6 @@ for i in $(seq 1 60); do
   kill -0 $server 2>/dev/null || { cat "$root/.run/server.log"; exit 1; }
   sleep 1
 done
-planner=006_BriveroPlanner/bin/Debug/net48/Brivero.Planner.exe
-if [ -n "${DISPLAY:-}" ]; then mono "$planner" "$@"; else xvfb-run -a mono "$planner" "$@"; fi
+# The planner runs in its own folder, as an installed program does: it finds its help documents there.
+cd 006_BriveroPlanner/bin/Debug/net48
+if [ -n "${DISPLAY:-}" ]; then mono Brivero.Planner.exe "$@"; else xvfb-run -a mono Brivero.Planner.exe "$@"; fi

@@ -223,6 +223,8 @@ namespace Brivero.Planner.GUI.Dialogs
 
                 balanceForm = new BalanceMonitor(chosenSite);
                 balanceForm.Show();
+                // Mono ignores Close on a disabled form.
+                selectorForm.Enabled = true;
                 selectorForm.Close();
             };
 
