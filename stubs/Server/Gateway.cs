@@ -402,7 +402,7 @@ namespace Brivero.StandIn.Server
             return Store.Seed.Plants.SelectMany(p => p.BidPatterns)
                 .Where(b => unitIds.Contains(b.UnitId)
                             && Matches(r.Q("bidType"), b.BidType.ToString(), "None", "Undefined", "Bid")
-                            && Matches(r.Q("marketDirection"), b.Direction.ToString(), "None", "Unspecified", "Empty", "Bid"))
+                            && (Matches(r.Q("marketDirection"), null, "None", "Unspecified", "Empty", "Bid") || E<MarketDirection>(r.Q("marketDirection")) == b.Direction))
                 .ToArray();
         }
 

@@ -324,7 +324,8 @@ namespace Brivero.StandIn.Server
             }
             var covering = Bids.Values.Where(b => b.DeletedUtc == null && b.FromUtc <= utc && b.ToUtc > utc && b.Assets != null && b.Assets.Any(a => a.Id == u.Id)).ToList();
             if (covering.Count > 0)
-                return covering.Sum(b => b.Assets.Where(a => a.Id == u.Id).Sum(a => a.QuantityMw != 0 ? a.QuantityMw : b.TotalQuantityMw));
+                return covering.Sum(b => b.Assets.Where(a => a.Id == u.Id).Sum(a => a.QuantityMw != 0 ? a.QuantityMw : b.TotalQuantityMw)
+                                         * (u.ProducesElectricity && b.MarketDirection == Brivero.Chp.CHPEnums.MarketDirection.Down ? -1 : 1));
             return fallbackToOnline ? u.OnlineMw : 0;
         }
 

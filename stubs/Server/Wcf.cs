@@ -618,7 +618,7 @@ namespace Brivero.StandIn.Server
         /// <summary>MW of the unit's accepted bids of a bid type ("bids:unit:type[:direction]") covering the time.</summary>
         static double AcceptedMw(SeedUnit unit, DateTime t, string[] source) =>
             Store.Bids.Values.Where(b => b.DeletedUtc == null && b.FromUtc <= t && b.ToUtc > t && b.Status == Brivero.BidApi.Dto.V1.Enums.Status.Accepted
-                    && b.BidType?.Name.ToString() == source[2] && (source.Length < 4 || b.MarketDirection.ToString() == source[3]) && b.Assets != null && b.Assets.Any(a => a.Id == unit.Id))
+                    && b.BidType?.Name.ToString() == source[2] && (source.Length < 4 || b.MarketDirection == Gateway.E<Brivero.Chp.CHPEnums.MarketDirection>(source[3])) && b.Assets != null && b.Assets.Any(a => a.Id == unit.Id))
                 .Sum(b => b.TotalQuantityMw);
 
         // ------------------------------------------------------------ gas (ALVAVEL) and WELNOLIA

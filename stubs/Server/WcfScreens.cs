@@ -90,10 +90,10 @@ namespace Brivero.StandIn.Server
                 {
                     var hours = (decimal)((b.ToUtc < t.AddHours(1) ? b.ToUtc : t.AddHours(1)) - (b.FromUtc > t ? b.FromUtc : t)).TotalHours;
                     var mwh = (decimal)b.Assets.Where(a => ids.Contains(a.Id)).Sum(a => a.QuantityMw != 0 ? a.QuantityMw : b.TotalQuantityMw) * hours;
-                    var dir = b.MarketDirection.ToString();
+                    var dir = b.MarketDirection;
                     var name = b.BidType?.Name.ToString() ?? "";
-                    if (Has(name, "Spot") || Has(name, "Block")) spot += dir == "Buy" || dir == "Down" ? -mwh : mwh;
-                    else if (Has(name, "Intraday") && (dir == "Up" || dir == "Sell")) { upMwh += mwh; upValue += mwh * (decimal)b.Price; }
+                    if (Has(name, "Spot") || Has(name, "Block")) spot += dir == Brivero.Chp.CHPEnums.MarketDirection.Down ? -mwh : mwh;
+                    else if (Has(name, "Intraday") && dir == Brivero.Chp.CHPEnums.MarketDirection.Up) { upMwh += mwh; upValue += mwh * (decimal)b.Price; }
                     else if (Has(name, "Intraday")) { downMwh += mwh; downValue += mwh * (decimal)b.Price; }
                 }
                 var row = new PlantReportData(p.Name, pProduction != ProducingConsuming.Forbrug, SmartDate.CreateUtc0(t), ReportPeriodEnm.Hour, Languages2.DK)

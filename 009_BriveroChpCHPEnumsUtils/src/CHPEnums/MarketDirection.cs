@@ -5,16 +5,17 @@ namespace Brivero.Chp.CHPEnums
 		None,
 		Up,
 		Down,
-		Buy,
-		Sell,
 		Bid,
 		NoUpDown,
-		Export,
-		ImportProductionConsumption,
 		Empty = None,
 		Unspecified = None,
 		DOWN = Down,
-		Buying = Buy,
-		Selling = Sell
+		// A production bid sells (exports) power and is Up; a consumption bid buys (imports) it and is Down.
+		Sell = Up,
+		Selling = Up,
+		Export = Up,
+		Buy = Down,
+		Buying = Down,
+		ImportProductionConsumption = Down
 	}
 }

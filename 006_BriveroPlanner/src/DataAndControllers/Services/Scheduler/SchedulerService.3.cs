@@ -103,14 +103,14 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
             }
 
             MarketDirection originalMarketDirection = bid.Direction;
-            if (bid.PowerUnit.ProducingConsuming == ProducingConsuming.None)
+            if (bid.PowerUnit.ProducingConsuming == ProducingConsuming.Producing)
             {
                 bid.Direction = originalMarketDirection;
             }
             else
             {
-                // For producing or consuming units, an Up direction on Spot or Block markets is
-                // stored as Down. Units with ProducingConsuming.None keep their direction.
+                // For consuming units, an Up direction on Spot or Block markets is stored as Down
+                // (a buy). Producing units keep their direction (Up, a sell).
                 bid.Direction = originalMarketDirection == MarketDirection.Up
                     && (bid.MarketType == MarketType.Spot
                     || bid.MarketType == MarketType.Spot15M
