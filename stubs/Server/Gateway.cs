@@ -389,7 +389,11 @@ namespace Brivero.StandIn.Server
         }
 
         static List<BalanceArea> Areas(string list) =>
-            (list ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(a => E<BalanceArea>(a.Trim())).ToList();
+            (list ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(a => FrrArea(E<BalanceArea>(a.Trim()))).ToList();
+
+        /// <summary>The FRR-A wizard's areas as the planner's FrrService holds them: Jutland is the area of the DK1 master
+        /// unit, Solution that of the DK2 one (009's DK1 and DK2).</summary>
+        static BalanceArea FrrArea(BalanceArea a) => a == BalanceArea.Jutland ? BalanceArea.DK1 : a == BalanceArea.Solution ? BalanceArea.DK2 : a;
 
         static bool Matches(string filter, string value, params string[] all) =>
             string.IsNullOrEmpty(filter) || all.Any(a => a.Equals(filter, StringComparison.OrdinalIgnoreCase)) ||

@@ -98,7 +98,7 @@ namespace Brivero.Chp.CHPEnums
 		Down_Production = 263,
 		Up_Consumption = 264,
 		Down_Consumption = 265,
-		FrrA = 266,
+		FrrA = FRRABid,
 		FrrAAvailability = 33,
 		FRRABid = 32,
 		aFRRCapacity15 = 74,

@@ -38,13 +38,10 @@ namespace Brivero.Planner.GUI.UserControls
             {
                 Cursor = System.Windows.Forms.Cursors.WaitCursor;
                 bool includeBoilers = checkBoilers.Checked;
-                _nomination = _service.CalculateGasPlanServer(_plant, DateTime.Today, DateTime.Today.AddDays(5),
+                var gasDay = DateTime.Now.AddHours(-6).Date;
+                _nomination = _service.CalculateGasPlanServer(_plant, gasDay, gasDay.AddDays(5),
                     Convert.ToDouble(spinTurbines.EditValue), Convert.ToDouble(spinBoilers.EditValue), includeBoilers) ?? new List<GasNominationHelper>();
-                var online = _service.GetActualPegimData(_plant, SmartDate.CreateLocal(DateTime.Today.AddDays(-7)), SmartDate.CreateLocal(DateTime.Now), includeBoilers) ?? new List<GasNominationHelper>();
-                var days = _service.CreateGridDataFromOnlineData(online, _plant, _nomination);
-                if (days.Count >= 2)
-                    days = _service.CreateaGridDataFromNomination(days, _nomination);
-                gridDays.DataSource = days;
+                gridDays.DataSource = GasDays(_service, _plant, _nomination, DateTime.Now, includeBoilers);
                 gridNomination.DataSource = _nomination.OrderBy(n => n.TimeUTC).ToList();
             }
             catch (Exception ex)
@@ -56,6 +53,22 @@ namespace Brivero.Planner.GUI.UserControls
             {
                 Cursor = System.Windows.Forms.Cursors.Default;
             }
+        }
+
+        /// <summary>
+        /// The gas days (06 to 06) of the last week up to the present one, with its readings so far and the estimate of its
+        /// remaining hours. Before 06:00 the present gas day is the one that began yesterday; the service keeps a gas day's
+        /// hours on its own date, so its readings are taken up to that date's end.
+        /// </summary>
+        public static List<GasNominationHelper> GasDays(GasNominationService service, Site plant, List<GasNominationHelper> nomination, DateTime nowLocal, bool includeBoilers)
+        {
+            var gasDay = nowLocal.AddHours(-6).Date;
+            var toLocal = nowLocal < gasDay.AddDays(1) ? nowLocal : gasDay.AddDays(1);
+            var online = service.GetActualPegimData(plant, SmartDate.CreateLocal(gasDay.AddDays(-7)), SmartDate.CreateLocal(toLocal), includeBoilers) ?? new List<GasNominationHelper>();
+            var days = service.CreateGridDataFromOnlineData(online, plant, nomination);
+            if (days.Count >= 2)
+                days = service.CreateaGridDataFromNomination(days, nomination);
+            return days;
         }
 
         private void btnCalculate_Click(object sender, EventArgs e)

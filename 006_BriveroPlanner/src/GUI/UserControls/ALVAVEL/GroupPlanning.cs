@@ -440,7 +440,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
             {
                  // Clearing runs on the UI thread without a worker. It wipes each plan from the
                  // selected date forward, not just that single day.
-                 pts.Plant.Controller.DayPlan.WipePlanFromDateForward(pts.Plant, this.daySelector.DateTime);
+                 pts.Plant.Controller.DayPlan.WipePlanFromDateForward(pts.Plant, this.daySelector.DateTime.DKLocalToUTC());
             }
 
             this.siteTreeList.RefreshDataSource();
