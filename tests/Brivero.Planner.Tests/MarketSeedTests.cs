@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Brivero.Chp.CHPEnums;
+using Brivero.Planner.DAL;
+using Brivero.Planner.DataAndControllers;
+using Brivero.Planner.DataAndControllers.Mappings;
+using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
+using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
+using Brivero.Planner.DataAndControllers.Model.GasNomination;
+using Brivero.Planner.DataAndControllers.Services.GasNomination;
+using Brivero.Planner.DataAndControllers.Services.MasterdataServices;
+using Brivero.Planner.GUI.UserControls;
+using Xunit;
+
+namespace Brivero.Planner.Tests
+{
+    // Group planning's currency and the plant gas estimate, through the planner's own code against the stand-in.
+    [Collection("Planner")]
+    public class MarketSeedTests
+    {
+        public MarketSeedTests(PlannerFixture fx)
+        {
+            fx.EnsureLoggedIn();
+        }
+
+        // J84: a German plant's bids are saved in euro (its GeoID maps to an area of the euro markets, not NO's SEK).
+        [Fact]
+        public void GroupPlanning_GermanPlant_SavesInEuro()
+        {
+            var site = new Site { BalanceArea = BalanceArea.Germany };
+
+            var currency = new CurrencyConverter(PbasServerDao.Instance).GetMarketDefaultCurrency(MarketType.Spot, GeoIdMapping.Map(site.GeoId));
+
+            Assert.Equal(Currency.EUR, currency);
+        }
+
+        // J29: at 03:00 the present gas day is yesterday's (06 to 06); its row holds the readings up to midnight.
+        [Fact]
+        public void GasEstimate_AtNight_ShowsThePresentGasDay()
+        {
+            var site = new MasterdataService(null).GetSitesByIds(new List<Guid> { Guid.Parse("84ab214b-412c-53e5-b0b6-dd268d1cbd4b") }).Single();
+            site.PowerplantId = 345;
+            var night = DateTime.Now.Date.AddHours(3);
+
+            var days = GasNominationControl.GasDays(new GasNominationService(), site, new List<GasNominationHelper>(), night, false);
+
+            var last = days.Last();
+            Assert.Equal(night.Date.AddDays(-1), last.TimeLocal.Date);
+            Assert.Equal(new DateTime(1, 1, 1, 23, 0, 0).ToShortTimeString(), last.HourValues.Last().Tid);
+        }
+    }
+}
