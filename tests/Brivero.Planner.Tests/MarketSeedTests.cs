@@ -8,9 +8,11 @@ using Brivero.Planner.DataAndControllers.Mappings;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.GasNomination;
+using Brivero.Planner.DataAndControllers.Services;
 using Brivero.Planner.DataAndControllers.Services.GasNomination;
 using Brivero.Planner.DataAndControllers.Services.MasterdataServices;
 using Brivero.Planner.GUI.UserControls;
+using CHPUtils;
 using Xunit;
 
 namespace Brivero.Planner.Tests
@@ -48,6 +50,24 @@ namespace Brivero.Planner.Tests
             var last = days.Last();
             Assert.Equal(night.Date.AddDays(-1), last.TimeLocal.Date);
             Assert.Equal(new DateTime(1, 1, 1, 23, 0, 0).ToShortTimeString(), last.HourValues.Last().Tid);
+        }
+
+        // J91: the FRR-A wizard finds Jutland's FRR-A units (the DK1 area) and saves a month's availability.
+        [Fact]
+        public void FrrA_SaveAvailability_PostsTheMonthsBids()
+        {
+            var frr = new FrrService();
+            var areas = frr.GetBalanceAreaFromName("Jutland");
+            frr.GetSites(areas, true);
+            var month = PlannerFixture.Day(0).AddDays(1 - PlannerFixture.Day(0).Day).AddMonths(2);
+            var monthUtc = month.DKLocalToUTC();
+            Assert.True(frr.GetFrrAvailability(monthUtc, month.AddMonths(1).DKLocalToUTC(), areas, false).Min(x => x.Value) > 0);
+
+            var blocks = frr.CreateFrrMonthAheadBids(monthUtc, 1, 400, 0.6m, areas);
+            var errors = frr.SaveMonthAhead(blocks, monthUtc, areas);
+
+            Assert.NotEmpty(blocks);
+            Assert.Empty(errors);
         }
     }
 }

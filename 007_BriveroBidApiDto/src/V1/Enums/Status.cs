@@ -9,6 +9,6 @@ namespace Brivero.BidApi.Dto.V1.Enums
         Accepted,
         Rejected,
         Dependant,
-        ActiveBalanceArea
+        ActiveBalanceArea = Accepted
     }
 }
