@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Brivero.Chp.CHPEnums;
 using Brivero.Planner.DAL;
+using Brivero.Planner.DAL.API;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Mappings;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
@@ -13,6 +14,7 @@ using Brivero.Planner.DataAndControllers.Services.GasNomination;
 using Brivero.Planner.DataAndControllers.Services.MasterdataServices;
 using Brivero.Planner.GUI.UserControls;
 using CHPUtils;
+using NodaTime;
 using Xunit;
 
 namespace Brivero.Planner.Tests
@@ -68,6 +70,24 @@ namespace Brivero.Planner.Tests
 
             Assert.NotEmpty(blocks);
             Assert.Empty(errors);
+        }
+
+        // J78: OK of the SRL dialog saves the unit's weekly SRL bids (plant 103's SRL unit, three weeks ahead).
+        [Fact]
+        public void Srl_Save_StoresTheWeeksBids()
+        {
+            var site = new MasterdataService(null).GetSitesByIds(new List<Guid> { Guid.Parse("a3c61f0e-2b7d-5e94-8f15-6d0c4b9e1030") }).Single();
+            var unit = site.Units.Single(u => u.Name == "Motor S");
+            var bid = new Block { PowerUnit = unit, MarketType = MarketType.SRLAvailabilityBid, Direction = MarketDirection.Up };
+            var dao = new BidApiDao(DataManager.Instance.GetAuthClient());
+            var srl = new SrlService(bid, dao);
+            var week = new SrlService.SrlNodaTimeItem(SystemClock.Instance.GetCurrentInstant().InUtc().Plus(Duration.FromDays(21)));
+
+            var errors = srl.SaveSrl(week, 0, 0, 3, 100);
+
+            Assert.Empty(errors);
+            var span = srl.GetSrlWeek(week);
+            Assert.Contains(dao.GetBidsByUnits(span.StartOfWeekUtc, span.EndOfWeekUtc, new List<Guid> { unit.Id }), b => b.BidType.Name == BidType.SRLAvailabilityBid && b.TotalQuantityMw == 3);
         }
     }
 }
