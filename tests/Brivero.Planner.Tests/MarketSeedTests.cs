@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Brivero.Chp.CHPEnums;
+using Brivero.Planner.DAL;
+using Brivero.Planner.DAL.API;
+using Brivero.Planner.DataAndControllers;
+using Brivero.Planner.DataAndControllers.Mappings;
+using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
+using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
+using Brivero.Planner.DataAndControllers.Model.GasNomination;
+using Brivero.Planner.DataAndControllers.Services;
+using Brivero.Planner.DataAndControllers.Services.GasNomination;
+using Brivero.Planner.DataAndControllers.Services.MasterdataServices;
+using Brivero.Planner.GUI.UserControls;
+using CHPUtils;
+using NodaTime;
+using Xunit;
+
+namespace Brivero.Planner.Tests
+{
+    // Group planning's currency and the plant gas estimate, through the planner's own code against the stand-in.
+    [Collection("Planner")]
+    public class MarketSeedTests
+    {
+        public MarketSeedTests(PlannerFixture fx)
+        {
+            fx.EnsureLoggedIn();
+        }
+
+        // J84: a German plant's bids are saved in euro (its GeoID maps to an area of the euro markets, not NO's SEK).
+        [Fact]
+        public void GroupPlanning_GermanPlant_SavesInEuro()
+        {
+            var site = new Site { BalanceArea = BalanceArea.Germany };
+
+            var currency = new CurrencyConverter(PbasServerDao.Instance).GetMarketDefaultCurrency(MarketType.Spot, GeoIdMapping.Map(site.GeoId));
+
+            Assert.Equal(Currency.EUR, currency);
+        }
+
+        // J29: at 03:00 the present gas day is yesterday's (06 to 06); its row holds the readings up to midnight.
+        [Fact]
+        public void GasEstimate_AtNight_ShowsThePresentGasDay()
+        {
+            var site = new MasterdataService(null).GetSitesByIds(new List<Guid> { Guid.Parse("84ab214b-412c-53e5-b0b6-dd268d1cbd4b") }).Single();
+            site.PowerplantId = 345;
+            var night = DateTime.Now.Date.AddHours(3);
+
+            var days = GasNominationControl.GasDays(new GasNominationService(), site, new List<GasNominationHelper>(), night, false);
+
+            var last = days.Last();
+            Assert.Equal(night.Date.AddDays(-1), last.TimeLocal.Date);
+            Assert.Equal(new DateTime(1, 1, 1, 23, 0, 0).ToShortTimeString(), last.HourValues.Last().Tid);
+        }
+
+        // J91: the FRR-A wizard finds Jutland's FRR-A units (the DK1 area) and saves a month's availability.
+        [Fact]
+        public void FrrA_SaveAvailability_PostsTheMonthsBids()
+        {
+            var frr = new FrrService();
+            var areas = frr.GetBalanceAreaFromName("Jutland");
+            frr.GetSites(areas, true);
+            var month = PlannerFixture.Day(0).AddDays(1 - PlannerFixture.Day(0).Day).AddMonths(2);
+            var monthUtc = month.DKLocalToUTC();
+            Assert.True(frr.GetFrrAvailability(monthUtc, month.AddMonths(1).DKLocalToUTC(), areas, false).Min(x => x.Value) > 0);
+
+            var blocks = frr.CreateFrrMonthAheadBids(monthUtc, 1, 400, 0.6m, areas);
+            var errors = frr.SaveMonthAhead(blocks, monthUtc, areas);
+
+            Assert.NotEmpty(blocks);
+            Assert.Empty(errors);
+        }
+
+        // J78: OK of the SRL dialog saves the unit's weekly SRL bids (plant 103's SRL unit, three weeks ahead).
+        [Fact]
+        public void Srl_Save_StoresTheWeeksBids()
+        {
+            var site = new MasterdataService(null).GetSitesByIds(new List<Guid> { Guid.Parse("a3c61f0e-2b7d-5e94-8f15-6d0c4b9e1030") }).Single();
+            var unit = site.Units.Single(u => u.Name == "Motor S");
+            var bid = new Block { PowerUnit = unit, MarketType = MarketType.SRLAvailabilityBid, Direction = MarketDirection.Up };
+            var dao = new BidApiDao(DataManager.Instance.GetAuthClient());
+            var srl = new SrlService(bid, dao);
+            var week = new SrlService.SrlNodaTimeItem(SystemClock.Instance.GetCurrentInstant().InUtc().Plus(Duration.FromDays(21)));
+
+            var errors = srl.SaveSrl(week, 0, 0, 3, 100);
+
+            Assert.Empty(errors);
+            var span = srl.GetSrlWeek(week);
+            Assert.Contains(dao.GetBidsByUnits(span.StartOfWeekUtc, span.EndOfWeekUtc, new List<Guid> { unit.Id }), b => b.BidType.Name == BidType.SRLAvailabilityBid && b.TotalQuantityMw == 3);
+        }
+    }
+}
