@@ -152,11 +152,6 @@ namespace Brivero.Planner.Extensions
         /// </summary>
         public static void ApplyEffects(this EffectPlan plan, Effect[] effects, int powerUnitId)
         {
-            if (plan.UnitEffects == null)
-            {
-                plan.UnitEffects = new Dictionary<int, Effect[]>();
-            }
-
             var byTime = new Dictionary<DateTime, double>();
             if (plan.UnitEffects.TryGetValue(powerUnitId, out var existing) && existing != null)
             {

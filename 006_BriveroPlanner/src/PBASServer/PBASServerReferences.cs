@@ -314,7 +314,7 @@ namespace Brivero.Planner.PBASServer {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.Generic.Dictionary<int, Brivero.Planner.PBASServer.Effect[]> UnitEffectsField;
+        private System.Collections.Generic.Dictionary<int, Brivero.Planner.PBASServer.Effect[]> UnitEffectsField = new System.Collections.Generic.Dictionary<int, Brivero.Planner.PBASServer.Effect[]>();
 
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {

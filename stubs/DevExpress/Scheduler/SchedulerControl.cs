@@ -103,6 +103,7 @@ namespace DevExpress.XtraScheduler
         public event CustomDrawObjectEventHandler CustomDrawWeekViewTopLeftCorner;
         public event EventHandler<AppointmentFormEventArgs> EditAppointmentFormShowing;
         public event EventHandler<PopupMenuShowingEventArgs> PopupMenuShowing;
+        public event EventHandler SelectionChanged;
 
         public SchedulerViewRepository Views { get; }
         public TimelineView TimelineView => Views.TimelineView;
@@ -241,6 +242,7 @@ namespace DevExpress.XtraScheduler
         private void Storage_Changed(object sender, EventArgs e)
         {
             // A reload makes new appointment objects, so the selection follows them by id.
+            var before = _selected.ToList();
             var items = _storage?.Appointments.Items ?? new AppointmentBaseCollection();
             for (var i = _selected.Count - 1; i >= 0; i--)
             {
@@ -258,6 +260,15 @@ namespace DevExpress.XtraScheduler
 
             _layoutDirty = true;
             Invalidate();
+            RaiseSelectionChanged(before);
+        }
+
+        private void RaiseSelectionChanged(List<Appointment> before)
+        {
+            if (!before.SequenceEqual(_selected))
+            {
+                SelectionChanged?.Invoke(this, EventArgs.Empty);
+            }
         }
 
         private bool Allow(EventHandler<AppointmentOperationEventArgs> handler, Appointment appointment, UsedAppointmentType option)
@@ -796,6 +807,7 @@ namespace DevExpress.XtraScheduler
         {
             Focus();
             EnsureLayout();
+            var before = _selected.ToList();
             var info = AppointmentAt(e.Location);
             if (_dependencyParent != null)
             {
@@ -856,6 +868,7 @@ namespace DevExpress.XtraScheduler
             }
 
             Invalidate();
+            RaiseSelectionChanged(before);
         }
 
         /// <summary>-1 or 1 when the point is on the left or right edge of a box that may be resized, else 0.</summary>

@@ -1,5 +1,9 @@
 using System;
+using System.Linq;
+using DevExpress.Utils;
 using DevExpress.XtraEditors;
+using Brivero.Planner.GUI.Dialogs;
+using Brivero.Planner.Properties;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.PowerPlantCtrl;
 
@@ -7,7 +11,8 @@ namespace Brivero.Planner.GUI.UserControls
 {
     /// <summary>
     /// The planning view of a plant: hosts the scheduler (spotPlanner) in which bids are dragged
-    /// in, moved and deleted. MainControl holds two of them, one for electricity and one for heat.
+    /// in, moved and deleted, the automatic-planning button and the properties of the selected
+    /// bids. MainControl holds two of them, one for electricity and one for heat.
     /// </summary>
     public partial class DragDropPlanner : XtraUserControl
     {
@@ -31,12 +36,19 @@ namespace Brivero.Planner.GUI.UserControls
             // first.
             Mode = mode;
             InitializeComponent();
+            LocalizeView();
+            spotPlanner.Scheduler.SelectionChanged += Scheduler_SelectionChanged;
             // Plans are loaded in the background after ShowDay; the scheduler is rebound when the
             // load of its plant's plan has finished.
             EventPusher.DayPlanUpdated += EventPusher_DayPlanUpdated;
         }
 
         public PlannerMode Mode { get; }
+
+        /// <summary>
+        /// The properties of the selected bids; null until a bid is first selected.
+        /// </summary>
+        public PlanBlockPropertyGrid PropertyGrid { get; private set; }
 
         /// <summary>
         /// True when the user has switched off bid validation in the scheduler.
@@ -99,6 +111,61 @@ namespace Brivero.Planner.GUI.UserControls
         public void RefreshSchedulerVisuals()
         {
             spotPlanner.RefreshData(true);
+        }
+
+        private void LocalizeView()
+        {
+            btnAutomaticPlanning.Text = Resources.DragDropPlanner_AutomaticPlanning;
+            var tip = new SuperToolTip();
+            tip.Items.Add(new ToolTipTitleItem { Text = Resources.DragDropPlanner_AutomaticPlanningToolTipTitle });
+            tip.Items.Add(new ToolTipItem { Text = Resources.DragDropPlanner_AutomaticPlanningToolTipContent });
+            tip.Items.Add(new ToolTipItem { Text = Resources.DragDropPlanner_AutomaticPlanningToolTipContent2 });
+            tip.Items.Add(new ToolTipTitleItem { Text = Resources.DragDropPlanner_AutoRegPower });
+            tip.Items.Add(new ToolTipItem { Text = Resources.DragDropPlanner_AutoRegPowerWithDep });
+            tip.Items.Add(new ToolTipItem { Text = Resources.DragDropPlanner_AutoRegPowerWithoutDep });
+            btnAutomaticPlanning.SuperTip = tip;
+
+            groupProperties.Text = Resources.DragDropPlanner_Properties;
+            lblChooseBlock.Text = Resources.DragDropPlanner_ChooseBlockForDetails1 + Environment.NewLine + Resources.DragDropPlanner_ChooseBlockForDetails2;
+            var infoTip = new SuperToolTip();
+            infoTip.Items.Add(new ToolTipTitleItem { Text = Resources.DragDropPlanner_PropertyCaption });
+            infoTip.Items.Add(new ToolTipItem { Text = Resources.DragDropPlanner_InfoSelectPlanElement });
+            lblChooseBlock.SuperTip = infoTip;
+        }
+
+        /// <summary>
+        /// Opens the automatic planning for the plant and the days shown; the dialog replaces the
+        /// plan in this view's scheduler.
+        /// </summary>
+        private void btnAutomaticPlanning_Click(object sender, EventArgs e)
+        {
+            if (spotPlanner.Plant == null) return;
+            using (var dialog = new OptimizeDialog(spotPlanner))
+            {
+                dialog.OptimizeDay(spotPlanner.Plant, spotPlanner.ShowFromLocal, spotPlanner.ShowToLocal);
+                dialog.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Shows the properties of the selected bids; with none selected, the hint to choose one.
+        /// The grid is made at the first selection: its captions carry the money unit of the
+        /// currency, which is chosen once a plant is shown.
+        /// </summary>
+        private void Scheduler_SelectionChanged(object sender, EventArgs e)
+        {
+            var selected = spotPlanner.Scheduler.SelectedAppointments.Cast<object>().ToArray();
+            if (PropertyGrid == null)
+            {
+                if (selected.Length == 0) return;
+                PropertyGrid = new PlanBlockPropertyGrid { Dock = System.Windows.Forms.DockStyle.Fill };
+                groupProperties.Controls.Add(PropertyGrid);
+                PropertyGrid.BringToFront();
+            }
+
+            PropertyGrid.SelectedObjects = selected;
+            PropertyGrid.Visible = selected.Length > 0;
+            lblChooseBlock.Visible = selected.Length == 0;
         }
     }
 }
