@@ -45,10 +45,8 @@ namespace Brivero.Planner.GUI.UserControls
 
         public PlannerMode Mode { get; }
 
-        /// <summary>
-        /// The properties of the selected bids; null until a bid is first selected.
-        /// </summary>
-        public PlanBlockPropertyGrid PropertyGrid { get; private set; }
+        // The properties of the selected bids; null until a bid is first selected.
+        private PlanBlockPropertyGrid _propertyGrid;
 
         /// <summary>
         /// True when the user has switched off bid validation in the scheduler.
@@ -155,16 +153,16 @@ namespace Brivero.Planner.GUI.UserControls
         private void Scheduler_SelectionChanged(object sender, EventArgs e)
         {
             var selected = spotPlanner.Scheduler.SelectedAppointments.Cast<object>().ToArray();
-            if (PropertyGrid == null)
+            if (_propertyGrid == null)
             {
                 if (selected.Length == 0) return;
-                PropertyGrid = new PlanBlockPropertyGrid { Dock = System.Windows.Forms.DockStyle.Fill };
-                groupProperties.Controls.Add(PropertyGrid);
-                PropertyGrid.BringToFront();
+                _propertyGrid = new PlanBlockPropertyGrid { Dock = System.Windows.Forms.DockStyle.Fill };
+                groupProperties.Controls.Add(_propertyGrid);
+                _propertyGrid.BringToFront();
             }
 
-            PropertyGrid.SelectedObjects = selected;
-            PropertyGrid.Visible = selected.Length > 0;
+            _propertyGrid.SelectedObjects = selected;
+            _propertyGrid.Visible = selected.Length > 0;
             lblChooseBlock.Visible = selected.Length == 0;
         }
     }
