@@ -192,7 +192,7 @@ namespace DevExpress.XtraBars
             bool fresh = strip == null;
             if (fresh)
             {
-                strip = isMain ? new MenuStrip() : isStatus ? new StatusStrip { SizingGrip = bar.OptionsBar.DrawSizeGrip } : new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
+                strip = isMain ? new MenuStrip() : isStatus ? new StatusStrip { SizingGrip = bar.OptionsBar.DrawSizeGrip, ShowItemToolTips = true } : new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
                 strip.Name = bar.BarName;
                 strip.Text = bar.Text;
                 if (isStatus) strip.Dock = DockStyle.Bottom; else strip.Dock = bar.DockStyle == BarDockStyle.Left || bar.DockStyle == BarDockStyle.Right ? DockStyle.Fill : DockStyle.Top;

@@ -234,6 +234,16 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; private set; }
         public Image CaptionImage { get { return captionImage; } set { captionImage = value; Invalidate(); } }
 
+        /// <summary>Scales the size limits with the group, as .NET's ScaleControl does and Mono's does not.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            Size min = MinimumSize, max = MaximumSize;
+            MinimumSize = MaximumSize = Size.Empty;
+            base.ScaleControl(factor, specified);
+            MinimumSize = new Size((int)Math.Round(min.Width * factor.Width), (int)Math.Round(min.Height * factor.Height));
+            MaximumSize = new Size((int)Math.Round(max.Width * factor.Width), (int)Math.Round(max.Height * factor.Height));
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);

@@ -455,6 +455,21 @@ namespace DevExpress.XtraEditors
         {
             if (dropDown != null && dropDown.Visible) dropDown.Close();
         }
+
+        /// <summary>With AutoHeight (the default) a set height has no effect: the editor keeps its text box's height.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (Properties.AutoHeight) height = TextBox.PreferredHeight;
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
+
+        /// <summary>The popup's designed size scales with the form, as the PopupControl it shows does.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            var s = Properties.PopupFormSize;
+            if (!s.IsEmpty) Properties.PopupFormSize = new Size((int)Math.Round(s.Width * factor.Width), (int)Math.Round(s.Height * factor.Height));
+        }
     }
 
     public class PopupContainerControl : Panel, ISupportInitialize

@@ -65,9 +65,15 @@ namespace DevExpress.XtraGrid
             Cells.CurrentCellChanged += OnCurrentCellChanged;
             Cells.CurrentCellDirtyStateChanged += (s, e) =>
             {
-                if (!Cells.IsCurrentCellDirty || !(Cells.CurrentCell is DataGridViewCheckBoxCell || Cells.CurrentCell is DataGridViewComboBoxCell)) return;
+                if (Cells.IsCurrentCellDirty && Cells.CurrentCell is DataGridViewComboBoxCell) Cells.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            };
+            // A check box's click (or space) commits its new value at once, so CheckedChanged handlers read it;
+            // Mono raises no dirty-state change for it and would commit only when the cell is left.
+            Cells.CellContentClick += (s, e) =>
+            {
+                if (e.RowIndex < 0 || !(Cells.CurrentCell is DataGridViewCheckBoxCell) || !Cells.IsCurrentCellInEditMode && !Cells.IsCurrentCellDirty) return;
                 Cells.CommitEdit(DataGridViewDataErrorContexts.Commit);
-                var ce = ColumnAt(Cells.CurrentCellAddress.X)?.ColumnEdit as RepositoryItemCheckEdit;
+                var ce = ColumnAt(e.ColumnIndex)?.ColumnEdit as RepositoryItemCheckEdit;
                 if (ce != null) ce.RaiseCheckedChanged(Cells.CurrentCell);
             };
             Cells.CellBeginEdit += OnCellBeginEdit;

@@ -30,6 +30,7 @@ namespace DevExpress.XtraScheduler
         private readonly Dictionary<Type, object> _services = new Dictionary<Type, object>();
         private readonly IMouseHandlerService _defaultMouseHandler;
         private readonly VScrollBar _vScroll = new VScrollBar { Dock = DockStyle.Right, Visible = false, SmallChange = 20 };
+        private readonly HScrollBar _hScroll = new HScrollBar { Dock = DockStyle.Bottom, Visible = false, SmallChange = 20 };
         private readonly AppointmentBaseCollection _selected = new AppointmentBaseCollection();
         private readonly HashSet<ToolTipController> _attachedToolTips = new HashSet<ToolTipController>();
 
@@ -69,7 +70,9 @@ namespace DevExpress.XtraScheduler
             BackColor = Color.White;
             Views = new SchedulerViewRepository(this);
             _vScroll.ValueChanged += (s, e) => Invalidate();
+            _hScroll.ValueChanged += (s, e) => Invalidate();
             Controls.Add(_vScroll);
+            Controls.Add(_hScroll);
             _defaultMouseHandler = new DefaultMouseHandler(this);
             _services[typeof(IMouseHandlerService)] = _defaultMouseHandler;
         }
@@ -283,7 +286,7 @@ namespace DevExpress.XtraScheduler
         {
             var view = CurrentTimeline;
             var key = new StringBuilder().Append(ClientSize).Append(_activeViewType).Append(_start.Ticks).Append(_limitInterval.Start.Ticks)
-                .Append(_limitInterval.End.Ticks).Append(_groupType).Append(_vScroll.Value).Append(_storage?.Version).Append(view.VisibleLength.Ticks)
+                .Append(_limitInterval.End.Ticks).Append(_groupType).Append(_vScroll.Value).Append(_hScroll.Value).Append(_storage?.Version).Append(view.VisibleLength.Ticks)
                 .Append(view.SelectionBar.Visible).Append(view.SelectionBar.Height).Append(view.AppointmentDisplayOptions.AppointmentHeight)
                 .Append(view.AppointmentDisplayOptions.AppointmentInterspacing).Append(view.AppointmentDisplayOptions.SnapToCellsMode);
             foreach (var scale in view.Scales)
@@ -395,28 +398,23 @@ namespace DevExpress.XtraScheduler
             // Vertical space: header rows, the selection bar, then the resource rows under a scroll bar.
             var visibleScales = scales.Where(s => s.Visible).ToList();
             _headerBottom = visibleScales.Count * HeaderRowHeight + (view.SelectionBar.Visible ? view.SelectionBar.Height : 0);
+            // The cells keep the base scale's width; the rows and the cells each get a scroll bar when they don't fit.
             var total = _rows.Sum(r => r.Height);
-            var available = ClientSize.Height - _headerBottom;
-            _vScroll.Visible = available > 0 && total > available;
-            if (_vScroll.Visible)
+            var cellCount = _bounds.Count - 1;
+            _cellWidth = Math.Max(2, baseScale.Width);
+            var cellsWidth = (int)Math.Round(cellCount * _cellWidth);
+            bool vertical = false, horizontal = false;
+            for (var pass = 0; pass < 2; pass++)
             {
-                _vScroll.Maximum = total;
-                _vScroll.LargeChange = available;
-                _vScroll.Value = Math.Min(_vScroll.Value, total - available + 1);
-            }
-            else
-            {
-                _vScroll.Value = 0;
+                // Each scroll bar takes room from the other direction.
+                var height = ClientSize.Height - _headerBottom - (horizontal ? _hScroll.Height : 0);
+                vertical = height > 0 && total > height;
+                var width = ClientSize.Width - ResourceHeaderWidth - (vertical ? _vScroll.Width : 0);
+                horizontal = width > 0 && cellsWidth > width;
             }
 
-            // Horizontal space: cells of the base scale's width, narrowed so the whole interval fits.
-            var cellCount = _bounds.Count - 1;
-            var gridWidth = ClientSize.Width - ResourceHeaderWidth - (_vScroll.Visible ? _vScroll.Width : 0);
-            _cellWidth = baseScale.Width;
-            if (cellCount > 0 && cellCount * _cellWidth > gridWidth)
-            {
-                _cellWidth = Math.Max(2.0, (double)gridWidth / cellCount);
-            }
+            SetScrollBar(_vScroll, vertical, total, ClientSize.Height - _headerBottom - (horizontal ? _hScroll.Height : 0));
+            SetScrollBar(_hScroll, horizontal, cellsWidth, ClientSize.Width - ResourceHeaderWidth - (vertical ? _vScroll.Width : 0));
 
             _headers.Clear();
             var y = 0;
@@ -467,9 +465,24 @@ namespace DevExpress.XtraScheduler
             Views.GanttView.CurrentViewInfo = view == Views.GanttView ? viewInfo : new TimelineViewInfo();
         }
 
+        private static void SetScrollBar(ScrollBar bar, bool visible, int total, int page)
+        {
+            bar.Visible = visible;
+            if (visible)
+            {
+                bar.Maximum = total;
+                bar.LargeChange = page;
+                bar.Value = Math.Min(bar.Value, total - page + 1);
+            }
+            else
+            {
+                bar.Value = 0;
+            }
+        }
+
         private int CellCount => Math.Max(0, _bounds.Count - 1);
 
-        private int X(int boundary) => ResourceHeaderWidth + (int)Math.Round(boundary * _cellWidth);
+        private int X(int boundary) => ResourceHeaderWidth + (int)Math.Round(boundary * _cellWidth) - _hScroll.Value;
 
         /// <summary>Index of the cell holding the time, kept inside the visible cells.</summary>
         private int CellIndex(DateTime t)
@@ -503,7 +516,7 @@ namespace DevExpress.XtraScheduler
                 return _bounds.Count > 0 ? _bounds[0] : _start;
             }
 
-            var i = Math.Max(0, Math.Min(CellCount - 1, (int)((x - ResourceHeaderWidth) / _cellWidth)));
+            var i = Math.Max(0, Math.Min(CellCount - 1, (int)((x - X(0)) / _cellWidth)));
             var fraction = Math.Max(0, Math.Min(1, (x - X(i)) / (double)Math.Max(1, X(i + 1) - X(i))));
             return _bounds[i].AddTicks((long)(fraction * (_bounds[i + 1] - _bounds[i]).Ticks));
         }
@@ -537,12 +550,12 @@ namespace DevExpress.XtraScheduler
         private Row RowAt(int y) => y < _headerBottom ? null : _rows.FirstOrDefault(r => y >= r.Top && y < r.Top + r.Height);
 
         private TimeLineAppointmentViewInfo AppointmentAt(Point p) =>
-            p.Y < _headerBottom ? null : _appointmentInfos.LastOrDefault(i => i.Bounds.Contains(p));
+            p.Y < _headerBottom || p.X < ResourceHeaderWidth ? null : _appointmentInfos.LastOrDefault(i => i.Bounds.Contains(p));
 
         private TimeCell CellAt(Point p)
         {
             var row = RowAt(p.Y);
-            return row == null || p.X < X(0) || p.X >= X(CellCount) ? null : (TimeCell)row.Cells.Cells[CellIndex(XToTime(p.X))];
+            return row == null || p.X < Math.Max(ResourceHeaderWidth, X(0)) || p.X >= X(CellCount) ? null : (TimeCell)row.Cells.Cells[CellIndex(XToTime(p.X))];
         }
 
         private bool IsCellSelected(SchedulerViewCellBase cell) =>
@@ -591,13 +604,11 @@ namespace DevExpress.XtraScheduler
             var g = pe.Graphics;
             g.Clear(BackColor);
 
-            g.SetClip(new Rectangle(0, _headerBottom, ClientSize.Width, Math.Max(0, ClientSize.Height - _headerBottom)));
-            foreach (var row in _rows.Where(r => r.Top < ClientSize.Height && r.Top + r.Height > _headerBottom))
+            // Cells scrolled to the left pass under the resource headers, drawn after them.
+            var rows = _rows.Where(r => r.Top < ClientSize.Height && r.Top + r.Height > _headerBottom).ToList();
+            g.SetClip(new Rectangle(ResourceHeaderWidth, _headerBottom, Math.Max(0, ClientSize.Width - ResourceHeaderWidth), Math.Max(0, ClientSize.Height - _headerBottom)));
+            foreach (var row in rows)
             {
-                var header = new Rectangle(0, row.Top, ResourceHeaderWidth - 1, row.Height - 1);
-                g.FillRectangle(SystemBrushes.Control, header);
-                g.DrawRectangle(SystemPens.ControlDark, header);
-                TextRenderer.DrawText(g, row.Resource?.Caption ?? "", Font, header, ForeColor, TextFormatFlags.WordBreak | TextFormatFlags.VerticalCenter);
                 foreach (TimeCell cell in row.Cells.Cells)
                 {
                     cell.Selected = IsCellSelected(cell);
@@ -621,9 +632,16 @@ namespace DevExpress.XtraScheduler
                 DrawAppointment(g, _preview);
             }
 
-            g.ResetClip();
-            var corner = new Rectangle(0, 0, ResourceHeaderWidth, _headerBottom);
-            Raise(CustomDrawWeekViewTopLeftCorner, null, g, corner, () => g.FillRectangle(SystemBrushes.Control, corner));
+            g.SetClip(new Rectangle(0, _headerBottom, ResourceHeaderWidth, Math.Max(0, ClientSize.Height - _headerBottom)));
+            foreach (var row in rows)
+            {
+                var header = new Rectangle(0, row.Top, ResourceHeaderWidth - 1, row.Height - 1);
+                g.FillRectangle(SystemBrushes.Control, header);
+                g.DrawRectangle(SystemPens.ControlDark, header);
+                TextRenderer.DrawText(g, row.Resource?.Caption ?? "", Font, header, ForeColor, TextFormatFlags.WordBreak | TextFormatFlags.VerticalCenter);
+            }
+
+            g.SetClip(new Rectangle(ResourceHeaderWidth, 0, Math.Max(0, ClientSize.Width - ResourceHeaderWidth), _headerBottom));
             foreach (var header in _headers)
             {
                 header.Cache = new GraphicsCache(g);
@@ -636,6 +654,10 @@ namespace DevExpress.XtraScheduler
                 cell.Selected = IsCellSelected(cell);
                 Raise(CustomDrawTimeCell, cell, g, cell.Bounds, () => DrawSelectionBarCell(g, cell));
             }
+
+            g.ResetClip();
+            var corner = new Rectangle(0, 0, ResourceHeaderWidth, _headerBottom);
+            Raise(CustomDrawWeekViewTopLeftCorner, null, g, corner, () => g.FillRectangle(SystemBrushes.Control, corner));
         }
 
         /// <summary>Raises a custom-draw event; the default drawing runs unless the handler drew the element.</summary>

@@ -2,6 +2,7 @@
 // option objects of SchedulerControl.
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Linq;
 using DevExpress.Utils;
 using DevExpress.XtraScheduler.Drawing;
@@ -12,8 +13,17 @@ namespace DevExpress.XtraScheduler
     public abstract class TimeScale
     {
         public bool Enabled { get; set; } = true;
+        private int _width = 50;
+
         public bool Visible { get; set; } = true;
-        public int Width { get; set; } = 50;
+
+        public int Width
+        {
+            get { return _width; }
+            set { _width = value; Changed?.Invoke(this, EventArgs.Empty); }
+        }
+
+        internal event EventHandler Changed;
         public virtual string DisplayName => GetType().Name.Replace("TimeScale", "");
 
         internal abstract TimeSpan Length { get; }
@@ -96,8 +106,21 @@ namespace DevExpress.XtraScheduler
         internal override string Caption(DateTime t) => t.ToString("HH:mm");
     }
 
-    public class TimeScaleCollection : List<TimeScale>
+    /// <summary>The scales of a view; a scale's new width shows at once.</summary>
+    public class TimeScaleCollection : Collection<TimeScale>
     {
+        private readonly SchedulerControl _owner;
+
+        internal TimeScaleCollection(SchedulerControl owner)
+        {
+            _owner = owner;
+        }
+
+        protected override void InsertItem(int index, TimeScale item)
+        {
+            base.InsertItem(index, item);
+            item.Changed += (s, e) => _owner.Invalidate();
+        }
     }
 
     public class TimeRuler
@@ -213,9 +236,10 @@ namespace DevExpress.XtraScheduler
     {
         internal TimelineView(SchedulerControl owner) : base(owner, new TimelineViewInfo())
         {
+            Scales = new TimeScaleCollection(owner);
         }
 
-        public TimeScaleCollection Scales { get; } = new TimeScaleCollection();
+        public TimeScaleCollection Scales { get; }
         public AppointmentDisplayOptions AppointmentDisplayOptions { get; } = new AppointmentDisplayOptions();
         public CellsAutoHeightOptions CellsAutoHeightOptions { get; } = new CellsAutoHeightOptions();
         public SelectionBarOptions SelectionBar { get; } = new SelectionBarOptions();
