@@ -137,7 +137,46 @@ namespace DevExpress.XtraEditors
 
         internal NumericUpDown Spin { get { return (NumericUpDown)Inner; } }
 
-        protected override Control CreateInner() { return new NumericUpDown { Minimum = -1000000000000m, Maximum = 1000000000000m, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle }; }
+        protected override Control CreateInner() { return new SpinBox(this) { Minimum = -1000000000000m, Maximum = 1000000000000m, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle }; }
+
+        /// <summary>The text shown while the user is not in the editor: the display format (or the mask used as one) and
+        /// the CustomDisplayText handlers applied to the value; null when the editor asks for no display format.</summary>
+        private string DisplayText()
+        {
+            var p = base.Properties;
+            if (p == null || string.IsNullOrEmpty(p.DisplayFormat.FormatString) && !(p.Mask.UseMaskAsDisplayFormat && !string.IsNullOrEmpty(p.Mask.EditMask))) return null;
+            return p.GetDisplayText(EditValue);
+        }
+
+        /// <summary>A NumericUpDown that shows the editor's display text while it has no focus, and the number to edit while it has.</summary>
+        private class SpinBox : NumericUpDown
+        {
+            private readonly SpinEdit owner;
+            private bool editing;
+
+            public SpinBox(SpinEdit owner) { this.owner = owner; }
+
+            internal void ShowText() { UpdateEditText(); }
+
+            protected override void OnEnter(EventArgs e) { editing = true; base.OnEnter(e); UpdateEditText(); }
+            protected override void OnLeave(EventArgs e) { base.OnLeave(e); editing = false; UpdateEditText(); }
+
+            protected override void UpdateEditText()
+            {
+                base.UpdateEditText();
+                var text = editing || owner == null ? null : owner.DisplayText();
+                if (text == null || text == Text) return;
+                ChangingText = true;
+                Text = text;
+            }
+
+            protected override void ValidateEditText()
+            {
+                // The display text is no number to parse.
+                if (!editing && owner != null && owner.DisplayText() != null) return;
+                base.ValidateEditText();
+            }
+        }
         internal override RepositoryItem CreateRepositoryItem() { return new RepositoryItemSpinEdit(); }
 
         public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
@@ -209,6 +248,7 @@ namespace DevExpress.XtraEditors
                 && string.IsNullOrEmpty(base.Properties.DisplayFormat.FormatString) && string.IsNullOrEmpty(base.Properties.EditFormat.FormatString))
                 Spin.DecimalPlaces = Math.Min(4, DecimalsOfValue(d));
             Spin.Value = d;
+            ((SpinBox)Spin).ShowText();
         }
     }
 
