@@ -443,6 +443,7 @@ namespace DevExpress.XtraEditors
     public class PopupContainerEdit : BaseEdit
     {
         private ToolStripDropDown dropDown;
+        private bool scaling;
 
         public PopupContainerEdit()
         {
@@ -496,17 +497,19 @@ namespace DevExpress.XtraEditors
             if (dropDown != null && dropDown.Visible) dropDown.Close();
         }
 
-        /// <summary>With AutoHeight (the default) a set height has no effect: the editor keeps its text box's height.</summary>
+        /// <summary>With AutoHeight (the default) a set height has no effect: the editor keeps the height it was made and scaled with.</summary>
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
-            if (Properties.AutoHeight) height = TextBox.PreferredHeight;
+            if (Properties.AutoHeight && !scaling && Height > 0) height = Height;
             base.SetBoundsCore(x, y, width, height, specified);
         }
 
         /// <summary>The popup's designed size scales with the form, as the PopupControl it shows does.</summary>
         protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
         {
-            base.ScaleControl(factor, specified);
+            scaling = true;
+            try { base.ScaleControl(factor, specified); }
+            finally { scaling = false; }
             var s = Properties.PopupFormSize;
             if (!s.IsEmpty) Properties.PopupFormSize = new Size((int)Math.Round(s.Width * factor.Width), (int)Math.Round(s.Height * factor.Height));
         }
