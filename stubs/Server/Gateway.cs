@@ -288,6 +288,15 @@ namespace Brivero.StandIn.Server
             return s;
         }
 
+        /// <summary>An update keeps what it doesn't carry: stored values stand where it sends none, stored keys where it sends others.</summary>
+        static void Keep(object now, object old)
+        {
+            foreach (var p in now.GetType().GetProperties().Where(p => p.CanWrite))
+                if (p.GetValue(now) == null) p.SetValue(now, p.GetValue(old));
+                else if (p.GetValue(now) is IDictionary<string, string> d && p.GetValue(old) is IDictionary<string, string> kept)
+                    foreach (var kv in kept.Where(kv => !d.ContainsKey(kv.Key)).ToList()) d[kv.Key] = kv.Value;
+        }
+
         static SiteV1 Site(Guid id) => Sites.TryGetValue(id, out var s) ? SiteWithPeriods(s) : throw new HttpError(404, "Unknown site " + id);
 
         static UnitV1 UnitV(Guid id) => Sites.Values.SelectMany(s => s.Units).FirstOrDefault(u => u.Id == id) is UnitV1 u ? UnitWithPeriods(u) : throw new HttpError(404, "Unknown unit " + id);
@@ -317,9 +326,8 @@ namespace Brivero.StandIn.Server
                 foreach (var site in sites)
                 {
                     if (!Sites.TryGetValue(site.Id, out var old)) continue;
-                    site.Units = site.Units ?? old.Units;
-                    site.MeterPoints = site.MeterPoints ?? old.MeterPoints;
-                    site.StartCosts = site.StartCosts ?? old.StartCosts;
+                    Keep(site, old);
+                    foreach (var u in site.Units) if (old.Units.FirstOrDefault(o => o.Id == u.Id) is UnitV1 o) Keep(u, o);
                     Sites[site.Id] = site;
                 }
                 return sites;
@@ -334,7 +342,10 @@ namespace Brivero.StandIn.Server
             if (r.Method == "GET" && s.Length == 3 && s[0] == "units" && s[2] == "optimizesettings")
             {
                 var u = Store.Unit(Guid.Parse(s[1])) ?? throw new HttpError(404, "Unknown unit");
-                return new[] { new UnitOptimizeSettingsV1 { UnitId = u.Id, OptimizeSettings = Store.UnitOptimizeSettings(u) } };
+                // The settings saved with the unit's master data (its StaticCustomData) over the seed's.
+                var settings = Store.UnitOptimizeSettings(u);
+                foreach (var kv in UnitV(u.Id).StaticCustomData.Where(kv => settings.ContainsKey(kv.Key)).ToList()) settings[kv.Key] = kv.Value;
+                return new[] { new UnitOptimizeSettingsV1 { UnitId = u.Id, OptimizeSettings = settings } };
             }
             if (r.Method == "GET" && s.Length == 3 && s[0] == "units" && s[2] == "contractlist")
             {
@@ -616,7 +627,7 @@ namespace Brivero.StandIn.Server
         {
             var u = Store.Unit(Guid.Parse(r.Q("unitId") ?? "")) ?? throw new HttpError(404, "Unknown unit");
             // The calculator answers in the site's currency.
-            var rate = (double)Store.DkkPer(Store.PlantOf(u).Currency);
+            var rate = (double)Store.DkkPer(Store.PriceCurrency(Store.PlantOf(u)));
             var price = ComputeHeatPrice(u);
             return new HeatPriceV1 { UnitId = u.Id, HeatPrice = Math.Round(price.HeatPrice / rate, 2), Parts = price.Parts.ToDictionary(kv => kv.Key, kv => Math.Round(kv.Value / rate, 2)) };
         }
@@ -628,7 +639,7 @@ namespace Brivero.StandIn.Server
             foreach (var id in r.QGuids("unitIds"))
             {
                 var u = Store.Unit(id) ?? throw new HttpError(404, "Unknown unit " + id);
-                result[id] = Math.Round(ComputeMarginalPrice(u, compare) / Store.DkkPer(Store.PlantOf(u).Currency), 2);
+                result[id] = Math.Round(ComputeMarginalPrice(u, compare) / Store.DkkPer(Store.PriceCurrency(Store.PlantOf(u))), 2);
             }
             return result;
         }

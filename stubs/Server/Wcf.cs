@@ -216,10 +216,16 @@ namespace Brivero.StandIn.Server
 
         static Tax ToTax(SeedTax t) => new Tax { PowerPlantId = t.PowerPlantId, PowerunitId = t.PowerUnitId, TypeId = t.TypeId, Value = t.Value };
 
-        public Tax[] GetPlantAndUnitTaxes(int pPowerPlantId) => Locked(() => Wcf.TaxesOf(pPowerPlantId).Select(ToTax).ToArray());
+        /// <summary>The plant's and its units' own taxes, and a default (no plant id, value 0) for each plant tax type the
+        /// marginal-price settings read and set (1-8, 10-12) that the plant has none of.</summary>
+        static Tax[] TaxesWithDefaults(int plantId) => Wcf.TaxesOf(plantId).Select(ToTax)
+            .Concat(new[] { 1, 2, 3, 4, 5, 6, 7, 8, 10, 11, 12 }.Where(type => !Wcf.TaxesOf(plantId).Any(t => t.PowerUnitId == null && t.TypeId == type))
+                .Select(type => new Tax { TypeId = type, Value = 0 })).ToArray();
+
+        public Tax[] GetPlantAndUnitTaxes(int pPowerPlantId) => Locked(() => TaxesWithDefaults(pPowerPlantId));
 
         public Dictionary<int, Tax[]> GetMultiplePlantsUnitTaxes(int[] pPlantIds) => Locked(() =>
-            pPlantIds.Distinct().ToDictionary(id => id, id => Wcf.TaxesOf(id).Select(ToTax).ToArray()));
+            pPlantIds.Distinct().ToDictionary(id => id, TaxesWithDefaults));
 
         public string UpsertTax(int pPowerPlantId, int? pPowerUnitId, int pTypeId, decimal pValue, string currency) => Locked(() =>
         {
@@ -253,14 +259,16 @@ namespace Brivero.StandIn.Server
         static IEnumerable<SpotRow> SpotRows(DateTime from, DateTime to, int? geo = null) =>
             Store.Spot.Where(r => r.HourUtc >= from && r.HourUtc < to && (geo == null || r.GeoId == geo));
 
-        static DateTime Published(SpotRow r) => Store.ToDkLocal(Store.DkLocalToUtc(Store.ToDkLocal(r.HourUtc).Date.AddDays(-1).AddHours(13)));
+        /// <summary>When the auction's price was published (UTC, as the planner reads the update times).</summary>
+        static DateTime Published(SpotRow r) => Store.DkLocalToUtc(Store.ToDkLocal(r.HourUtc).Date.AddDays(-1).AddHours(13));
 
-        /// <summary>When the forecast was made: a day before the auction, but not later than now.</summary>
+        /// <summary>When the forecast was made (UTC): a day before the auction, but not later than the last daily run at 13:00.</summary>
         static DateTime Forecasted(SpotRow r)
         {
             var made = Published(r).AddDays(-1);
             var now = Store.ToDkLocal(DateTime.UtcNow);
-            return made < now ? made : now;
+            var run = Store.DkLocalToUtc(now.Date.AddHours(now.Hour >= 13 ? 13 : -11));
+            return made < run ? made : run;
         }
 
         public V_SpotPriceData[] GetSpotPriceData(DateTime pFromUTC, DateTime pToUTC) => Locked(() =>
@@ -283,7 +291,7 @@ namespace Brivero.StandIn.Server
                 GeoSystemID = v.GeoSystemID,
                 ForecastHourUTC = v.ForecastHourUTC,
                 PriceType = v.PriceType,
-                PriceDKK = v.PriceDKK ?? 0,
+                PriceDKK = (v.PriceDKK ?? 0) / 10, // øre/kWh: the balance monitor divides it by 0.1 for DKK/MWh
                 ModifiedDateLocal = v.ModifiedDateLocal ?? DateTime.Now,
                 ActualPrice = v.PriceType == "SpotPrice" ? (double?)v.PriceDKK : null,
                 PremPrice = v.PriceType == "PreliminarySpot" ? (double?)v.PriceDKK : null,
@@ -296,9 +304,9 @@ namespace Brivero.StandIn.Server
             var rows = new List<PriceDTO>();
             foreach (var r in SpotRows(pFromUTC, pToUTC))
             {
-                rows.Add(new PriceDTO { GeoId = r.GeoId, PriceArea = r.GeoId, TimeUTC = r.HourUtc, PriceType = 1, Price = Forecast(r) * (double)dkk, SamplingUTC = Store.DkLocalToUtc(Forecasted(r)) });
+                rows.Add(new PriceDTO { GeoId = r.GeoId, PriceArea = r.GeoId, TimeUTC = r.HourUtc, PriceType = 1, Price = Forecast(r) * (double)dkk, SamplingUTC = Forecasted(r) });
                 if (Settled(r.HourUtc))
-                    rows.Add(new PriceDTO { GeoId = r.GeoId, PriceArea = r.GeoId, TimeUTC = r.HourUtc, PriceType = 0, Price = r.Eur * (double)dkk, SamplingUTC = Store.DkLocalToUtc(Published(r)) });
+                    rows.Add(new PriceDTO { GeoId = r.GeoId, PriceArea = r.GeoId, TimeUTC = r.HourUtc, PriceType = 0, Price = r.Eur * (double)dkk, SamplingUTC = Published(r) });
             }
             return rows.ToArray();
         });
@@ -312,7 +320,7 @@ namespace Brivero.StandIn.Server
                 {
                     gasMarket = m.Key,
                     day = SmartDate.CreateLocal(g.Key),
-                    dkk = Math.Round((g.Value + m.Value) * (double)eur, 2),
+                    dkk = Math.Round((g.Value + m.Value) * (double)eur * 0.012157, 3), // per Nm³ (0.012157 MWh), as the planner shows it
                     exchangeRate = (double)eur,
                 })).ToArray();
         });

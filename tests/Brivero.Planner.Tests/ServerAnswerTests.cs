@@ -1,0 +1,100 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Brivero.Planner.DAL;
+using Brivero.Planner.DataAndControllers;
+using Brivero.Planner.DataAndControllers.Mappings;
+using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
+using Brivero.Planner.DataAndControllers.Model.Price.Enums;
+using Brivero.Planner.DataAndControllers.Services.MasterdataServices;
+using Xunit;
+using Currency = Brivero.Chp.CHPEnums.Currency;
+
+namespace Brivero.Planner.Tests
+{
+    // Jobs whose saves the planner reads back from what the stand-in server answers.
+    [Collection("Planner")]
+    public class ServerAnswerTests
+    {
+        private readonly PlannerFixture _fx;
+
+        public ServerAnswerTests(PlannerFixture fx)
+        {
+            _fx = fx;
+            fx.EnsureLoggedIn();
+        }
+
+        // The splash screen's LoadPlants for one site, as after a new login; the site it adds is
+        // taken out again so that the fixture's plants stay the loaded ones.
+        private static Site LoadAgain(Guid siteId)
+        {
+            var loaded = DataManager.Instance.LoadedPlants;
+            var count = loaded.Count;
+            DataManager.Instance.LoadPlants(new List<Guid> { siteId });
+            var site = loaded.Skip(count).SingleOrDefault();
+            loaded.RemoveRange(count, loaded.Count - count);
+            return site;
+        }
+
+        // J18 master data: the dialog's Save sends the site without the units' custom data, and
+        // the plant loads again with its units.
+        [Fact]
+        public void MasterData_Saved_PlantLoadsAgain()
+        {
+            var site = _fx.Plant(102);
+
+            new MasterdataService().SaveSite(SiteMapping.MapSiteToSiteV1(site));
+
+            var again = LoadAgain(site.Id);
+            Assert.NotNull(again);
+            Assert.Equal(site.Units.Select(u => u.PowerunitID), again.Units.Select(u => u.PowerunitID));
+        }
+
+        // J20 optimisation settings: saved with the site's master data, shown after a new login.
+        [Fact]
+        public void OptimizeSettings_Saved_AreKeptOverANewLogin()
+        {
+            var site = _fx.Plant(102);
+            var settings = site.Units.First(u => u.PowerunitID == 1021).OptimizeSettings;
+            var starts = settings.MaxNumberOfStarts;
+            try
+            {
+                settings.MaxNumberOfStarts = starts + 4;
+                new MasterdataService().SaveSite(SiteMapping.MapSiteToSiteV1(site));
+
+                Assert.Equal("OK", DataManager.Instance.Login("planner", "planner"));
+                var again = LoadAgain(site.Id);
+                Assert.Equal(starts + 4, again.Units.First(u => u.PowerunitID == 1021).OptimizeSettings.MaxNumberOfStarts);
+            }
+            finally
+            {
+                settings.MaxNumberOfStarts = starts;
+                new MasterdataService().SaveSite(SiteMapping.MapSiteToSiteV1(site));
+            }
+        }
+
+        // J81 "use own taxes": No deletes the plant's taxes 1-8 and 10-12 (MarginalPriceView), the
+        // view then reads every plant tax; Yes sets them all locally.
+        [Fact]
+        public void OwnTaxes_NoThenYes_ReadsAndSetsEveryPlantTax()
+        {
+            var controller = _fx.Plant(102).Controller;
+            var types = new[] { 1, 2, 3, 4, 5, 6, 7, 8, 10, 11, 12 }.Select(t => (TaxTypes)t).ToList();
+            var own = types.ToDictionary(t => t, t => controller.GetPlantTax(t).Value);
+            try
+            {
+                types.ForEach(t => PbasServerDao.Instance.DeleteTax(102, null, (int)t));
+                controller.ReloadTaxes();
+                Assert.All(types, t => Assert.Equal(0m, controller.GetPlantTax(t).Value));
+
+                types.ForEach(t => controller.SetPlantTax(t, 3m));
+                Assert.Equal(3m, controller.GetPlantTax(TaxTypes.CO2Afgift).Value);
+            }
+            finally
+            {
+                foreach (var tax in own) PbasServerDao.Instance.UpsertTax(102, null, (int)tax.Key, tax.Value, Currency.DKK);
+                controller.ReloadTaxes();
+            }
+        }
+    }
+}
