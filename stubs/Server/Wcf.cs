@@ -291,7 +291,7 @@ namespace Brivero.StandIn.Server
                 GeoSystemID = v.GeoSystemID,
                 ForecastHourUTC = v.ForecastHourUTC,
                 PriceType = v.PriceType,
-                PriceDKK = (v.PriceDKK ?? 0) / 10, // øre/kWh: the balance monitor divides it by 0.1 for DKK/MWh
+                PriceDKK = v.PriceDKK ?? 0,
                 ModifiedDateLocal = v.ModifiedDateLocal ?? DateTime.Now,
                 ActualPrice = v.PriceType == "SpotPrice" ? (double?)v.PriceDKK : null,
                 PremPrice = v.PriceType == "PreliminarySpot" ? (double?)v.PriceDKK : null,
@@ -320,7 +320,7 @@ namespace Brivero.StandIn.Server
                 {
                     gasMarket = m.Key,
                     day = SmartDate.CreateLocal(g.Key),
-                    dkk = Math.Round((g.Value + m.Value) * (double)eur * 0.012157, 3), // per Nm³ (0.012157 MWh), as the planner shows it
+                    dkk = Math.Round((g.Value + m.Value) * (double)eur * 0.011, 3), // kr per m³ (0.011 MWh, HeatCostCalculation.NedreBrand)
                     exchangeRate = (double)eur,
                 })).ToArray();
         });

@@ -165,7 +165,7 @@ namespace Brivero.Planner.DataAndControllers.Services.BalanceMonitor
         /// </summary>
         public List<PriceData> GetFinancialData(int powerplantId, DateTime fromUtc, DateTime toUtc, Currency currency)
         {
-            decimal perMwh = 0.1m;
+            decimal perMwh = 1m;
             if (currency == Currency.EUR)
             {
                 var exRate = PbasServerDao.Instance.GetExchangeRateDKKToEUR(fromUtc);
