@@ -23,7 +23,7 @@ namespace Brivero.Planner.Tests
         }
 
         // Other tests log in again (a new, empty price cache) or with a wrong password (no user):
-        // log in and load the gas prices again then, as the main window does.
+        // log in and load the gas and spot prices again then, as the main window does.
         public void EnsureLoggedIn()
         {
             var dm = DataManager.Instance;
@@ -31,6 +31,15 @@ namespace Brivero.Planner.Tests
                 Assert.Equal("OK", dm.Login("planner", "planner"));
             if (!dm.GasPrices.Any())
                 dm.LoadInitialData();
+            // The main window's timer loads the spot prices into a new login's cache.
+            if (dm.PriceCache.SpotPrices.GetLastUpdate() == null)
+            {
+                var reloaded = new System.Threading.ManualResetEventSlim();
+                dm.PriceCache.PricesReloaded += (s, m) => reloaded.Set();
+                while (dm.PriceCache.IsBusy) System.Threading.Thread.Sleep(50);
+                dm.PriceCache.Trigger(true);
+                Assert.True(reloaded.Wait(TimeSpan.FromSeconds(60)));
+            }
             dm.Currency = Brivero.Chp.CHPEnums.Currency.DKK;
         }
 
