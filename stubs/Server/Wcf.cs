@@ -7,6 +7,7 @@ using System.IO.Compression;
 using System.Linq;
 using System.ServiceModel;
 using System.Text;
+using System.Text.RegularExpressions;
 using Brivero.Planner.PBASServer;
 using Newtonsoft.Json;
 using PBASTypes;
@@ -628,15 +629,18 @@ namespace Brivero.StandIn.Server
         public string GetALVAVELGasNominationJSON(DateTime pFromUTC, DateTime pToUTC) => Locked(() =>
             JsonConvert.SerializeObject(Nominations.Where(n => n.HourLocal >= Store.ToDkLocal(pFromUTC) && n.HourLocal < Store.ToDkLocal(pToUTC)).ToList()));
 
+        /// <summary>Stores the nominations by plant: the unit id the planner sends is the start of the ALVAVEL plant's name
+        /// less "ALVAVEL" and its two-digit prefix (as the planner shortens it). Answers "" (no error) as the planner reads it.</summary>
         public string UpdateALVAVELGasNomination(BRIVEROGasNomination[] pNominatuions) => Locked(() =>
         {
             foreach (var n in pNominatuions ?? new BRIVEROGasNomination[0])
             {
-                Nominations.RemoveAll(x => x.UnitID == n.UnitID && x.PowerplantID == n.PowerplantID && x.HourLocal == n.HourLocal);
+                n.PowerplantID = Store.Seed.Plants.Where(IsAlvavel).FirstOrDefault(p => n.UnitID != null && Regex.Replace(p.Name, @"^ALVAVEL\s[12]{2}", "").StartsWith(n.UnitID))?.PowerPlantId ?? 0;
+                Nominations.RemoveAll(x => x.PowerplantID == n.PowerplantID && x.HourLocal == n.HourLocal);
                 n.LastUpdate = DateTime.Now;
                 Nominations.Add(n);
             }
-            return Ok;
+            return "";
         });
 
         /// <summary>Expected gas use per gas unit and DK local hour: the hour's planned effect over the power efficiency

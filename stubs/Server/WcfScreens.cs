@@ -34,6 +34,8 @@ namespace Brivero.StandIn.Server
 
         /// <summary>Saved standard availability codes of the ALVAVEL units, by unit id.</summary>
         static readonly Dictionary<int, T_ALVAVEL_PowerUnitAvbSetting> AvbSettings = new Dictionary<int, T_ALVAVEL_PowerUnitAvbSetting>();
+        /// <summary>When each unit's standard code was saved (UTC), the revision date of its availability rows.</summary>
+        static readonly Dictionary<int, DateTime> AvbSaved = new Dictionary<int, DateTime>();
 
         /// <summary>The unit whose gas tag has this id (its GasTagId, else its unit id).</summary>
         static SeedUnit GasTagUnit(int tag) => Store.AllUnits.FirstOrDefault(u => (u.GasTagId ?? u.PowerUnitId) == tag);
@@ -139,6 +141,7 @@ namespace Brivero.StandIn.Server
             UnitOrFault(pPUAvbSetting.PowerunitId);
             if (pPUAvbSetting.Id == 0) pPUAvbSetting.Id = pPUAvbSetting.PowerunitId;
             AvbSettings[pPUAvbSetting.PowerunitId] = pPUAvbSetting;
+            AvbSaved[pPUAvbSetting.PowerunitId] = DateTime.UtcNow;
             return Ok;
         });
 
@@ -157,7 +160,7 @@ namespace Brivero.StandIn.Server
                     yield return new Dictionary<string, object>
                     {
                         { "PowerUnitID", u.PowerUnitId }, { "PowerPlantID", Store.PlantOf(u).PowerPlantId }, { "HourLocal", local },
-                        { "AvailabilityCode", s.StandardAvbSetting }, { "RevisionDate", null },
+                        { "AvailabilityCode", s.StandardAvbSetting }, { "RevisionDate", AvbSaved[u.PowerUnitId] },
                     };
                 }
             }

@@ -403,8 +403,8 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
         {
             try
             {
-                // A missing setting is seeded with "340". In both branches the spin editors are
-                // loaded from the local Fnr090Default, not from the value read from the server.
+                // A missing setting is seeded with "340" and the spin editor gets the local
+                // Fnr090Default; otherwise the editor shows the value read from the server.
                 string val = PbasServerDao.Instance.GetAlvavelGlobalSetting("ALVAVEL_FNR_D2_spinprice03");
                 if (val == null)
                 {
@@ -413,7 +413,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                 }
                 else
                 {
-                    this.spinPrice_0_3.Value = Brivero.Planner.Properties.Settings.Default.Fnr090Default;
+                    this.spinPrice_0_3.Value = Convert.ToDecimal(val);
                 }
 
                 val = PbasServerDao.Instance.GetAlvavelGlobalSetting("ALVAVEL_FNR_D2_spinprice36");
@@ -424,7 +424,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                 }
                 else
                 {
-                    this.spinPrice_3_6.Value = Brivero.Planner.Properties.Settings.Default.Fnr090Default;
+                    this.spinPrice_3_6.Value = Convert.ToDecimal(val);
                 }
 
                 val = PbasServerDao.Instance.GetAlvavelGlobalSetting("ALVAVEL_FNR_D2_spinprice68");
@@ -435,7 +435,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                 }
                 else
                 {
-                    this.spinPrice_6_8.Value = Brivero.Planner.Properties.Settings.Default.Fnr090Default;
+                    this.spinPrice_6_8.Value = Convert.ToDecimal(val);
                 }
             }
             catch (Exception ex)
