@@ -32,7 +32,7 @@ namespace Brivero.Planner.DataAndControllers
         /// Exceptions are logged, except PbasServerException and NoConnectionException, which are
         /// swallowed.
         /// </summary>
-        public void UpdateTankDataEstimate(bool calcGas,bool all,bool expectBoiler =true, bool showHisProd = false, DateTime? forceFromDateUTC = null, DateTime? forceDateToUTC = null, int blockBidProbabilityMargin = -99999, bool updateEffectplan = true, bool calculateEffectPlanNow = true)
+        public void UpdateTankDataEstimate(bool calcGas,bool all,bool expectBoiler =true, bool showHisProd = false, DateTime? forceFromDateUTC = null, DateTime? forceDateToUTC = null, int blockBidProbabilityMargin = -99999, bool updateEffectplan = true, bool calculateEffectPlanNow = true, bool updatingAllPlants = false)
         {
             try
             {
@@ -53,11 +53,12 @@ namespace Brivero.Planner.DataAndControllers
                         }
                     }
                     double boilerOutput = Site.BoilerHeatMaxProductionMw;
-                    // Virtual packages, and any package not shown in the main plant control, stop
-                    // here after the effect plan task has been started. IsBusy then stays true.
+                    // Virtual packages, and any package not shown in the main plant control unless
+                    // all plants are being updated, stop here after the effect plan task has been
+                    // started. IsBusy then stays true.
                     if (_virtual)
                         return;
-                    if ((GUIHelper.PBASMain == null) || (GUIHelper.PBASMain.MainPlantControl == null) ||(GUIHelper.PBASMain.MainPlantControl.Plant != Site))
+                    if (!updatingAllPlants && ((GUIHelper.PBASMain == null) || (GUIHelper.PBASMain.MainPlantControl == null) ||(GUIHelper.PBASMain.MainPlantControl.Plant != Site)))
                         return;
                     
                     var productionForecast = PlanCalculator.GetHoursTotalHeatMWh(forceFromDateUTC ?? FromDateUtc, ToDateUtc.AddDays(1),blocks,false,blockBidProbabilityMargin);

@@ -110,7 +110,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                     {
                         plant.Controller.TriggerPlanUpdated(this, false, true, false);
                         plant.Controller.DayPlan.UpdateTankDataEstimate(true, false, true, true, null,
-                            null, -99999, true, true);
+                            null, -99999, true, true, updatingAllPlants: true);
                     }
                     // Plants are still refreshed above when this is false, but no rows are added
                     // for them.

@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Brivero.Planner.DAL;
+using Brivero.Planner.DataAndControllers;
+using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
+using Brivero.Planner.DataAndControllers.Model.PlanPackage;
+using Brivero.Planner.Extensions;
+using Brivero.Planner.GUI.UserControls.ALVAVEL;
+using Brivero.Planner.PBASServer;
+using CHPUtils;
+using Xunit;
+
+namespace Brivero.Planner.Tests
+{
+    // The ALVAVEL user's jobs, through the planner's own code against the stand-in server.
+    [Collection("Planner")]
+    public class AlvavelTests
+    {
+        public AlvavelTests(PlannerFixture fx)
+        {
+            fx.EnsureLoggedIn();
+        }
+
+        // Logs in as the ALVAVEL user and loads the plants the splash screen loads for it (names
+        // starting with "ALVAVEL"), in the seed bids' currency, runs the job, then takes those
+        // plants out again.
+        private static void WithAlvavelPlants(Action<List<Site>> job)
+        {
+            var dm = DataManager.Instance;
+            Assert.Equal("OK", dm.Login("usr01", "alvavel"));
+            dm.Currency = Brivero.Chp.CHPEnums.Currency.EUR;
+            dm.LoadUserPlants();
+            var before = dm.LoadedPlants.ToList();
+            dm.LoadPlants(dm.AvailablePlantsV1.Where(p => p.Name.ToLower().StartsWith("alvavel")).Select(p => p.PumaId).ToList());
+            var plants = dm.LoadedPlants.Except(before).ToList();
+            try
+            {
+                job(plants);
+            }
+            finally
+            {
+                dm.LoadedPlants.RemoveAll(plants.Contains);
+            }
+        }
+
+        private static List<FNRBidCandidate> Click(FNRBidWizard wizard, string handler, string grid)
+        {
+            const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(FNRBidWizard).GetMethod(handler, flags).Invoke(wizard, new object[] { wizard, EventArgs.Empty });
+            var control = (DevExpress.XtraGrid.GridControl)typeof(FNRBidWizard).GetField(grid, flags).GetValue(wizard);
+            return (List<FNRBidCandidate>)control.DataSource;
+        }
+
+        // J86 FNR bid wizard: "Get PBAS bids" pairs tomorrow's FNR-D1 up and down bids of the FNR
+        // plants, "Show D2 plan" shows the e-boiler's FNR-D2 bids and "Create new FNR-D2 plan"
+        // builds the e-boiler's eight hours at the D2 prices of the global settings.
+        [Fact]
+        public void FnrWizard_GetsTheD1BidsAndCreatesTheD2Plan()
+        {
+            WithAlvavelPlants(plants =>
+            {
+                var day = PlannerFixture.Day(1);
+                foreach (var plant in plants.Where(p => p.IsFnr))
+                    plant.Controller.DayPlan.Plans.AddRange(plant.Controller.GetBlocks(day.DKLocalToUTC(), day.AddDays(1).DKLocalToUTC()));
+                var wizard = new FNRBidWizard();
+
+                var d1 = Click(wizard, "btnGetPBASBids_Click", "gridControl1");
+                Assert.Equal(new[] { "2261/2261 120 x6", "2501/626 100 x3", "626/626 150 x6" },
+                    d1.GroupBy(c => c.UpPowerUnit.PowerunitID + "/" + c.DownPowerUnit.PowerunitID + " " + c.BidPrice.ToString("0"))
+                        .Select(g => g.Key + " x" + g.Count()).OrderBy(k => k));
+
+                var shown = Click(wizard, "btnShowFNRD2Plan_Click", "gridControl4");
+                Assert.Equal(8, shown.Count(c => c.UpPowerUnit.PowerunitID == 626 && c.DownPowerUnit.PowerunitID == 626 && c.BidMW == 4.9m));
+
+                var created = Click(wizard, "btnCreateNewFNRD2Plan_Click", "gridControl4");
+                Assert.Equal(new[] { 150m, 150m, 150m, 120m, 120m, 120m, 100m, 100m }, created.Select(c => c.BidPrice));
+                Assert.All(created, c => Assert.Equal(626, c.UpPowerUnit.PowerunitID));
+                Assert.Equal(day.DKLocalToUTC(), created.First().HourUTC);
+            });
+        }
+
+        // J85/J87 ALVAVEL gas nomination: rows sent with the unit id that the screens take from the
+        // plant's name are stored for that plant, the save answers no error, and both screens'
+        // read-backs (by plant) find them.
+        [Fact]
+        public void GasNomination_SavedForThePlant_IsReadBack()
+        {
+            WithAlvavelPlants(plants =>
+            {
+                var plant = plants.Single(p => p.PowerplantId == 202);
+                var hour = PlannerFixture.Day(3).AddHours(10);
+                var row = new BRIVEROGasNomination { UnitID = plant.SiteData.DisplayName.Substring(0, 3), HourLocal = hour, DeliveryDay = hour.Date, ExpectedGasUsageEnginesMWh = 7.5, ExpectedGasUsageBoilerMWh = 1.25, LastUpdate = DateTime.Now };
+
+                Assert.Equal(string.Empty, PbasServerDao.Instance.UpdateAlvavelGasNomination(new List<BRIVEROGasNomination> { row }));
+
+                var saved = PbasServerDao.Instance.GetAlvavelGasNominationJson(hour.AddDays(-1).DKLocalToUTC(), hour.AddDays(1).DKLocalToUTC())
+                    .Single(n => n.PowerplantID == 202 && n.HourLocal == hour);
+                Assert.Equal(7.5, saved.ExpectedGasUsageEnginesMWh);
+                var planned = PbasServerDao.Instance.GetGasNominationPlanJson(new List<int> { 202 }, hour.DKLocalToUTC(), hour.AddHours(1).DKLocalToUTC())
+                    .Single().Nominations.Single();
+                Assert.Equal((7.5, 1.25), (planned.NominatedMwhEngine, planned.NominatedMwhHeatSource));
+                Assert.NotNull(planned.LastNominated);
+            });
+        }
+    }
+}
