@@ -728,7 +728,7 @@ namespace Brivero.StandIn.Server
                             NominatedMwhHeatSource = nominated?.ExpectedGasUsageBoilerMWh,
                             MeasuredMwhEngine = t < now ? engines.Sum(u => GasMwh(u, t, true)) : (double?)null,
                             MeasuredMwhHeatSource = t < now ? heat.Sum(u => GasMwh(u, t, true)) : (double?)null,
-                            LastNominated = nominated?.LastUpdate,
+                            LastNominated = nominated?.LastUpdate.ToUniversalTime(),
                         };
                     }).ToArray(),
                 };

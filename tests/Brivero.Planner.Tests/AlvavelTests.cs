@@ -101,7 +101,7 @@ namespace Brivero.Planner.Tests
                 var planned = PbasServerDao.Instance.GetGasNominationPlanJson(new List<int> { 202 }, hour.DKLocalToUTC(), hour.AddHours(1).DKLocalToUTC())
                     .Single().Nominations.Single();
                 Assert.Equal((7.5, 1.25), (planned.NominatedMwhEngine, planned.NominatedMwhHeatSource));
-                Assert.NotNull(planned.LastNominated);
+                Assert.InRange(planned.LastNominated.Value, DateTime.UtcNow.AddMinutes(-5), DateTime.UtcNow);
             });
         }
     }
