@@ -289,7 +289,7 @@ namespace Brivero.Planner.DataAndControllers
 
             // Price calculation looks one day back from the block start so the last run before the
             // block can be found.
-            var lastRun = GetLastRun(orgBlock.Unit, orgBlock.FromUtc.AddDays(-1), orgBlock.ToUtc, Plans.ToList()).FirstOrDefault();
+            var lastRun = GetLastRun(orgBlock.Unit ?? orgBlock.PowerUnit, orgBlock.FromUtc.AddDays(-1), orgBlock.ToUtc, Plans.ToList()).FirstOrDefault();
             foreach (var bid in Plans.Where(p => p.Guid == blockGuid))
             {
                 CalculateAndSetBlockBidPrice(orgBlock.FromUtc.AddDays(-1), orgBlock.ToUtc, bid.MarketType, lastRun);

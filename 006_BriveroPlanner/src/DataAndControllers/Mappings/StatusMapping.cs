@@ -17,11 +17,11 @@ namespace Brivero.Planner.DataAndControllers.Mappings
                 case Model.ApiModel.Planning.Status.Created:
                     return Status.Created;
                 case Model.ApiModel.Planning.Status.Accepted:
-                    return Status.Accepted;
+                    return Status.Confirmed;
                 case Model.ApiModel.Planning.Status.Rejected:
                     return Status.Rejected;
                 case Model.ApiModel.Planning.Status.Dependant:
-                    return Status.Dependant;
+                    return Status.Dependent;
                 default:
                     throw new NotSupportedException("The status: " + status + " is not recognized");
             }
@@ -36,11 +36,11 @@ namespace Brivero.Planner.DataAndControllers.Mappings
             {
                 case Status.Created:
                     return Model.ApiModel.Planning.Status.Created;
-                case Status.Accepted:
+                case Status.Confirmed:
                     return Model.ApiModel.Planning.Status.Accepted;
                 case Status.Rejected:
                     return Model.ApiModel.Planning.Status.Rejected;
-                case Status.Dependant:
+                case Status.Dependent:
                     return Model.ApiModel.Planning.Status.Dependant;
                 default:
                     throw new NotSupportedException("The status: " + status + " is not recognized");

@@ -9,6 +9,8 @@ namespace Brivero.BidApi.Dto.V1.Enums
         Accepted,
         Rejected,
         Dependant,
-        ActiveBalanceArea = Accepted
+        ActiveBalanceArea = Accepted,
+        Confirmed = Accepted,
+        Dependent = Dependant
     }
 }

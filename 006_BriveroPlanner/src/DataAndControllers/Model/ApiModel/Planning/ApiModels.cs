@@ -16,11 +16,12 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.Planning
         Rejected = 2,
         Locked = 3,
         Dependant = 4,
-        Prospect = 5,
-        NotSet = 6,
-        Undetermined = 7,
-        Requested = 8,
-        Offered = 9,
+        // A bid not yet answered by the market is a created bid.
+        Prospect = Created,
+        NotSet = Created,
+        Undetermined = Created,
+        Requested = Created,
+        Offered = Created,
         Declined = Rejected,
     }
 
