@@ -20,6 +20,24 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; private set; }
         public Image BackgroundImageStore { get { return BackgroundImage; } set { BackgroundImage = value; } }
         public ImageLayout BackgroundImageLayoutStore { get { return BackgroundImageLayout; } set { BackgroundImageLayout = value; } }
+
+        private bool _disposedWhileModal;
+
+        // Disposing a shown modal form ends its modal loop as on Windows: the owners are enabled again,
+        // and FormClosing sees CloseReason.None (Mono would leave the owners disabled and say UserClosing).
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal && Visible) { _disposedWhileModal = true; DialogResult = DialogResult.Cancel; }
+            base.Dispose(disposing);
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (!_disposedWhileModal) { base.OnFormClosing(e); return; }
+            var args = new FormClosingEventArgs(CloseReason.None, e.Cancel);
+            base.OnFormClosing(args);
+            e.Cancel = args.Cancel;
+        }
     }
 
     public class XtraUserControl : UserControl
