@@ -259,7 +259,7 @@ namespace DevExpress.XtraVerticalGrid
             if (e.ColumnIndex != 1) return;
             var row = RowAt(e.RowIndex);
             var cell = cells[e.ColumnIndex, e.RowIndex];
-            if (row == null || cell is DataGridViewCheckBoxCell || cell is DataGridViewComboBoxCell) { if (cell is DataGridViewCheckBoxCell && !(e.Value is bool)) { e.Value = false; e.FormattingApplied = true; } return; }
+            if (row == null || cell is DataGridViewCheckBoxCell) { if (cell is DataGridViewCheckBoxCell && !(e.Value is bool)) { e.Value = false; e.FormattingApplied = true; } return; }
             var p = row.Properties;
             if (!string.IsNullOrEmpty(p.Format.FormatString)) e.Value = GridFormat.Format(e.Value, p.Format);
             else if (p.RowEdit != null) e.Value = p.RowEdit.GetDisplayText(e.Value);
