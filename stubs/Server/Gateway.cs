@@ -696,10 +696,12 @@ namespace Brivero.StandIn.Server
                     var heat = type.IndexOf("heat", StringComparison.OrdinalIgnoreCase) >= 0;
                     var times = new List<DateTime>();
                     for (var t = start; t < to; t += step) times.Add(t);
-                    var tank = unit == null && heat ? Store.TankLevels(plant, times) : null;
+                    // A tank unit's readings (heat, StoragePct) are its plant's tank content in MWh, as the planner reads them.
+                    var tankPlant = unit == null ? (heat ? plant : null) : unit.UnitType == "AccumulationTank" ? Store.PlantOf(unit) : null;
+                    var tank = tankPlant != null ? Store.TankLevels(tankPlant, times) : null;
                     Func<DateTime, double> value;
-                    if (unit != null) value = t => heat ? Store.HeatOf(unit, Store.UnitEffect(unit, t, true)) : Store.UnitEffect(unit, t, true);
-                    else if (heat) value = t => tank[t];
+                    if (tank != null) value = t => tank[t];
+                    else if (unit != null) value = t => heat ? Store.HeatOf(unit, Store.UnitEffect(unit, t, true)) : Store.UnitEffect(unit, t, true);
                     else value = t => plant.Units.Where(u => u.ProducesElectricity).Sum(u => Store.UnitEffect(u, t, true));
                     var intervals = times.Select(t => new OnlineInterval { StartTime = t, EndTime = t + step, CollectedPercentage = 100, Value = Math.Round(value(t), 3) }).ToList();
                     result.Add(new OnlineSeries
@@ -707,7 +709,7 @@ namespace Brivero.StandIn.Server
                         AssetLevel = level,
                         AssetIds = new[] { id.ToString("D") },
                         MeasurementType = type,
-                        MeasurementUnit = heat && plant != null ? "MegaWattHour" : "MegaWatt",
+                        MeasurementUnit = tank != null ? "MegaWattHour" : "MegaWatt",
                         Intervals = intervals,
                     });
                 }

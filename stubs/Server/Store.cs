@@ -296,8 +296,8 @@ namespace Brivero.StandIn.Server
         public static IEnumerable<SeedUnit> AllUnits => Seed.Plants.SelectMany(p => p.Units);
         public static SeedUnit Unit(Guid id) => AllUnits.FirstOrDefault(u => u.Id == id);
         public static SeedUnit Unit(int id) => AllUnits.FirstOrDefault(u => u.PowerUnitId == id);
-        /// <summary>The currency the planner takes a plant's prices in (Site.PlantCurrency): EUR in DK1 and DK2 but for plant 356, SEK in SE1-SE4, else DKK.</summary>
-        public static string PriceCurrency(SeedPlant p) => (p.GeoId == 1 || p.GeoId == 2) && p.PowerPlantId != 356 ? "EUR" : p.GeoId >= 3 && p.GeoId <= 6 ? "SEK" : "DKK";
+        /// <summary>The currency the planner takes a plant's prices in (Site.PlantCurrency): EUR in DK1 and DK2 but for plant 427 (Nordjyllandsværket), SEK in SE1-SE4, else DKK.</summary>
+        public static string PriceCurrency(SeedPlant p) => (p.GeoId == 1 || p.GeoId == 2) && p.PowerPlantId != 427 ? "EUR" : p.GeoId >= 3 && p.GeoId <= 6 ? "SEK" : "DKK";
 
         public static SeedPlant PlantOf(SeedUnit unit) => Seed.Plants.First(p => p.Units.Contains(unit));
 
