@@ -58,16 +58,23 @@ namespace Brivero.Planner.GUI.UserControls
         /// <summary>
         /// The gas days (06 to 06) of the last week up to the present one, with its readings so far and the estimate of its
         /// remaining hours. Before 06:00 the present gas day is the one that began yesterday; the service keeps a gas day's
-        /// hours on its own date, so its readings are taken up to that date's end.
+        /// hours on its own date, so the grid is built from the readings up to that date's end, and the hours after midnight
+        /// that the estimate adds take the readings they have so far.
         /// </summary>
         public static List<GasNominationHelper> GasDays(GasNominationService service, Site plant, List<GasNominationHelper> nomination, DateTime nowLocal, bool includeBoilers)
         {
             var gasDay = nowLocal.AddHours(-6).Date;
-            var toLocal = nowLocal < gasDay.AddDays(1) ? nowLocal : gasDay.AddDays(1);
-            var online = service.GetActualPegimData(plant, SmartDate.CreateLocal(gasDay.AddDays(-7)), SmartDate.CreateLocal(toLocal), includeBoilers) ?? new List<GasNominationHelper>();
-            var days = service.CreateGridDataFromOnlineData(online, plant, nomination);
-            if (days.Count >= 2)
-                days = service.CreateaGridDataFromNomination(days, nomination);
+            var online = service.GetActualPegimData(plant, SmartDate.CreateLocal(gasDay.AddDays(-7)), SmartDate.CreateLocal(nowLocal), includeBoilers) ?? new List<GasNominationHelper>();
+            var days = service.CreateGridDataFromOnlineData(online.Where(o => o.TimeLocal < gasDay.AddDays(1)).ToList(), plant, nomination);
+            if (days.Count < 2) return days;
+            days = service.CreateaGridDataFromNomination(days, nomination);
+            var present = days.Last();
+            foreach (var reading in online.Where(o => o.TimeLocal >= gasDay.AddDays(1) && o.TimeLocal.Minute == 0))
+            {
+                var hour = present.HourValues.FirstOrDefault(h => h.Tid == reading.TimeLocal.ToShortTimeString());
+                if (hour != null) hour.Actual = Math.Round(reading.MW, 2);
+            }
+            present.MW = present.HourValues.Sum(h => h.Actual);
             return days;
         }
 
