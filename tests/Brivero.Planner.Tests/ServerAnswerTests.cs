@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using Brivero.Planner.DAL;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Mappings;
@@ -55,12 +56,15 @@ namespace Brivero.Planner.Tests
         public void OptimizeSettings_Saved_AreKeptOverANewLogin()
         {
             var site = _fx.Plant(102);
-            var settings = site.Units.First(u => u.PowerunitID == 1021).OptimizeSettings;
+            var unit = site.Units.First(u => u.PowerunitID == 1021);
+            var settings = unit.OptimizeSettings;
             var starts = settings.MaxNumberOfStarts;
             try
             {
                 settings.MaxNumberOfStarts = starts + 4;
                 new MasterdataService().SaveSite(SiteMapping.MapSiteToSiteV1(site));
+                // The planner does not wait for its PUT (MasterDataApiDao.PostSite): give it time to land.
+                SpinWait.SpinUntil(() => new MasterdataService().GetUnitOptimizeSettings(unit.Id).MaxNumberOfStarts == starts + 4, 5000);
 
                 Assert.Equal("OK", DataManager.Instance.Login("planner", "planner"));
                 var again = LoadAgain(site.Id);
@@ -70,6 +74,7 @@ namespace Brivero.Planner.Tests
             {
                 settings.MaxNumberOfStarts = starts;
                 new MasterdataService().SaveSite(SiteMapping.MapSiteToSiteV1(site));
+                SpinWait.SpinUntil(() => new MasterdataService().GetUnitOptimizeSettings(unit.Id).MaxNumberOfStarts == starts, 5000);
             }
         }
 
