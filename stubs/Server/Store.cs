@@ -342,8 +342,9 @@ namespace Brivero.StandIn.Server
         /// <summary>Tank content (MWh) at the given UTC times: the seed's level at the start of the price window plus the heat
         /// made above demand since, in 15-minute steps, where the heat-only units start when the tank falls below its lower
         /// plan limit and stop above its upper one.</summary>
-        public static Dictionary<DateTime, double> TankLevels(SeedPlant p, IEnumerable<DateTime> times)
+        public static Dictionary<DateTime, double> TankLevels(SeedPlant p, IEnumerable<DateTime> times, Dictionary<DateTime, double> heatMade = null)
         {
+            var made = 0.0;
             var wanted = times.OrderBy(t => t).ToList();
             var result = new Dictionary<DateTime, double>();
             var level = p.TankLevelMwh;
@@ -358,12 +359,13 @@ namespace Brivero.StandIn.Server
                 for (; t.AddMinutes(15) <= w; t = t.AddMinutes(15))
                 {
                     boilersOn = level < low || (boilersOn && level < high);
-                    var heat = p.Units.Where(u => u.ProducesElectricity).Sum(u => HeatOf(u, UnitEffect(u, t, true)))
-                               + SolarHeat(p, t, out _)
-                               + boilers.Sum(u => boilersOn ? u.CapacityMw : UnitEffect(u, t, false));
+                    made = p.Units.Where(u => u.ProducesElectricity).Sum(u => HeatOf(u, UnitEffect(u, t, true)))
+                           + boilers.Sum(u => boilersOn ? u.CapacityMw : UnitEffect(u, t, false));
+                    var heat = made + SolarHeat(p, t, out _);
                     level = Math.Max(0, Math.Min(max, level + (heat - HeatDemand(p, t)) / 4.0));
                 }
                 result[w] = Math.Round(level, 3);
+                if (heatMade != null) heatMade[w] = Math.Round(made, 3);
             }
             return result;
         }

@@ -489,7 +489,9 @@ namespace Brivero.StandIn.Server
             var blocks = (production ?? new PlanBlock[0]).Where(b => b != null && !b.Deleted).ToList();
             var result = new Dictionary<DateTime, double>();
             var now = DateTime.UtcNow;
-            var level = tank.TankChargeValue;
+            // A per-tank chart's tank carries its live readings and no charge: it starts from the last reading.
+            var live = tank.TankLiveValues ?? new Dictionary<DateTime, double>();
+            var level = tank.TankChargeValue == 0 && live.Count > 0 ? live.OrderBy(kv => kv.Key).Last().Value : tank.TankChargeValue;
             var max = p.MaxTankCapacity ?? double.MaxValue;
             foreach (var t in Steps(now, dateToUtc, TimeSpan.FromMinutes(15)))
             {
@@ -507,12 +509,14 @@ namespace Brivero.StandIn.Server
             var p = PlantOrFault(pPowerPlantID);
             var now = DateTime.UtcNow;
             var steps = Steps(pFromUTC, pToUTC < now ? pToUTC : now, TimeSpan.FromMinutes(5)).ToList();
-            var tank = TankUnits(p).Any() ? Store.TankLevels(p, steps) : null;
+            // With a tank, the heat made is the one that fills it (heat-only units run by the tank's limits).
+            var made = new Dictionary<DateTime, double>();
+            var tank = TankUnits(p).Any() ? Store.TankLevels(p, steps, made) : null;
             return steps.Select(t => new T_PowerPlantDataLog
             {
                 PowerPlantID = p.PowerPlantId,
                 TimeStampUTC = t,
-                HeatProdValue = Math.Round(p.Units.Where(u => !IsTankOrSolar(u)).Sum(u => Store.HeatOf(u, Store.UnitEffect(u, t, true))), 3),
+                HeatProdValue = tank != null ? made[t] : Math.Round(p.Units.Where(u => !IsTankOrSolar(u)).Sum(u => Store.HeatOf(u, Store.UnitEffect(u, t, true))), 3),
                 TankValue = tank?[t],
                 WaterTankValue = null,
                 IsHisValue = true,
