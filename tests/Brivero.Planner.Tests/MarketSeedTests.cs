@@ -28,7 +28,7 @@ namespace Brivero.Planner.Tests
             fx.EnsureLoggedIn();
         }
 
-        // J84: a German plant's bids are saved in euro (its GeoID maps to an area of the euro markets, not NO's SEK).
+        // J84: a German plant's bids, new or read back from the server, are saved in euro (its area maps to an area of the euro markets, not NO's SEK).
         [Fact]
         public void GroupPlanning_GermanPlant_SavesInEuro()
         {
@@ -37,6 +37,7 @@ namespace Brivero.Planner.Tests
             var currency = new CurrencyConverter(PbasServerDao.Instance).GetMarketDefaultCurrency(MarketType.Spot, GeoIdMapping.Map(site.GeoId));
 
             Assert.Equal(Currency.EUR, currency);
+            Assert.Equal(Currency.EUR, new CurrencyConverter(PbasServerDao.Instance).GetMarketDefaultCurrency(MarketType.Intraday, GeoIdMapping.Map(site.BalanceArea)));
         }
 
         // J29: at 03:00 the present gas day is yesterday's (06 to 06); its row holds the readings up to midnight.

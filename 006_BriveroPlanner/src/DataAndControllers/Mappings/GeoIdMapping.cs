@@ -46,8 +46,8 @@ namespace Brivero.Planner.DataAndControllers.Mappings
         }
         
         /// <summary>
-        /// Only eleven balance areas have a case; SE4, GB, Mainland and any others fall to
-        /// GeoId.NO, so this is not the inverse of the GeoID mapping.
+        /// Only twelve balance areas have a case (Germany as Mainland, as GeoID.Germany is); SE4,
+        /// GB and any others fall to GeoId.NO, so this is not the inverse of the GeoID mapping.
         /// </summary>
         public static Chp.CHPEnums.GeoId Map(Chp.CHPEnums.BalanceArea balanceArea)
         {
@@ -75,6 +75,8 @@ namespace Brivero.Planner.DataAndControllers.Mappings
                     return Chp.CHPEnums.GeoId.NO3;
                 case Chp.CHPEnums.BalanceArea.SE3:
                     return Chp.CHPEnums.GeoId.SE3;
+                case Chp.CHPEnums.BalanceArea.Germany:
+                    return Chp.CHPEnums.GeoId.Mainland;
                 default:
                     return Chp.CHPEnums.GeoId.NO;
             }
