@@ -2,11 +2,11 @@ namespace Brivero.Chp.CHPEnums
 {
 	public enum Currency
 	{
-		Unspecified = 0,
+		Unspecified = 4,
 		EUR = 1,
 		USD = 2,
 		GBP = 3,
-		DKK = 4,
+		DKK = 0,
 		NOK = 5,
 		SEK = 6,
 		Nothing = Unspecified,
