@@ -266,33 +266,47 @@ namespace DevExpress.XtraPivotGrid
             };
             var rowKeys = keys(rowF);
             var colKeys = keys(colF);
+            // The records of each cell, each row and each column, found once (a row or column total sums its records).
             var lookup = new Dictionary<string, List<object>>();
+            var byRow = new Dictionary<object[], List<object>>(cmp);
+            var byCol = new Dictionary<object[], List<object>>(cmp);
             foreach (var r in records)
             {
-                string id = KeyText(Key(r, rowF, Value)) + "|" + KeyText(Key(r, colF, Value));
+                object[] rk = Key(r, rowF, Value), ck = Key(r, colF, Value);
+                string id = KeyText(rk) + "|" + KeyText(ck);
                 List<object> l; if (!lookup.TryGetValue(id, out l)) lookup[id] = l = new List<object>();
+                l.Add(r);
+                if (!byRow.TryGetValue(rk, out l)) byRow[rk] = l = new List<object>();
+                l.Add(r);
+                if (!byCol.TryGetValue(ck, out l)) byCol[ck] = l = new List<object>();
                 l.Add(r);
             }
 
             cells.SuspendLayout();
+            cells.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             cells.Rows.Clear(); cells.Columns.Clear(); cellInfo.Clear();
+            // The columns are added at once; a small FillWeight keeps thousands of them under the grid's total of 65535.
+            var columns = new List<DataGridViewColumn>();
+            Func<string, int, bool, object, DataGridViewColumn> column = (text, width, frozen, tag) =>
+                new DataGridViewTextBoxColumn { HeaderText = text, Width = width, SortMode = DataGridViewColumnSortMode.NotSortable, Frozen = frozen, Tag = tag, FillWeight = 1 };
             foreach (var f in rowF)
-                cells.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = OptionsView.ShowRowHeaders ? f.Caption : "", Width = f.Width, SortMode = DataGridViewColumnSortMode.NotSortable, Frozen = true, Tag = f });
-            if (rowF.Count == 0) cells.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = "", Width = 60, SortMode = DataGridViewColumnSortMode.NotSortable, Frozen = true });
-            int firstData = cells.Columns.Count;
+                columns.Add(column(OptionsView.ShowRowHeaders ? f.Caption : "", f.Width, true, f));
+            if (rowF.Count == 0) columns.Add(column("", 60, true, null));
+            int firstData = columns.Count;
             var dataCols = new List<Tuple<object[], PivotGridField>>();
             foreach (var ck in colKeys)
                 foreach (var df in dataF.DefaultIfEmpty())
                 {
                     var head = string.Join(Environment.NewLine, colF.Select((f, i) => FieldValueText(f, ck[i])));
                     if (dataF.Count > 1 || colF.Count == 0) head = (head.Length > 0 ? head + Environment.NewLine : "") + (df == null ? "" : df.Caption);
-                    cells.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = head, Width = df != null ? df.Width : 60, SortMode = DataGridViewColumnSortMode.NotSortable });
+                    columns.Add(column(head, df != null ? df.Width : 60, false, null));
                     dataCols.Add(Tuple.Create(ck, df));
                 }
             bool colTotals = OptionsView.ShowColumnGrandTotals && colF.Count > 0;
             if (colTotals)
                 foreach (var df in dataF)
-                    cells.Columns.Add(new DataGridViewTextBoxColumn { HeaderText = OptionsView.ShowColumnGrandTotalHeader ? "Grand Total" + (dataF.Count > 1 ? " " + df.Caption : "") : "", Width = df.Width, SortMode = DataGridViewColumnSortMode.NotSortable });
+                    columns.Add(column(OptionsView.ShowColumnGrandTotalHeader ? "Grand Total" + (dataF.Count > 1 ? " " + df.Caption : "") : "", df.Width, false, null));
+            cells.Columns.AddRange(columns.ToArray());
 
             Action<object[], bool> addRow = (rk, total) =>
             {
@@ -305,7 +319,7 @@ namespace DevExpress.XtraPivotGrid
                 {
                     var ck = dataCols[c].Item1; var df = dataCols[c].Item2;
                     if (df == null) continue;
-                    var recs = total ? records.Where(r => cmp.Equals(Key(r, colF, Value), ck)).ToList()
+                    var recs = total ? byCol[ck]
                         : lookup.TryGetValue(KeyText(rk) + "|" + KeyText(ck), out var l) ? l : new List<object>();
                     if (recs.Count == 0) continue;
                     var v = Summarize(df.SummaryType, recs.Select(r => Value(r, df)).ToList());
@@ -318,7 +332,7 @@ namespace DevExpress.XtraPivotGrid
                 if (colTotals)
                     for (int d = 0; d < dataF.Count; d++)
                     {
-                        var recs = total ? records : records.Where(r => cmp.Equals(Key(r, rowF, Value), rk)).ToList();
+                        var recs = total ? records : byRow[rk];
                         var v = Summarize(dataF[d].SummaryType, recs.Select(r => Value(r, dataF[d])).ToList());
                         row.Cells[firstData + dataCols.Count + d].Value = GridFormat.Format(v, dataF[d].CellFormat);
                     }
@@ -327,6 +341,7 @@ namespace DevExpress.XtraPivotGrid
             foreach (var rk in rowKeys) addRow(rk, false);
             if (OptionsView.ShowRowGrandTotals && rowF.Count > 0 && records.Count > 0) addRow(new object[0], true);
             ApplyAppearance();
+            cells.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             cells.ResumeLayout();
         }
         static string KeyText(object[] key) { return string.Join("\u0001", key.Select(k => k == null ? "\u0002" : k is DateTime ? ((DateTime)k).Ticks.ToString() : k.ToString())); }
