@@ -219,9 +219,13 @@ namespace Brivero.StandIn.Server
 
         /// <summary>The plant's and its units' own taxes, and a default (no plant id, value 0) for each plant tax type the
         /// marginal-price settings read and set (1-8, 10-12) that the plant has none of.</summary>
-        static Tax[] TaxesWithDefaults(int plantId) => Wcf.TaxesOf(plantId).Select(ToTax)
-            .Concat(new[] { 1, 2, 3, 4, 5, 6, 7, 8, 10, 11, 12 }.Where(type => !Wcf.TaxesOf(plantId).Any(t => t.PowerUnitId == null && t.TypeId == type))
-                .Select(type => new Tax { TypeId = type, Value = 0 })).ToArray();
+        static Tax[] TaxesWithDefaults(int plantId)
+        {
+            var own = Wcf.TaxesOf(plantId).ToList();
+            return own.Select(ToTax)
+                .Concat(new[] { 1, 2, 3, 4, 5, 6, 7, 8, 10, 11, 12 }.Where(type => !own.Any(t => t.PowerUnitId == null && t.TypeId == type))
+                    .Select(type => new Tax { TypeId = type, Value = 0 })).ToArray();
+        }
 
         public Tax[] GetPlantAndUnitTaxes(int pPowerPlantId) => Locked(() => TaxesWithDefaults(pPowerPlantId));
 
