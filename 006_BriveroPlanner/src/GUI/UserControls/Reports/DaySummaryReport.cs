@@ -73,6 +73,7 @@ namespace Brivero.Planner.GUI.UserControls.Reports
             var earnGasRow = AddRow(DaySummaryBindingObject.TotalEarningsVsGasBoiler, "Indtjening mod gaskedler", summary.MoneyUnit);
             var earnOilRow = hasOil ? AddRow(DaySummaryBindingObject.TotalEarningsVsOilBoiler, "Indtjening mod oliekedler", summary.MoneyUnit) : null;
 
+            var engineHeatBefore = 0.0;
             for (int h = 0; h < 24 && fromUtc.AddHours(h) < toUtc; h++)
             {
                 var hourUtc = fromUtc.AddHours(h);
@@ -81,7 +82,9 @@ namespace Brivero.Planner.GUI.UserControls.Reports
                 double value;
                 // The table rounds the day's engine heat once, so each hour is the step of the
                 // day's running total and the hours add up to the table's figure.
-                engineRow.Hours[h] = PlanCalculator.GetTotalMWhHeatNoGasBoiler(fromUtc, hourUtc.AddHours(1), plans) - PlanCalculator.GetTotalMWhHeatNoGasBoiler(fromUtc, hourUtc, plans);
+                var engineHeat = PlanCalculator.GetTotalMWhHeatNoGasBoiler(fromUtc, hourUtc.AddHours(1), plans);
+                engineRow.Hours[h] = engineHeat - engineHeatBefore;
+                engineHeatBefore = engineHeat;
                 gasRow.Hours[h] = gasBoilers.TryGetValue(hourLocal, out value) ? value : 0;
                 enginePriceRow.Hours[h] = PlanCalculator.GetAveragePricePerMWhHeatEnginesForHour(hourUtc, plans, plant);
                 gasPriceRow.Hours[h] = dayPlan.GetAverageHeatPriceGasBoilerForHour(hourUtc);
