@@ -328,6 +328,7 @@ namespace Brivero.StandIn.Server
                     if (!Sites.TryGetValue(site.Id, out var old)) continue;
                     Keep(site, old);
                     foreach (var u in site.Units) if (old.Units.FirstOrDefault(o => o.Id == u.Id) is UnitV1 o) Keep(u, o);
+                    site.Units = site.Units.Concat(old.Units.Where(o => site.Units.All(u => u.Id != o.Id))).ToArray(); // units it doesn't carry (the planner sends no tanks) stay
                     Sites[site.Id] = site;
                 }
                 return sites;
@@ -621,7 +622,7 @@ namespace Brivero.StandIn.Server
             var power = (double)u.PowerEfficiencyFactor / 100;
             if (power <= 0) return (decimal)Math.Round(ComputeHeatPrice(u).HeatPrice, 2);
             var heatEff = Math.Max(0, (double)u.TotalEfficiencyFactor / 100 - power);
-            compare = compare ?? p.Units.Where(x => !x.ProducesElectricity && x.TotalEfficiencyFactor > 0 && x.UnitType != "SolarHeatPanel")
+            compare = compare ?? p.Units.Where(x => !x.ProducesElectricity && x.TotalEfficiencyFactor > 0)
                 .OrderBy(x => ComputeHeatPrice(x).HeatPrice).FirstOrDefault();
             var heatValue = compare != null ? ComputeHeatPrice(compare).HeatPrice : 0;
             return (decimal)Math.Round((fuel + taxes) / power + (double)u.OperationMaintenanceCost - heatValue * heatEff / power, 2);

@@ -351,7 +351,7 @@ namespace Brivero.StandIn.Server
             var max = p.MaxTankCapacity ?? double.MaxValue;
             var low = p.TankLowerLimitPlan ?? 0;
             var high = p.TankUpperLimitPlan ?? max;
-            var boilers = p.Units.Where(u => !u.ProducesElectricity && u.UnitType != "AccumulationTank" && u.UnitType != "SolarHeatPanel").ToList();
+            var boilers = p.Units.Where(u => !u.ProducesElectricity && u.UnitType != "AccumulationTank").ToList();
             var boilersOn = false;
             var t = DkLocalToUtc(FirstDay);
             foreach (var w in wanted)

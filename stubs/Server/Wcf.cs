@@ -82,7 +82,7 @@ namespace Brivero.StandIn.Server
 
         static bool IsAlvavel(SeedPlant p) => p.Name.StartsWith("ALVAVEL", StringComparison.OrdinalIgnoreCase);
 
-        static bool IsTankOrSolar(SeedUnit u) => u.UnitType == "AccumulationTank" || u.UnitType == "SolarHeatPanel";
+        static bool IsTank(SeedUnit u) => u.UnitType == "AccumulationTank";
 
         // ------------------------------------------------------------ users, logs, settings
 
@@ -381,7 +381,7 @@ namespace Brivero.StandIn.Server
         {
             var rows = new List<Dictionary<string, object>>();
             foreach (var p in Store.Seed.Plants.Where(IsAlvavel))
-                foreach (var u in p.Units.Where(x => !IsTankOrSolar(x)))
+                foreach (var u in p.Units.Where(x => !IsTank(x)))
                     foreach (var m in Store.Maintenance.Where(m => m.UnitId == u.Id && m.DeletedUtc == null && m.AvailableCapacityMw <= 0 && m.FromUtc < pToUTC && m.ToUtc > pFromUTC))
                         foreach (var t in Steps(m.FromUtc > pFromUTC ? m.FromUtc : pFromUTC, m.ToUtc < pToUTC ? m.ToUtc : pToUTC, TimeSpan.FromHours(1)))
                             rows.Add(new Dictionary<string, object>
@@ -407,7 +407,7 @@ namespace Brivero.StandIn.Server
         {
             var live = (blocks ?? new PlanBlock[0]).Where(b => b != null && !b.Deleted).ToList();
             var plan = new EffectPlan { UnitEffects = new Dictionary<int, Effect[]>() };
-            foreach (var u in p.Units.Where(x => !IsTankOrSolar(x)))
+            foreach (var u in p.Units.Where(x => !IsTank(x)))
             {
                 var own = live.Where(b => b.PowerUnitId == u.PowerUnitId).ToList();
                 plan.UnitEffects[u.PowerUnitId] = Steps(from, to, TimeSpan.FromMinutes(5))
@@ -424,7 +424,7 @@ namespace Brivero.StandIn.Server
         {
             var p = PlantOrFault(pPlantID);
             var plan = new EffectPlan { UnitEffects = new Dictionary<int, Effect[]>() };
-            foreach (var u in p.Units.Where(x => !IsTankOrSolar(x)))
+            foreach (var u in p.Units.Where(x => !IsTank(x)))
                 plan.UnitEffects[u.PowerUnitId] = Steps(pFromUTC, pToUTC, TimeSpan.FromMinutes(5))
                     .Select(t => new Effect { TimeUTC = t, MW = Store.UnitEffect(u, t, false) }).ToArray();
             return plan;
@@ -482,7 +482,7 @@ namespace Brivero.StandIn.Server
                 TankLowerLimit = p.TankLowerLimitPlan ?? 0,
                 TankUpperLimit = p.TankUpperLimitPlan ?? p.MaxTankCapacity ?? 0,
                 TankMinExpected = live.Count > 0 ? live.Values.Min() : 0,
-                ConsumptionUnitIds = p.Units.Where(u => !IsTankOrSolar(u)).Select(u => u.PowerUnitId).ToArray(),
+                ConsumptionUnitIds = p.Units.Where(u => !IsTank(u)).Select(u => u.PowerUnitId).ToArray(),
             };
         });
 
@@ -499,7 +499,7 @@ namespace Brivero.StandIn.Server
             var max = p.MaxTankCapacity ?? double.MaxValue;
             foreach (var t in Steps(now, dateToUtc, TimeSpan.FromMinutes(15)))
             {
-                var heat = p.Units.Where(u => !IsTankOrSolar(u))
+                var heat = p.Units.Where(u => !IsTank(u))
                     .Sum(u => Store.HeatOf(u, blocks.Where(b => b.PowerUnitId == u.PowerUnitId && BlockStart(b) <= t && BlockStop(b) > t).Sum(SignedMw)))
                     + Store.SolarHeat(p, t, out _);
                 level = Math.Max(0, Math.Min(max, level + (heat - Store.HeatDemand(p, t)) / 4.0));
@@ -520,7 +520,7 @@ namespace Brivero.StandIn.Server
             {
                 PowerPlantID = p.PowerPlantId,
                 TimeStampUTC = t,
-                HeatProdValue = tank != null ? made[t] : Math.Round(p.Units.Where(u => !IsTankOrSolar(u)).Sum(u => Store.HeatOf(u, Store.UnitEffect(u, t, true))), 3),
+                HeatProdValue = tank != null ? made[t] : Math.Round(p.Units.Where(u => !IsTank(u)).Sum(u => Store.HeatOf(u, Store.UnitEffect(u, t, true))), 3),
                 TankValue = tank?[t],
                 WaterTankValue = null,
                 IsHisValue = true,

@@ -77,7 +77,7 @@ namespace Brivero.StandIn.Server
         public string GetPlantReportDataJSON(int pPlantId, ProducingConsuming pProduction, DateTime pStartDay, DateTime pEndDay, ReportTypes pReportType) => Locked(() =>
         {
             var p = PlantOrFault(pPlantId);
-            var units = p.Units.Where(x => !IsTankOrSolar(x)).ToList();
+            var units = p.Units.Where(x => !IsTank(x)).ToList();
             var ids = new HashSet<Guid>(units.Select(x => x.Id));
             var from = Store.DkLocalToUtc(pStartDay.Date);
             var to = Store.DkLocalToUtc(pEndDay.Date.AddDays(1));

@@ -38,7 +38,7 @@ namespace Brivero.Planner.Tests
         {
             var site = _fx.Plant(101);
 
-            Assert.Equal(new[] { 1011, 1012, 1013, 1014, 1016 }, site.Units.Select(u => u.PowerunitID).OrderBy(i => i));
+            Assert.Equal(new[] { 1011, 1012, 1013, 1014 }, site.Units.Select(u => u.PowerunitID).OrderBy(i => i));
             Assert.All(site.Units, u => Assert.Same(site, u.Site));
             Assert.Same(site, site.Controller.Site);
             Assert.Equal(60, site.TankCapacityTemp);

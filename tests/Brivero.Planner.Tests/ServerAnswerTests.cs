@@ -51,6 +51,35 @@ namespace Brivero.Planner.Tests
             Assert.Equal(site.Units.Select(u => u.PowerunitID), again.Units.Select(u => u.PowerunitID));
         }
 
+        // J18 master data on 101: Motor 1's efficiency saved, the plant loads again with it, its
+        // tank (which the save doesn't send) and its units.
+        [Fact]
+        public void MasterData_EfficiencySaved_PlantKeepsItsTankAndUnits()
+        {
+            var site = _fx.Plant(101);
+            var unit = site.Units.First(u => u.PowerunitID == 1011);
+            var data = unit.UnitData;
+            var efficiency = data.PowerEfficiencyFactor;
+            Func<decimal> saved = () => new MasterdataService().GetSitesByIds(new List<Guid> { site.Id }).Single().Units.First(u => u.Id == unit.Id).UnitData.PowerEfficiencyFactor;
+            try
+            {
+                data.PowerEfficiencyFactor = 0.40m;
+                new MasterdataService().SaveSite(SiteMapping.MapSiteToSiteV1(site));
+                SpinWait.SpinUntil(() => saved() == 0.40m, 5000);
+
+                var again = LoadAgain(site.Id);
+                Assert.Equal(0.40m, again.Units.First(u => u.Id == unit.Id).UnitData.PowerEfficiencyFactor);
+                Assert.Equal("Akkumuleringstank", again.TankUnits.Single().Name);
+                Assert.Equal(site.Units.Select(u => (u.PowerunitID, u.UnitType.id)), again.Units.Select(u => (u.PowerunitID, u.UnitType.id)));
+            }
+            finally
+            {
+                data.PowerEfficiencyFactor = efficiency;
+                new MasterdataService().SaveSite(SiteMapping.MapSiteToSiteV1(site));
+                SpinWait.SpinUntil(() => saved() == efficiency, 5000);
+            }
+        }
+
         // J20 optimisation settings: saved with the site's master data, shown after a new login.
         [Fact]
         public void OptimizeSettings_Saved_AreKeptOverANewLogin()
