@@ -461,10 +461,12 @@ namespace Brivero.StandIn.Server
             var to = r.QDate("end", DateTime.MaxValue);
             if (r.Method == "POST" && string.Join("/", s) == "assets/units/bids/dayplan")
             {
-                // The day plan of the units replaces their bids that start inside [start, end).
+                // The day plan replaces the bids that start inside [start, end) of the listed units and of
+                // the units it carries bids for (the planner lists only producing units but posts all).
                 var unitIds = new HashSet<Guid>(r.QGuids("unitIds"));
                 var series = r.Read<AssetBidSeriesV1>() ?? new AssetBidSeriesV1();
                 var posted = (series.AssetBids ?? new AssetBidV1[0]).ToList();
+                unitIds.UnionWith(posted.SelectMany(b => b.Assets ?? new Asset[0]).Select(a => a.Id));
                 var postedIds = new HashSet<Guid>(posted.Select(b => b.Id));
                 foreach (var old in LiveBids.Where(b => b.Assets.Any(a => unitIds.Contains(a.Id)) && b.FromUtc >= from && b.FromUtc < to && !postedIds.Contains(b.Id)).ToList())
                     DeleteBid(old, r.User.LoginID);

@@ -5,6 +5,7 @@ using System.Reflection;
 using Brivero.Planner.DAL;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
+using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.PlanPackage;
 using Brivero.Planner.Extensions;
 using Brivero.Planner.GUI.UserControls.ALVAVEL;
@@ -78,6 +79,45 @@ namespace Brivero.Planner.Tests
                 Assert.Equal(new[] { 150m, 150m, 150m, 120m, 120m, 120m, 100m, 100m }, created.Select(c => c.BidPrice));
                 Assert.All(created, c => Assert.Equal(626, c.UpPowerUnit.PowerunitID));
                 Assert.Equal(day.DKLocalToUTC(), created.First().HourUTC);
+            });
+        }
+
+        // J86 FNR bid wizard, D2 save (plant 229, e-boiler 626), twice: the server then holds only the
+        // second plan's D2 bids, and every FNR bid of the day comes back with its MW in both
+        // directions. The wizard's closing message box is closed; the day's original bids are saved back.
+        [Fact]
+        public void FnrWizard_SecondD2Save_ReplacesTheFirst()
+        {
+            WithAlvavelPlants(plants =>
+            {
+                var day = PlannerFixture.Day(1);
+                var plant = plants.Single(p => p.PowerplantId == 229);
+                var original = plant.Controller.GetBlocks(day.DKLocalToUTC(), day.AddDays(1).DKLocalToUTC());
+                foreach (var p in plants.Where(p => p.IsFnr))
+                    p.Controller.DayPlan.Plans.AddRange(p.Controller.GetBlocks(day.DKLocalToUTC(), day.AddDays(1).DKLocalToUTC()));
+                var wizard = new FNRBidWizard();
+                var spin = (DevExpress.XtraEditors.SpinEdit)typeof(FNRBidWizard).GetField("spinPrice_0_3", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wizard);
+                var closer = new System.Windows.Forms.Timer { Interval = 100 };
+                closer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList().ForEach(f => f.Close());
+                closer.Start();
+                foreach (var price in new[] { 95m, spin.Value })
+                {
+                    spin.Value = price;
+                    Click(wizard, "btnCreateNewFNRD2Plan_Click", "gridControl4");
+                    Click(wizard, "btnSaveToPBAS_Click", "gridControl4");
+                }
+                closer.Stop();
+
+                var fnr = plant.Controller.GetBlocks(day.DKLocalToUTC(), day.AddDays(1).DKLocalToUTC())
+                    .Where(b => b.MarketType == MarketType.FNRD1 || b.MarketType == MarketType.FNRD2).ToList();
+                Assert.Equal(new[] { "0-3 150", "3-6 120", "6-8 100" }, fnr.Where(b => b.MarketType == MarketType.FNRD2 && b.Direction == Brivero.Chp.CHPEnums.MarketDirection.Up)
+                    .OrderBy(b => b.FromUtc).Select(b => b.FromLocal.Hour + "-" + b.ToUtc.UTCToDKLocal().Hour + " " + b.Price.ToString("0")));
+                Assert.Equal(6, fnr.Count(b => b.MarketType == MarketType.FNRD2));
+                Assert.Equal(3, fnr.Count(b => b.MarketType == MarketType.FNRD1));
+                Assert.All(fnr, b => Assert.Equal(4.9m, b.Mw));
+
+                plant.Controller.DayPlan.Plans = new System.Collections.Concurrent.ConcurrentBag<Block>(original);
+                Assert.Equal("OK", plant.Controller.SubmitDay(day, false).Result.ResultText);
             });
         }
 
