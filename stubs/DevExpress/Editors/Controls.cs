@@ -197,8 +197,13 @@ namespace DevExpress.XtraEditors.Mask
 
     public class MaskProperties
     {
+        private string editMask = "";
+
         public MaskType MaskType { get; set; }
-        public string EditMask { get; set; } = "";
+        /// <summary>The mask; a change reaches the editors using it (e.g. the decimals of a spin editor).</summary>
+        public string EditMask { get { return editMask; } set { editMask = value; var h = Changed; if (h != null) h(this, EventArgs.Empty); } }
         public bool UseMaskAsDisplayFormat { get; set; }
+
+        internal event EventHandler Changed;
     }
 }

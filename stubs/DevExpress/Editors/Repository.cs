@@ -31,6 +31,7 @@ namespace DevExpress.XtraEditors.Repository
             Appearance.Changed += (s, e) => OnPropertiesChanged();
             AppearanceReadOnly.Changed += (s, e) => OnPropertiesChanged();
             Buttons.Changed += (s, e) => OnPropertiesChanged();
+            Mask.Changed += (s, e) => OnPropertiesChanged();
         }
 
         private bool readOnly;

@@ -441,8 +441,8 @@ namespace Brivero.Planner.GUI.UserControls {
         private void spinEditMwh_EditValueChanging(object sender, ChangingEventArgs e) {
             if (e.NewValue == null) return;
             
-            // The new value is parsed with the invariant culture.
-            var bid = double.Parse(e.NewValue.ToString(), CultureInfo.InvariantCulture);
+            // The new value is written and parsed with the invariant culture.
+            var bid = double.Parse(Convert.ToString(e.NewValue, CultureInfo.InvariantCulture), CultureInfo.InvariantCulture);
             // A negative bid leaves the buffer label as it was.
             if (bid < 0) return;
 
