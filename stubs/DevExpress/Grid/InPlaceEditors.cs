@@ -47,6 +47,16 @@ namespace DevExpress.XtraGrid
             return null;
         }
 
+        /// <summary>Mono's drop-down cell binds its editor to the list without selecting the cell's value, so the
+        /// editor shows the list's first entry: selects the cell's value in it.</summary>
+        public static void SelectCellValue(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            var cb = e.Control as ComboBox;
+            var entries = cb == null ? null : cb.DataSource as List<ListEntry>;
+            var i = entries == null ? -1 : entries.FindIndex(x => Equals(x.Value, ((DataGridView)sender).CurrentCell.Value));
+            if (i >= 0) cb.SelectedIndex = i;
+        }
+
         /// <summary>A cell for one value (vertical grid rows).</summary>
         public static DataGridViewCell CreateCell(RepositoryItem item, Type valueType)
         {

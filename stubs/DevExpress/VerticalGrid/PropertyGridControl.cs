@@ -149,14 +149,7 @@ namespace DevExpress.XtraVerticalGrid
                 if (cells.IsCurrentCellDirty && (cells.CurrentCell is DataGridViewCheckBoxCell || cells.CurrentCell is DataGridViewComboBoxCell))
                     cells.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
-            // Mono's drop-down cell binds its editor to the list without selecting the cell's value, so the
-            // editor shows the list's first entry: select the cell's value in it.
-            cells.EditingControlShowing += (s, e) =>
-            {
-                var cb = e.Control as ComboBox;
-                var entries = cb == null ? null : cb.DataSource as System.Collections.Generic.List<ListEntry>;
-                if (entries != null) cb.SelectedIndex = entries.FindIndex(x => Equals(x.Value, cells.CurrentCell.Value));
-            };
+            cells.EditingControlShowing += InPlaceEditors.SelectCellValue;
             cells.DataError += (s, e) =>
             {
                 e.ThrowException = false;
