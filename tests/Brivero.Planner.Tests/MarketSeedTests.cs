@@ -55,7 +55,8 @@ namespace Brivero.Planner.Tests
             Assert.Equal(new DateTime(1, 1, 1, 23, 0, 0).ToShortTimeString(), last.HourValues.Last().Tid);
         }
 
-        // J91: the FRR-A wizard finds Jutland's FRR-A units (the DK1 area) and saves a month's availability.
+        // J91: the FRR-A wizard finds Jutland's FRR-A units (the DK1 area) and saves a month's availability: the typed
+        // MWh and price on the DK1 master unit, counted as sold.
         [Fact]
         public void FrrA_SaveAvailability_PostsTheMonthsBids()
         {
@@ -69,8 +70,10 @@ namespace Brivero.Planner.Tests
             var blocks = frr.CreateFrrMonthAheadBids(monthUtc, 1, 400, 0.6m, areas);
             var errors = frr.SaveMonthAhead(blocks, monthUtc, areas);
 
-            Assert.NotEmpty(blocks);
             Assert.Empty(errors);
+            Assert.Equal(1, frr.LoadCurrentSoldAvailMwh(month.AddDays(3), areas.Single()));
+            var master = new BidApiDao(DataManager.Instance.GetAuthClient()).GetBidsByUnits(monthUtc, monthUtc.AddDays(1), new List<Guid> { Guid.Parse("e9dedd23-f0ae-4404-bcbf-631f2c73439d") });
+            Assert.Contains(master, b => b.BidType.Name == BidType.FrrAAvailability && b.TotalQuantityMw == 1 && b.Price == 400);
         }
 
         // J78: OK of the SRL dialog saves the unit's weekly SRL bids (plant 103's SRL unit, three weeks ahead).
