@@ -775,7 +775,7 @@ namespace Brivero.Planner.DataAndControllers.Services
             {
                 balanceArea.Add(bEnum.ToString());
             });
-            var assetBidV1List = _bidApiBidDao.GetBidsByBalanceArea(balanceArea, pStartTimeUtc, pStartTimeUtc.AddMonths(1), pBidType);
+            var assetBidV1List = _bidApiBidDao.GetBidsByBalanceArea(balanceArea, pStartTimeUtc, pStartTimeUtc.UTCToDKLocal().AddMonths(1).DKLocalToUTC(), pBidType);
             return assetBidV1List;
         }
 
