@@ -588,8 +588,11 @@ namespace Brivero.StandIn.Server
                 if (p.GasInfo != null) fuel += (double)(p.GasInfo.TransportCost + p.GasInfo.BrokerFee + p.GasInfo.CO2AllowanceCost);
             }
             else if (u.UsesPower) fuel = MeanSpotDkk(p);
-            // The fuel taxes (types 1-8); distribution and grid tariffs (10-14) fall on power, not on fuel.
-            taxes = Wcf.TaxesOf(p.PowerPlantId).Where(t => t.TypeId <= 8 && (t.PowerUnitId == null || t.PowerUnitId == u.PowerUnitId))
+            // The fuel taxes (types 1-8); distribution and grid tariffs (10-14) fall on power, not on fuel. As the planner's
+            // TaxManager.GetUnitTax reads them: none without plant taxes, else a unit's own taxes in place of the plant's.
+            var all = Wcf.TaxesOf(p.PowerPlantId).ToList();
+            var owner = all.Any(t => t.PowerUnitId == u.PowerUnitId) ? u.PowerUnitId : (int?)null;
+            taxes = !all.Any(t => t.PowerUnitId == null) ? 0 : all.Where(t => t.TypeId <= 8 && t.PowerUnitId == owner)
                 .Sum(t => (double)(t.Value * Store.DkkPer(t.Currency)));
         }
 

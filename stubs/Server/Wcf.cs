@@ -366,7 +366,8 @@ namespace Brivero.StandIn.Server
             foreach (var u in Store.Seed.Plants.Where(IsAlvavel).SelectMany(p => p.Units).Where(u => u.ProducesElectricity))
                 foreach (var day in Steps(from, to, TimeSpan.FromHours(1)).Select(t => Store.ToDkLocal(t).Date).Distinct())
                 {
-                    var price = MarginalOn(u, day);
+                    // In the plant's price currency, as the calculator answers: the planner sets them against its spot prices unconverted.
+                    var price = Math.Round(MarginalOn(u, day) / Store.DkkPer(Store.PriceCurrency(Store.PlantOf(u))), 2);
                     for (var h = 0; h < 24; h++)
                         rows.Add(new T_ALVAVEL_MarginalPrice { PowerUnitID = u.PowerUnitId, HourLocal = day.AddHours(h), MarginalPrice = (double)price, RevisionDateLocal = Store.ToDkLocal(DateTime.UtcNow) });
                 }

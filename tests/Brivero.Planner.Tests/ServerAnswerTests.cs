@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using Brivero.Planner.DAL;
+using Brivero.Planner.DAL.API;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Mappings;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
@@ -75,6 +76,34 @@ namespace Brivero.Planner.Tests
                 settings.MaxNumberOfStarts = starts;
                 new MasterdataService().SaveSite(SiteMapping.MapSiteToSiteV1(site));
                 SpinWait.SpinUntil(() => new MasterdataService().GetUnitOptimizeSettings(unit.Id).MaxNumberOfStarts == starts, 5000);
+            }
+        }
+
+        // J82 unit taxes: the unit's own taxes stand in place of the plant's, so a saved copy of
+        // them with one tax raised by 7.5 raises the marginal price by 7.5 over the power efficiency.
+        [Fact]
+        public void UnitTaxes_OneRaised_RaisesTheMarginalPriceByItsShare()
+        {
+            var site = _fx.Plant(101);
+            var motor = _fx.Unit(1011);
+            // Read past the planner's two-minute price cache, as a new login does.
+            Func<double> price = () => new PriceCalculationDao().GetMarginalPrice(motor.Id, null);
+            var before = price();
+            try
+            {
+                // As the unit's tax fields are filled, then saved (UnitMarginalPrice).
+                var taxes = new[] { 1, 2, 3, 4, 5, 6, 7, 8, 10, 11, 12 }.ToDictionary(t => (TaxTypes)t, t => site.Controller.GetUnitTax(motor, (TaxTypes)t).Value);
+                taxes[TaxTypes.CO2Afgift] += 7.5m;
+                foreach (var tax in taxes) site.Controller.SetUnitTax(motor, tax.Key, tax.Value);
+                site.Controller.SaveCustomUnitTaxes(1011);
+
+                var share = new CurrencyConverter(PbasServerDao.Instance).Convert(7.5m / motor.UnitData.PowerEfficiencyFactor, new CurrencyProvider().GetCurrency(101), site.PlantCurrency, DateTime.UtcNow);
+                Assert.InRange(price() - before, (double)share - 0.02, (double)share + 0.02);
+            }
+            finally
+            {
+                site.Controller.SetUnitTaxToDefault(1011);
+                site.Controller.SaveCustomUnitTaxes(1011);
             }
         }
 
