@@ -184,7 +184,7 @@ namespace Brivero.StandIn.Server
         public static Dictionary<string, string> GlobalSettings = new Dictionary<string, string>();
         /// <summary>Saved effect per unit id and UTC time (MW).</summary>
         public static Dictionary<int, SortedList<DateTime, double>> SavedEffects = new Dictionary<int, SortedList<DateTime, double>>();
-        /// <summary>Marginal prices set by users, per unit id and day.</summary>
+        /// <summary>Marginal prices set by users (DKK), per unit id and day.</summary>
         public static Dictionary<Tuple<int, DateTime>, double> MarginalPrices = new Dictionary<Tuple<int, DateTime>, double>();
         public static DateTime FirstDay, LastDay;
 

@@ -345,7 +345,7 @@ namespace Brivero.StandIn.Server
             pUnitIds.Select(Store.Unit).Where(u => u != null).Select(u => new MarginalCost
             {
                 PowerUnitdID = u.PowerUnitId,
-                Dkk = (double)MarginalOn(u, pDay),
+                Dkk = (double)Math.Round(MarginalOn(u, pDay) / Store.DkkPer(Store.PriceCurrency(Store.PlantOf(u))), 2), // in the plant's price currency, as the planner sets them
             }).ToArray());
 
         static decimal MarginalOn(SeedUnit u, DateTime day) =>
@@ -354,7 +354,7 @@ namespace Brivero.StandIn.Server
         public string SetMarginalPrice(User pUser, DateTime pDay, int pUnitId, double amount) => Locked(() =>
         {
             if (Store.Unit(pUnitId) == null) throw new FaultException("Unknown power unit " + pUnitId);
-            Store.MarginalPrices[Tuple.Create(pUnitId, pDay.Date)] = amount;
+            Store.MarginalPrices[Tuple.Create(pUnitId, pDay.Date)] = amount * (double)Store.DkkPer(Store.PriceCurrency(Store.PlantOf(Store.Unit(pUnitId))));
             return Ok;
         });
 
