@@ -17,6 +17,17 @@ namespace DevExpress.XtraGrid
         public string Text { get; }
     }
 
+    /// <summary>A drop-down list cell whose edit reads back the value of the entry shown (Mono parses the shown text
+    /// itself as the value, which fails for a look-up's value).</summary>
+    internal sealed class ListCell : DataGridViewComboBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
+        {
+            var entry = (DataSource as List<ListEntry>)?.FirstOrDefault(x => x.Text == formattedValue as string);
+            return entry != null ? entry.Value : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+    }
+
     internal static class InPlaceEditors
     {
         static bool IsBool(Type t) { return (Nullable.GetUnderlyingType(t) ?? t) == typeof(bool); }
@@ -63,7 +74,7 @@ namespace DevExpress.XtraGrid
             if (IsCheck(item, valueType)) return new DataGridViewCheckBoxCell();
             var entries = Entries(item, valueType);
             if (entries != null)
-                return new DataGridViewComboBoxCell { DataSource = entries, DisplayMember = "Text", ValueMember = "Value", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                return new ListCell { DataSource = entries, DisplayMember = "Text", ValueMember = "Value", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
             return new DataGridViewTextBoxCell();
         }
 

@@ -124,6 +124,7 @@ namespace DevExpress.XtraVerticalGrid
         int initCount, updateCount;
         bool binding;
         BaseRow focusedRow;
+        string shownText;
 
         public PropertyGridControl()
         {
@@ -150,6 +151,7 @@ namespace DevExpress.XtraVerticalGrid
                     cells.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
             cells.EditingControlShowing += InPlaceEditors.SelectCellValue;
+            cells.EditingControlShowing += (s, e) => shownText = e.Control?.Text;
             cells.DataError += (s, e) =>
             {
                 e.ThrowException = false;
@@ -299,6 +301,8 @@ namespace DevExpress.XtraVerticalGrid
             if (binding || e.ColumnIndex != 1) return;
             var row = RowAt(e.RowIndex);
             if (row == null) return;
+            // Mono commits every edit it ends, changed or not: an editor left with the text it was shown changes nothing.
+            if (cells[1, e.RowIndex].IsInEditMode && Equals(cells[1, e.RowIndex].EditedFormattedValue, shownText)) return;
             var value = cells[1, e.RowIndex].Value;
             foreach (var o in selectedObjects)
             {
