@@ -77,7 +77,6 @@ namespace DevExpress.XtraGrid
                 if (ce != null) ce.RaiseCheckedChanged(Cells.CurrentCell);
             };
             Cells.CellBeginEdit += OnCellBeginEdit;
-            Cells.EditingControlShowing += InPlaceEditors.SelectCellValue;
             Cells.ColumnHeaderMouseClick += OnHeaderClick;
             Cells.Scroll += (s, e) => { footer.Invalidate(); Cells.Invalidate(); };
             Cells.ColumnWidthChanged += (s, e) => footer.Invalidate();
