@@ -348,8 +348,10 @@ namespace Brivero.StandIn.Server
                 Dkk = (double)Math.Round(MarginalOn(u, pDay) / Store.DkkPer(Store.PriceCurrency(Store.PlantOf(u))), 2), // in the plant's price currency, as the planner sets them
             }).ToArray());
 
+        // A unit that makes no power and takes none (a gas boiler) has no marginal power price: the planner holds 0 for it.
         static decimal MarginalOn(SeedUnit u, DateTime day) =>
-            Store.MarginalPrices.TryGetValue(Tuple.Create(u.PowerUnitId, day.Date), out var set) ? (decimal)set : Gateway.ComputeMarginalPrice(u, null);
+            Store.MarginalPrices.TryGetValue(Tuple.Create(u.PowerUnitId, day.Date), out var set) ? (decimal)set
+            : u.ProducesElectricity || u.UsesPower ? Gateway.ComputeMarginalPrice(u, null) : 0;
 
         public string SetMarginalPrice(User pUser, DateTime pDay, int pUnitId, double amount) => Locked(() =>
         {
