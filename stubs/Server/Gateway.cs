@@ -637,7 +637,7 @@ namespace Brivero.StandIn.Server
         {
             var u = Store.Unit(Guid.Parse(r.Q("unitId") ?? "")) ?? throw new HttpError(404, "Unknown unit");
             // The calculator answers in the site's currency.
-            var rate = (double)Store.DkkPer(Store.PriceCurrency(Store.PlantOf(u)));
+            var rate = (double)Store.DkkPerPriceUnit(u);
             var price = ComputeHeatPrice(u);
             return new HeatPriceV1 { UnitId = u.Id, HeatPrice = Math.Round(price.HeatPrice / rate, 2), Parts = price.Parts.ToDictionary(kv => kv.Key, kv => Math.Round(kv.Value / rate, 2)) };
         }
@@ -649,7 +649,7 @@ namespace Brivero.StandIn.Server
             foreach (var id in r.QGuids("unitIds"))
             {
                 var u = Store.Unit(id) ?? throw new HttpError(404, "Unknown unit " + id);
-                result[id] = Math.Round(ComputeMarginalPrice(u, compare) / Store.DkkPer(Store.PriceCurrency(Store.PlantOf(u))), 2);
+                result[id] = Math.Round(ComputeMarginalPrice(u, compare) / Store.DkkPerPriceUnit(u), 2);
             }
             return result;
         }

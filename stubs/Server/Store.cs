@@ -299,6 +299,9 @@ namespace Brivero.StandIn.Server
         /// <summary>The currency the planner takes a plant's prices in (Site.PlantCurrency): EUR in DK1 and DK2 but for plant 427 (Nordjyllandsværket), SEK in SE1-SE4, else DKK.</summary>
         public static string PriceCurrency(SeedPlant p) => (p.GeoId == 1 || p.GeoId == 2) && p.PowerPlantId != 427 ? "EUR" : p.GeoId >= 3 && p.GeoId <= 6 ? "SEK" : "DKK";
 
+        /// <summary>DKK per one unit of the currency the planner takes the unit's plant's prices in.</summary>
+        public static decimal DkkPerPriceUnit(SeedUnit unit) => DkkPer(PriceCurrency(PlantOf(unit)));
+
         public static SeedPlant PlantOf(SeedUnit unit) => Seed.Plants.First(p => p.Units.Contains(unit));
 
         /// <summary>The unit optimize settings: the seed's defaults with the unit's own values over them.</summary>

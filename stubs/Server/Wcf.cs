@@ -345,18 +345,19 @@ namespace Brivero.StandIn.Server
             pUnitIds.Select(Store.Unit).Where(u => u != null).Select(u => new MarginalCost
             {
                 PowerUnitdID = u.PowerUnitId,
-                Dkk = (double)Math.Round(MarginalOn(u, pDay) / Store.DkkPer(Store.PriceCurrency(Store.PlantOf(u))), 2), // in the plant's price currency, as the planner sets them
+                Dkk = (double)MarginalOn(u, pDay),
             }).ToArray());
 
-        // A unit that makes no power and takes none (a gas boiler) has no marginal power price: the planner holds 0 for it.
-        static decimal MarginalOn(SeedUnit u, DateTime day) =>
+        // In the plant's price currency, as the planner sets them and holds them against its spot prices unconverted. A unit
+        // that makes no power and takes none (a gas boiler) has no marginal power price: the planner holds 0 for it.
+        static decimal MarginalOn(SeedUnit u, DateTime day) => Math.Round((
             Store.MarginalPrices.TryGetValue(Tuple.Create(u.PowerUnitId, day.Date), out var set) ? (decimal)set
-            : u.ProducesElectricity || u.UsesPower ? Gateway.ComputeMarginalPrice(u, null) : 0;
+            : u.ProducesElectricity || u.UsesPower ? Gateway.ComputeMarginalPrice(u, null) : 0) / Store.DkkPerPriceUnit(u), 2);
 
         public string SetMarginalPrice(User pUser, DateTime pDay, int pUnitId, double amount) => Locked(() =>
         {
             if (Store.Unit(pUnitId) == null) throw new FaultException("Unknown power unit " + pUnitId);
-            Store.MarginalPrices[Tuple.Create(pUnitId, pDay.Date)] = amount * (double)Store.DkkPer(Store.PriceCurrency(Store.PlantOf(Store.Unit(pUnitId))));
+            Store.MarginalPrices[Tuple.Create(pUnitId, pDay.Date)] = amount * (double)Store.DkkPerPriceUnit(Store.Unit(pUnitId));
             return Ok;
         });
 
@@ -368,8 +369,7 @@ namespace Brivero.StandIn.Server
             foreach (var u in Store.Seed.Plants.Where(IsAlvavel).SelectMany(p => p.Units).Where(u => u.ProducesElectricity))
                 foreach (var day in Steps(from, to, TimeSpan.FromHours(1)).Select(t => Store.ToDkLocal(t).Date).Distinct())
                 {
-                    // In the plant's price currency, as the calculator answers: the planner sets them against its spot prices unconverted.
-                    var price = Math.Round(MarginalOn(u, day) / Store.DkkPer(Store.PriceCurrency(Store.PlantOf(u))), 2);
+                    var price = MarginalOn(u, day);
                     for (var h = 0; h < 24; h++)
                         rows.Add(new T_ALVAVEL_MarginalPrice { PowerUnitID = u.PowerUnitId, HourLocal = day.AddHours(h), MarginalPrice = (double)price, RevisionDateLocal = Store.ToDkLocal(DateTime.UtcNow) });
                 }
