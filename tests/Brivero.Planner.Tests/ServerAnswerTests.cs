@@ -81,6 +81,27 @@ namespace Brivero.Planner.Tests
             }
         }
 
+        // J18 master data on 101: Motor 1's efficiency saved 42 -> 40 and back, each time from the
+        // plant as loaded again; every unit's start costs load again as seeded.
+        [Fact]
+        public void MasterData_SavedTwice_UnitsKeepTheirStartCosts()
+        {
+            var seeded = _fx.Plant(101).Units.Select(u => u.UnitData.StartCosts).ToList();
+            Assert.All(seeded, costs => Assert.Equal(new[] { 800, 1500, 2500, 3200, 3000 }, costs));
+            var site = LoadAgain(_fx.Plant(101).Id);
+            Func<Unit> motor = () => site.Units.First(u => u.PowerunitID == 1011);
+            Func<decimal> saved = () => new MasterdataService().GetSitesByIds(new List<Guid> { site.Id }).Single().Units.First(u => u.Id == motor().Id).UnitData.PowerEfficiencyFactor;
+            foreach (var efficiency in new[] { 0.40m, motor().UnitData.PowerEfficiencyFactor })
+            {
+                motor().UnitData.PowerEfficiencyFactor = efficiency;
+                new MasterdataService().SaveSite(SiteMapping.MapSiteToSiteV1(site));
+                SpinWait.SpinUntil(() => saved() == efficiency, 5000);
+
+                site = LoadAgain(site.Id);
+                Assert.Equal(seeded, site.Units.Select(u => u.UnitData.StartCosts));
+            }
+        }
+
         // J20 optimisation settings: saved with the site's master data, shown after a new login.
         [Fact]
         public void OptimizeSettings_Saved_AreKeptOverANewLogin()

@@ -352,8 +352,9 @@ namespace Brivero.Planner.DataAndControllers.Mappings
                 PowerDistributionTax = unit.UnitData.PowerDistributionTax,
                 StartCosts = new List<int>()
             };
-            // StartCosts arrives as a value-to-count map, but only each count is kept. For
-            // example, {500: 2, 800: 1} becomes [2, 1].
+            // StartCosts arrives as a map to each start cost, and only the costs are kept, in the
+            // map's order; MapUnitData(UnitData) sends them back keyed by their position. For
+            // example, {2: 800, 8: 1500} becomes [800, 1500], and is sent as {0: 800, 1: 1500}.
             foreach (var key in unit.UnitData.StartCosts)
             {
                 unitData.StartCosts.Add(key.Value);
@@ -452,7 +453,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
                 GasCorrectionFactor = unitData.GasCorrectionFactor,
                 HeatToTank = unitData.HeatToTank,
                 InternalPowerUsage = unitData.InternalPowerUsage,
-                StartCosts = unitData.StartCosts.GroupBy(i => i).ToDictionary(g => g.Key, g => g.Count()),
+                StartCosts = Enumerable.Range(0, unitData.StartCosts.Count).ToDictionary(i => i, i => unitData.StartCosts[i]),
                 HeatPriceCalculationFormula = unitData.HeatPriceCalculationFormula,
                 PowerDistributionTax = unitData.PowerDistributionTax,
                 MarginalPriceCompareUnitId = unitData.MarginalPriceCompareUnitId,
