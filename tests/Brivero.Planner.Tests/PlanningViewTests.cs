@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Brivero.Chp.CHPEnums;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.DataModel;
+using Brivero.Planner.DataAndControllers.Mappings;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.GUI.Dialogs;
 using Brivero.Planner.GUI.UserControls;
@@ -92,6 +93,19 @@ namespace Brivero.Planner.Tests
             }
 
             Assert.Equal((3.5m, true, true), (block.Mw, block.Dirty, Site.Controller.DayPlan.Dirty));
+        }
+
+        // J77: a block bid as read from the server (PowerUnit set, no Unit) moved to another unit in
+        // the property grid's unit row (PowerUnitId of its appointment) is saved for that unit.
+        [Fact]
+        public void BidProperties_ChangeOfUnit_IsTheUnitSaved()
+        {
+            var block = AddBid(MarketType.Block);
+            block.Unit = null;
+            using (var planner = ShowPlanningView())
+                planner.spotPlanner.Scheduler.Storage.Appointments.Items.OfType<PBASAppointment2>().Single(a => a.PB2 == block).PowerUnitId = 1022;
+
+            Assert.Equal(_fx.Unit(1022).Id, BidMapping.Map(new[] { block }).Single().Assets.Single().Id);
         }
 
         // J72: a block bid of a unit without a five-minute plan is converted: the block bid is gone

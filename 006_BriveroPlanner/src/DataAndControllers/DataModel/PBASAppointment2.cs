@@ -155,7 +155,7 @@ namespace Brivero.Planner.DataAndControllers.DataModel
         public int PowerUnitId
         {
             get { return PB2.PowerUnitId; }
-            set { PB2.PowerUnitId = value; }
+            set { PB2.PowerUnit = Plant.Units.Find(p => p.PowerunitID == value); PB2.PowerUnitId = value; }
         }
     }
 }
