@@ -292,7 +292,7 @@ namespace Brivero.Planner.DataAndControllers
             var lastRun = GetLastRun(orgBlock.Unit ?? orgBlock.PowerUnit, orgBlock.FromUtc.AddDays(-1), orgBlock.ToUtc, Plans.ToList()).FirstOrDefault();
             foreach (var bid in Plans.Where(p => p.Guid == blockGuid))
             {
-                CalculateAndSetBlockBidPrice(orgBlock.FromUtc.AddDays(-1), orgBlock.ToUtc, bid.MarketType, lastRun);
+                CalculateAndSetBlockBidPrice(orgBlock.DateLocal, orgBlock.FromLocal, bid.MarketType, lastRun);
             }
         }
 
