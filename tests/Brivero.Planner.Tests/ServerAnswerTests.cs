@@ -38,6 +38,15 @@ namespace Brivero.Planner.Tests
             return site;
         }
 
+        // Saves the site with the unit's efficiency set, and waits for the PUT to land (the
+        // planner does not wait for it).
+        private static void SaveEfficiency(Site site, Unit unit, decimal efficiency)
+        {
+            unit.UnitData.PowerEfficiencyFactor = efficiency;
+            new MasterdataService().SaveSite(SiteMapping.MapSiteToSiteV1(site));
+            SpinWait.SpinUntil(() => new MasterdataService().GetSitesByIds(new List<Guid> { site.Id }).Single().Units.First(u => u.Id == unit.Id).UnitData.PowerEfficiencyFactor == efficiency, 5000);
+        }
+
         // J18 master data: the dialog's Save sends the site without the units' custom data, and
         // the plant loads again with its units.
         [Fact]
@@ -59,14 +68,10 @@ namespace Brivero.Planner.Tests
         {
             var site = _fx.Plant(101);
             var unit = site.Units.First(u => u.PowerunitID == 1011);
-            var data = unit.UnitData;
-            var efficiency = data.PowerEfficiencyFactor;
-            Func<decimal> saved = () => new MasterdataService().GetSitesByIds(new List<Guid> { site.Id }).Single().Units.First(u => u.Id == unit.Id).UnitData.PowerEfficiencyFactor;
+            var efficiency = unit.UnitData.PowerEfficiencyFactor;
             try
             {
-                data.PowerEfficiencyFactor = 0.40m;
-                new MasterdataService().SaveSite(SiteMapping.MapSiteToSiteV1(site));
-                SpinWait.SpinUntil(() => saved() == 0.40m, 5000);
+                SaveEfficiency(site, unit, 0.40m);
 
                 var again = LoadAgain(site.Id);
                 Assert.Equal(0.40m, again.Units.First(u => u.Id == unit.Id).UnitData.PowerEfficiencyFactor);
@@ -75,9 +80,7 @@ namespace Brivero.Planner.Tests
             }
             finally
             {
-                data.PowerEfficiencyFactor = efficiency;
-                new MasterdataService().SaveSite(SiteMapping.MapSiteToSiteV1(site));
-                SpinWait.SpinUntil(() => saved() == efficiency, 5000);
+                SaveEfficiency(site, unit, efficiency);
             }
         }
 
@@ -90,13 +93,9 @@ namespace Brivero.Planner.Tests
             Assert.All(seeded, costs => Assert.Equal(new[] { 800, 1500, 2500, 3200, 3000 }, costs));
             var site = LoadAgain(_fx.Plant(101).Id);
             Func<Unit> motor = () => site.Units.First(u => u.PowerunitID == 1011);
-            Func<decimal> saved = () => new MasterdataService().GetSitesByIds(new List<Guid> { site.Id }).Single().Units.First(u => u.Id == motor().Id).UnitData.PowerEfficiencyFactor;
             foreach (var efficiency in new[] { 0.40m, motor().UnitData.PowerEfficiencyFactor })
             {
-                motor().UnitData.PowerEfficiencyFactor = efficiency;
-                new MasterdataService().SaveSite(SiteMapping.MapSiteToSiteV1(site));
-                SpinWait.SpinUntil(() => saved() == efficiency, 5000);
-
+                SaveEfficiency(site, motor(), efficiency);
                 site = LoadAgain(site.Id);
                 Assert.Equal(seeded, site.Units.Select(u => u.UnitData.StartCosts));
             }
