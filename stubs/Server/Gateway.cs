@@ -330,6 +330,11 @@ namespace Brivero.StandIn.Server
                     foreach (var u in site.Units) if (old.Units.FirstOrDefault(o => o.Id == u.Id) is UnitV1 o) Keep(u, o);
                     site.Units = site.Units.Concat(old.Units.Where(o => site.Units.All(u => u.Id != o.Id))).ToArray(); // units it doesn't carry (the planner sends no tanks) stay
                     Sites[site.Id] = site;
+                    // The seed that prices, heat and gas are reckoned from follows the saved master data.
+                    var plant = Store.Plant(site.Id);
+                    plant.GasInfo = site.GasInfo;
+                    foreach (var v in site.Units) if (plant.Units.FirstOrDefault(x => x.Id == v.Id) is SeedUnit u)
+                        { u.PowerEfficiencyFactor = v.PowerEfficiencyFactor; u.TotalEfficiencyFactor = v.TotalEfficiencyFactor; u.OperationMaintenanceCost = v.UnitData.OperationMaintenanceCost; }
                 }
                 return sites;
             }
