@@ -2,7 +2,8 @@
 // control places the control of each layout item at the item's designed place, shows captions at the left of the
 // controls, draws group frames, shows tabbed groups on a TabControl, and stretches rows and columns that hold
 // growable controls (grids, charts, empty space) when it is larger than designed. Hidden items give their rows and
-// columns away.
+// columns away, a collapsed group keeps its header's height, and a group opened from collapsed takes the height its
+// items need and moves what lies under it down; a layout higher than the control scrolls.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -23,6 +24,8 @@ namespace DevExpress.XtraLayout
     {
         private LayoutControlGroup root;
         private bool initializing, layingOut;
+        /// <summary>The scroll position the captions were placed at; the scroll bars move the controls, not the captions.</summary>
+        private Point laidAt;
         private readonly List<Caption> captions = new List<Caption>();
 
         public LayoutControl()
@@ -69,9 +72,17 @@ namespace DevExpress.XtraLayout
             {
                 captions.Clear();
                 var client = ClientRectangle;
-                var area = new Rectangle(AutoScrollPosition.X, AutoScrollPosition.Y, Math.Max(client.Width, 1), Math.Max(client.Height, 1));
+                laidAt = AutoScrollPosition;
+                var area = new Rectangle(laidAt.X, laidAt.Y, Math.Max(client.Width, 1), Math.Max(client.Height, 1));
                 Size used = LayoutGroup(root, area, this, captions);
+                if (used.Height > client.Height + 1)
+                {
+                    // Too high: laid out again beside the vertical scroll bar.
+                    captions.Clear();
+                    used = LayoutGroup(root, new Rectangle(area.X, area.Y, Math.Max(1, area.Width - SystemInformation.VerticalScrollBarWidth), area.Height), this, captions);
+                }
                 AutoScrollMinSize = used.Width > client.Width + 1 || used.Height > client.Height + 1 ? used : Size.Empty;
+                base.OnLayout(levent);
             }
             finally { layingOut = false; }
             Invalidate();
@@ -80,10 +91,11 @@ namespace DevExpress.XtraLayout
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
+            e.Graphics.TranslateTransform(AutoScrollPosition.X - laidAt.X, AutoScrollPosition.Y - laidAt.Y);
             PaintCaptions(e.Graphics, captions);
         }
 
-        protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); ClickCaptions(captions, e.Location); }
+        protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); ClickCaptions(captions, new Point(e.X - AutoScrollPosition.X + laidAt.X, e.Y - AutoScrollPosition.Y + laidAt.Y)); }
 
         /// <summary>A click on the header of a group with an expand button collapses or expands it.</summary>
         internal static void ClickCaptions(List<Caption> list, Point p)
@@ -165,7 +177,8 @@ namespace DevExpress.XtraLayout
 
         /// <summary>
         /// Maps designed coordinates of one axis to actual ones: segments between item edges keep their length,
-        /// segments no visible item covers collapse, and the spare room goes to segments with a growable item.
+        /// segments no visible item covers collapse, and the spare room goes to segments with a growable item. A group
+        /// that needs more than its designed height grows at its bottom: into spare room, else past the end (to scroll).
         /// </summary>
         private static Dictionary<int, int> MapAxis(List<BaseLayoutItem> items, bool vertical, int origin, int available, out int used)
         {
@@ -191,11 +204,17 @@ namespace DevExpress.XtraLayout
                 len[s] = covered ? b - a : 0;
                 grow[s] = growable;
             }
+            double grown = 0;
+            if (vertical) foreach (var i in items)
+            {
+                int more = Needed(i) - Extent(i), s = list.IndexOf(i.Location.Y + Extent(i)) - 1;
+                if (more > 0) { double was = len[s]; len[s] = Math.Max(len[s], list[s + 1] - list[s] + more); grown += len[s] - was; grow[s] = false; }
+            }
             double total = len.Sum(), growTotal = Enumerable.Range(0, n).Where(s => grow[s]).Sum(s => len[s]);
             double extra = available - total;
             if (growTotal > 0)
             {
-                double factor = extra >= 0 ? 1 + extra / growTotal : Math.Max(0.3, 1 + extra / growTotal);
+                double factor = extra >= 0 ? 1 + extra / growTotal : Math.Max(0.3, Math.Min(1, 1 + (extra + grown) / growTotal));
                 for (int s = 0; s < n; s++) if (grow[s]) len[s] *= factor;
             }
             var map = new Dictionary<int, int>();
@@ -212,6 +231,14 @@ namespace DevExpress.XtraLayout
         /// <summary>Height of a collapsed group: its header only.</summary>
         private const int CollapsedHeight = 30;
         private static int Extent(BaseLayoutItem i) { var g = i as LayoutControlGroup; return g != null && !g.Expanded ? CollapsedHeight : i.Size.Height; }
+
+        /// <summary>Height an item needs: an open group at least what its items need (one designed collapsed has its header's height).</summary>
+        private static int Needed(BaseLayoutItem i)
+        {
+            var g = i as LayoutControlGroup;
+            if (g == null || !g.Expanded) return Extent(i);
+            return Math.Max(i.Size.Height, g.Items.Where(x => x.IsVisible && x.HasBounds).Select(x => x.Location.Y + Needed(x)).DefaultIfEmpty(0).Max() + g.GetInsets().Vertical);
+        }
 
         private void LayoutItem(BaseLayoutItem item, Rectangle r, Control host, List<Caption> hostCaptions)
         {
