@@ -459,11 +459,11 @@ namespace Brivero.StandIn.Server
             return new PowerUnitSignalContainer { EffectStart = new Signal2 { StartTime = SmartDate.CreateUtc0(effectStart) } };
         });
 
-        /// <summary>The ends of the unit's runs in [from, to]: where the unit's blocks stop with no block going on.</summary>
+        /// <summary>The ends of the unit's runs in [from, to): where the unit's blocks stop with no block going on.</summary>
         public DateTime[] GetLastUnitRun(DateTime fromUtc, DateTime toUtc, int unitId, PlanBlock[] plan) => Locked(() =>
         {
             var own = (plan ?? new PlanBlock[0]).Where(b => b != null && !b.Deleted && b.PowerUnitId == unitId && b.MW > 0).ToList();
-            return own.Select(BlockStop).Where(t => t >= fromUtc && t <= toUtc && !own.Any(b => BlockStart(b) <= t && BlockStop(b) > t))
+            return own.Select(BlockStop).Where(t => t >= fromUtc && t < toUtc && !own.Any(b => BlockStart(b) <= t && BlockStop(b) > t))
                 .Distinct().OrderByDescending(t => t).ToArray();
         });
 
