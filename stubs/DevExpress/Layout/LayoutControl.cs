@@ -75,13 +75,13 @@ namespace DevExpress.XtraLayout
                 laidAt = AutoScrollPosition;
                 var area = new Rectangle(laidAt.X, laidAt.Y, Math.Max(client.Width, 1), Math.Max(client.Height, 1));
                 Size used = LayoutGroup(root, area, this, captions);
-                if (used.Height > client.Height + 1)
+                if (AutoScroll && used.Height > client.Height + 1)
                 {
                     // Too high: laid out again beside the vertical scroll bar.
                     captions.Clear();
                     used = LayoutGroup(root, new Rectangle(area.X, area.Y, Math.Max(1, area.Width - SystemInformation.VerticalScrollBarWidth), area.Height), this, captions);
                 }
-                AutoScrollMinSize = used.Width > client.Width + 1 || used.Height > client.Height + 1 ? used : Size.Empty;
+                if (AutoScroll) AutoScrollMinSize = used.Width > client.Width + 1 || used.Height > client.Height + 1 ? used : Size.Empty;
                 base.OnLayout(levent);
             }
             finally { layingOut = false; }
@@ -177,8 +177,9 @@ namespace DevExpress.XtraLayout
 
         /// <summary>
         /// Maps designed coordinates of one axis to actual ones: segments between item edges keep their length,
-        /// segments no visible item covers collapse, and the spare room goes to segments with a growable item. A group
-        /// that needs more than its designed height grows at its bottom: into spare room, else past the end (to scroll).
+        /// segments no visible item covers collapse, and the spare room goes to segments with a growable item; short of
+        /// room, those give up room down to the least their items take (Least) and the rest runs past the end (to
+        /// scroll). A group that needs more than its designed height grows at its bottom: into spare room, else past the end.
         /// </summary>
         private static Dictionary<int, int> MapAxis(List<BaseLayoutItem> items, bool vertical, int origin, int available, out int used)
         {
@@ -192,14 +193,17 @@ namespace DevExpress.XtraLayout
             int n = list.Count - 1;
             var len = new double[Math.Max(n, 0)];
             var grow = new bool[Math.Max(n, 0)];
+            var keep = new double[Math.Max(n, 0)];
+            var keepOf = items.ToDictionary(i => i, i => vertical ? Math.Min(1, Least(i) / Math.Max(1, Extent(i))) : 0.3);
             for (int s = 0; s < n; s++)
             {
                 int a = list[s], b = list[s + 1];
                 bool covered = false, growable = false;
+                keep[s] = 0.3;
                 foreach (var i in items)
                 {
                     int i1 = vertical ? i.Location.Y : i.Location.X, i2 = i1 + (vertical ? Extent(i) : i.Size.Width);
-                    if (i1 <= a && i2 >= b) { covered = true; if (i.CanGrow(vertical)) growable = true; }
+                    if (i1 <= a && i2 >= b) { covered = true; if (i.CanGrow(vertical)) growable = true; keep[s] = Math.Max(keep[s], keepOf[i]); }
                 }
                 len[s] = covered ? b - a : 0;
                 grow[s] = growable;
@@ -210,13 +214,10 @@ namespace DevExpress.XtraLayout
                 int more = Needed(i) - Extent(i), s = list.IndexOf(i.Location.Y + Extent(i)) - 1;
                 if (more > 0) { double was = len[s]; len[s] = Math.Max(len[s], list[s + 1] - list[s] + more); grown += len[s] - was; grow[s] = false; }
             }
-            double total = len.Sum(), growTotal = Enumerable.Range(0, n).Where(s => grow[s]).Sum(s => len[s]);
-            double extra = available - total;
+            double total = len.Sum(), growTotal = Enumerable.Range(0, n).Where(s => grow[s]).Sum(s => len[s]), room = Enumerable.Range(0, n).Where(s => grow[s]).Sum(s => len[s] * (1 - keep[s]));
+            double extra = available - total, give = room > 0 ? Math.Max(-1, Math.Min(0, (extra + grown) / room)) : 0;
             if (growTotal > 0)
-            {
-                double factor = extra >= 0 ? 1 + extra / growTotal : Math.Max(0.3, Math.Min(1, 1 + (extra + grown) / growTotal));
-                for (int s = 0; s < n; s++) if (grow[s]) len[s] *= factor;
-            }
+                for (int s = 0; s < n; s++) if (grow[s]) len[s] *= extra >= 0 ? 1 + extra / growTotal : 1 + (1 - keep[s]) * give;
             var map = new Dictionary<int, int>();
             double pos = origin;
             for (int s = 0; s <= n; s++)
@@ -238,6 +239,19 @@ namespace DevExpress.XtraLayout
             var g = i as LayoutControlGroup;
             if (g == null || !g.Expanded) return Extent(i);
             return Math.Max(i.Size.Height, g.Items.Where(x => x.IsVisible && x.HasBounds).Select(x => x.Location.Y + Needed(x)).DefaultIfEmpty(0).Max() + g.GetInsets().Vertical);
+        }
+
+        /// <summary>
+        /// Least height an item takes: an open group what its items take at their least, a growable grid, chart or plain
+        /// empty space 30% of its height, anything else (editors, labels, captions, collapsed groups) its height.
+        /// </summary>
+        private static double Least(BaseLayoutItem i)
+        {
+            var g = i as LayoutControlGroup;
+            var c = (i as LayoutControlItem)?.Control;
+            if (g == null || !g.Expanded) return i.CanGrow(true) && !(i is EmptySpaceItem && i.TextVisible) && !(c is BaseEdit || c is Label) ? 0.3 * Extent(i) : Extent(i);
+            MapAxis(g.Items.Where(x => x.IsVisible && x.HasBounds).ToList(), true, 0, 0, out int used);
+            return used + g.GetInsets().Vertical;
         }
 
         private void LayoutItem(BaseLayoutItem item, Rectangle r, Control host, List<Caption> hostCaptions)
