@@ -25,7 +25,6 @@ namespace Brivero.Planner.GUI.Dialogs
     public partial class MetaDataDialog : XtraForm
     {
         private Site _plant;
-        private readonly Dictionary<Unit, UnitMetaData> _unitMetaData = new Dictionary<Unit, UnitMetaData>();
         private UnitAutoPlanSelector _optimizeSettings;
 
         public MetaDataDialog()
@@ -78,7 +77,6 @@ namespace Brivero.Planner.GUI.Dialogs
 
         private Control CreateMasterDataPage()
         {
-            _unitMetaData.Clear();
             var unitTabs = new XtraTabControl();
             foreach (var unit in _plant.Units.Where(u => u.UnitData != null))
             {
@@ -92,12 +90,22 @@ namespace Brivero.Planner.GUI.Dialogs
                 var compare = _plant.Units.FirstOrDefault(x => x.Id == unit.UnitData.MarginalPriceCompareUnitId)
                     ?? _plant.Units.FirstOrDefault(x => x.UnitType.id == (int)PBASTypes.PowerUnitTypes.Boiler || x.UnitType.id == (int)PBASTypes.PowerUnitTypes.ElectricHeatingTurbine);
                 metaData.BoilerEff = (double)(compare?.UnitData?.TotalEfficiencyFactor ?? 0);
-                metaData.ValuesChanged += (s, e) => FillMarginalPriceCalculation(metaData, unit, compare);
+                // An efficiency edited here reaches the unit as it is edited, as on the Marginal price
+                // calc tab, so Save sends the last edit of each value from either tab.
+                var power = metaData.PowerEff;
+                var total = metaData.TotalEff;
+                metaData.ValuesChanged += (s, e) =>
+                {
+                    if (metaData.PowerEff != power)
+                        unit.UnitData.PowerEfficiencyFactor = (decimal)(power = metaData.PowerEff);
+                    if (metaData.TotalEff != total)
+                        unit.UnitData.TotalEfficiencyFactor = (decimal)(total = metaData.TotalEff);
+                    FillMarginalPriceCalculation(metaData, unit, compare);
+                };
                 FillMarginalPriceCalculation(metaData, unit, compare);
                 var page = new XtraTabPage { Text = unit.Name };
                 page.Controls.Add(metaData);
                 unitTabs.TabPages.Add(page);
-                _unitMetaData.Add(unit, metaData);
             }
             return unitTabs;
         }
@@ -171,11 +179,6 @@ namespace Brivero.Planner.GUI.Dialogs
                 return;
             try
             {
-                foreach (var entry in _unitMetaData)
-                {
-                    entry.Key.UnitData.PowerEfficiencyFactor = (decimal)entry.Value.PowerEff;
-                    entry.Key.UnitData.TotalEfficiencyFactor = (decimal)entry.Value.TotalEff;
-                }
                 foreach (var options in _optimizeSettings?.UnitPlanOptions ?? new List<UnitPlanOptions>())
                 {
                     var settings = _plant.Units.Where(u => u.Id == options.UnitID).Select(u => u.OptimizeSettings).FirstOrDefault();
