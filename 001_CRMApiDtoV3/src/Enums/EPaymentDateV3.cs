@@ -17,9 +17,9 @@ namespace CRMApi.Dto.V3.Enums
         EndOfMonthPlus25Days = 348710004,
         EndOfMonthPlus30Days = 348710005,
         /// <summary>
-        /// This value is not in sequence with its neighbours.
+        /// This value is in sequence with its neighbours.
         /// </summary>
-        EndOfPeriodWhenDataIsReceived = 348710034, 
+        EndOfPeriodWhenDataIsReceived = 348710006, 
         EndOfMonthPlus15WorkingDays = 348710007,
         EndOfMonthPlus5BusinessDays = 348710008,
         EveryThursday = 348710009,
