@@ -40,15 +40,12 @@ namespace ExternalForecastApi.Dto
             }
         }
 
-        private static readonly Random _rand = new Random();
-
         /// <summary>
-        /// Built from the identifying fields plus a random number. Two instances with equal fields
-        /// can therefore hash differently.
+        /// Built from the identifying fields.
         /// </summary>
         public override int GetHashCode()
         {
-            return string.Format("{0} {1} {2} {3} {4} {5}", Provider, CalculationModel, SiteId, CalculationTimeUTC, DataPoints.Count, _rand.Next(1, 100000)).GetHashCode();
+            return string.Format("{0} {1} {2} {3} {4}", Provider, CalculationModel, SiteId, CalculationTimeUTC, DataPoints.Count).GetHashCode();
         }
 
         /// <summary>
