@@ -48,8 +48,8 @@ namespace Brivero.Auth.ClientUtils
                     {
                         case JTokenType.Array:
                             // Array claims are joined with commas, e.g. ["admin","user"] becomes
-                            // "admin,user"; an empty array would make Substring(1) throw.
-                            var value = item.Value.Aggregate("", (current, str) => current + "," + str).Substring(1); //strip comma               
+                            // "admin,user"; an empty array becomes an empty string.
+                            var value = item.Value.Aggregate("", (current, str) => current + "," + str).Substring(item.Value.Any() ? 1 : 0); //strip comma               
                             val.Add(item.Key, value);
                             break;
                         default:
