@@ -45,9 +45,9 @@ namespace Brivero.Planner.DAL.API
             DateTime? fromUtc = null,
             DateTime? toUtc = null)
         {
+            var resultForecasts = new List<SiteForecastV2>();
             try
             {
-                var resultForecasts = new List<SiteForecastV2>();
                 // Sites are requested three per call, so 7 ids produce three requests of sizes 3,
                 // 3 and 1.
                 var batchedStationIds = siteIds.ToList().Batch(3);
@@ -63,12 +63,12 @@ namespace Brivero.Planner.DAL.API
             catch (WebServiceException ex)
             {
                 // Only WebServiceException is caught. When it occurs, forecasts already gathered
-                // from earlier batches are discarded and an empty sequence is returned.
+                // from earlier batches are returned.
                 DataManager.Instance.AddBriveroLog(ex, LogMessageTypes.Error, GetType().FullName, MethodInfo.GetCurrentMethod().Name);
                 // 404 not found for fx solar station meteringpoint
             }
 
-            return Enumerable.Empty<SiteForecastV2>();
+            return resultForecasts;
         }
 
         private string ConstructRequestUrl(IEnumerable<Guid> siteIds, IEnumerable<ECalculationModel> measurementTypes,
