@@ -54,7 +54,7 @@ namespace Brivero.Planner.DAL.API.Mappers
             {
                 BlockType = Map(block.MarketType),
                 Id = block.Guid,
-                UnitId = block.PowerUnit.Id,
+                UnitId = block.PowerUnit?.Id ?? block.PowerUnitGuid,
                 FromUtc = block.FromUtc,
                 ToUtc = block.ToUtc,
                 InsertedBy = block.InsertInit,
