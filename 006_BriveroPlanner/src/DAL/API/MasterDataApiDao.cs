@@ -188,9 +188,9 @@ namespace Brivero.Planner.DAL.API
             string siteIdsString = string.Join(",", siteIds);
 
             string url = $"v1/pbasmasterdata/sites?ids={siteIdsString}";
-            // The PUT is started but not awaited, so the method returns before the request
-            // completes and any failure is not seen here.
-            _client.PutAsync<List<SiteV1>>(url, sites);
+            // The PUT runs synchronously, so the method returns only after the request
+            // completes and any failure is raised to the caller.
+            _client.Put<List<SiteV1>>(url, sites);
         }
 
 
