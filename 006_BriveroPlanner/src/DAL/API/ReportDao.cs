@@ -60,9 +60,9 @@ namespace Brivero.Planner.DAL.API
                 throw new NotSupportedException("Balance area not supported");
             }
 
-            // The site ids, dates and recipients are inserted without URL encoding. The time zone
-            // is always CET.
-            var reportUriTemplate = $"v1/Chp/{reportUrl}?ids={siteIdsString}&from={startUtc:O}&to={endUtc:O}&flowDirection={flowDirection}&timeZone=CET&mailRecipients={mail}";
+            // The site ids and dates are inserted without URL encoding; the flow direction and
+            // recipients are URL encoded. The time zone is always CET.
+            var reportUriTemplate = $"v1/Chp/{reportUrl}?ids={siteIdsString}&from={startUtc:O}&to={endUtc:O}&flowDirection={Uri.EscapeDataString(flowDirection ?? string.Empty)}&timeZone=CET&mailRecipients={Uri.EscapeDataString(mail ?? string.Empty)}";
 
             try
             {
