@@ -1678,17 +1678,23 @@ namespace Brivero.Planner.DAL
                 //End bugfix
                 #endregion
 
-                bool success = client.SavePlantData(plant, user.LoginID);
-                client.Close();
-
-                //restore bidpatterns after save.
-                foreach (T_PowerUnitMasterData unit in plant.T_PowerUnitMasterDatas)
+                bool success;
+                try
                 {
-                    //check if exist to avoid error with empty collection(no element). But serialized as null so copy back null
-                    if (patterns.ContainsKey(unit.PowerUnitID))
+                    success = client.SavePlantData(plant, user.LoginID);
+                    client.Close();
+                }
+                finally
+                {
+                    //restore bidpatterns after save.
+                    foreach (T_PowerUnitMasterData unit in plant.T_PowerUnitMasterDatas)
                     {
-                        // The restored value is a new array copied from the saved list.
-                        unit.V_PBAS_BIDPATTERNs = patterns[unit.PowerUnitID].ToArray();
+                        //check if exist to avoid error with empty collection(no element). But serialized as null so copy back null
+                        if (patterns.ContainsKey(unit.PowerUnitID))
+                        {
+                            // The restored value is a new array copied from the saved list.
+                            unit.V_PBAS_BIDPATTERNs = patterns[unit.PowerUnitID].ToArray();
+                        }
                     }
                 }
                 return success;
