@@ -62,7 +62,7 @@ namespace Brivero.Planner.DataAndControllers
 
         /// <summary>
         /// Spot, intraday, balance and primary reserve markets take their currency from the area:
-        /// DK1/DK2 give DKK, FI/NO/SE give SEK, and any other area gives Euro. The reserve, tariff
+        /// DK1/DK2 give DKK, SE gives SEK, and any other area gives Euro. The reserve, tariff
         /// and internal market types always give DKK. Any unlisted market gives Euro.
         /// </summary>
         public Currency GetMarketDefaultCurrency(MarketType market, GeoId geoId)
@@ -86,7 +86,7 @@ namespace Brivero.Planner.DataAndControllers
                 case MarketType.Intraday15Activation:
                     return geoId == GeoId.DK1 || geoId == GeoId.DK2
                         ? Currency.DKK
-                        : (geoId == GeoId.FI || geoId == GeoId.NO || geoId == GeoId.SE)
+                        : geoId == GeoId.SE
                         ? Currency.SEK
                         : Currency.EUR;
                 // Return DKK
