@@ -81,7 +81,7 @@ namespace Brivero.Planner.DataAndControllers
             }
             catch (Exception ex)
             {
-                Instance.AddBriveroLog(ex, LogMessageTypes.Error, GetType().FullName, MethodBase.GetCurrentMethod().Name);
+                AddBriveroLog(ex, LogMessageTypes.Error, GetType().FullName, MethodBase.GetCurrentMethod().Name);
             }
 
             // Default flags: block bids, DT adjustment and independent DT bids are on, and the
@@ -139,7 +139,14 @@ namespace Brivero.Planner.DataAndControllers
             }
 
             //Login again (trigger reconnect)
-            Login(m_User.LoginID, m_User.SavedPassword);
+            try
+            {
+                Login(m_User.LoginID, m_User.SavedPassword);
+            }
+            catch (MessageSecurityException)
+            {
+                //Ignore, is checked afterwards.
+            }
 
             //Check connection state again
             if (!_authClient.IsConnected)
@@ -486,15 +493,10 @@ namespace Brivero.Planner.DataAndControllers
                     // site id is missing. In that case PowerplantId becomes 0 rather than
                     // throwing.
                     site.PowerplantId = loadedPlantIds.FirstOrDefault(x => x.Key == site.Id).Value;
-                    if (site.IsLargePlant)
-                    {
-                        // This runs before the unit loop below assigns unit ids.
-                        SetUpLargePlant(site);
-                    }
 
                     site.OptimizeSettingsNew = masterDataService.GetSiteOptimizeSettings(site.Id);
-                    // Inactive units are dropped after SetUpLargePlant, so that setup still sees
-                    // them. Unit ids were gathered from the unfiltered list as well.
+                    // Inactive units are dropped before SetUpLargePlant, so that setup sees only
+                    // active ones. Unit ids were gathered from the unfiltered list.
                     site.Units = site.Units.Where(p => p.IsActive)
                         .ToList(); // Remove inactive units, they are just kept here for later updating to inactive 
 
@@ -544,6 +546,12 @@ namespace Brivero.Planner.DataAndControllers
                         }
 
                         ProcessUnitsOnSiteAndGetData(site, masterDataService, unit, unitBidPatterns);
+                    }
+
+                    if (site.IsLargePlant)
+                    {
+                        // This runs after the unit loop above assigns unit ids.
+                        SetUpLargePlant(site);
                     }
 
                     LoadedPlants.Add(site);
