@@ -242,9 +242,10 @@ namespace Brivero.Planner.DataAndControllers
                         
                         var newWelnoliaDtBlock = block.Clone(false);
                         
-                        // FirstOrDefault may return null if the site has no unit of this type. The
-                        // next line then dereferences it.
+                        // FirstOrDefault may return null if the site has no unit of this type. No
+                        // dependent block is created then.
                         newWelnoliaDtBlock.PowerUnit = block.PowerUnit.Site.Units.FirstOrDefault(p => p.UnitType.id == (int)UnitType.UnitTypesEnum.SupplementaryHeatingWithCooling);
+                        if (newWelnoliaDtBlock.PowerUnit == null) return;
                         newWelnoliaDtBlock.PowerUnitId = (short)newWelnoliaDtBlock.PowerUnit.PowerunitID;
                         
                         if (newWelnoliaDtBlock.PowerUnit.HasOperatingModes) {  
