@@ -83,6 +83,8 @@ namespace Brivero.Planner.DataAndControllers
                     prodForThatTimeIntervall = 0;
                 }
                 boilerProd = item.BoilerProd ?? 0;
+                if (item.PossibleValue == null)
+                    continue;
                 // Each point is checked from two hours before acceptance: estimate minus boiler
                 // output plus the rounded added heat, less forecast production. Example: 40 - 0 +
                 // (25 - 0) = 65 against a limit of 60 refuses the heat.
