@@ -189,9 +189,9 @@ namespace Brivero.Planner.DataAndControllers
                     totMWHPu = totMWHPu + plan.HeatProduction;
                     priceMWh = plan.PowerUnit.HeatPriceForPeriod(plan.FromLocal, plan.ToLocal).Average(x => x.HeatPrice)
                         .Value;
+                    cost = cost + plan.HeatProduction * priceMWh;
                 }
 
-                cost = cost + totMWHPu * priceMWh;
                 sumMWh = sumMWh + totMWHPu;
             }
 
