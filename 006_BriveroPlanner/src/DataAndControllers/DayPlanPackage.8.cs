@@ -90,9 +90,9 @@ namespace Brivero.Planner.DataAndControllers
 
         public Dictionary<DateTime, Double> GetHeatProductionFromPowerUnits(DateTime pFromUTC, DateTime pToUTC)
         {
-            // Takes blocks whose start or end falls in [pFromUTC, pToUTC); a block that starts
-            // before and ends after the window is not picked up.
-            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC)).ToList();
+            // Takes blocks whose start or end falls in [pFromUTC, pToUTC), and blocks that start
+            // before and end after the window.
+            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC) || (p.FromUtc < pFromUTC && p.ToUtc >= pToUTC)).ToList();
 
             var retDic = new Dictionary<DateTime, Double>();
             foreach (var blockOffer in blocks)
@@ -111,7 +111,7 @@ namespace Brivero.Planner.DataAndControllers
 
         public Dictionary<DateTime, Double> GetHeatProductionFromEngines(DateTime pFromUTC, DateTime pToUTC)
         {
-            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC)).ToList();
+            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC) || (p.FromUtc < pFromUTC && p.ToUtc >= pToUTC)).ToList();
             Dictionary<DateTime, double> retDic = new Dictionary<DateTime, double>();
             var marketsToCareAbout = new List<MarketType>()
             {
@@ -130,7 +130,7 @@ namespace Brivero.Planner.DataAndControllers
 
         public Dictionary<DateTime, Double> GetHeatProductionFromAlternatives(DateTime pFromUTC, DateTime pToUTC)
         {
-            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC)).ToList();
+            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC) || (p.FromUtc < pFromUTC && p.ToUtc >= pToUTC)).ToList();
             var retDic = new Dictionary<DateTime, Double>();
             foreach (var blockOffer in blocks)
             {
@@ -144,7 +144,7 @@ namespace Brivero.Planner.DataAndControllers
 
         public Dictionary<DateTime, Double> GetHeatProductionFromGKs(DateTime pFromUTC, DateTime pToUTC)
         {
-            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC)).ToList();
+            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC) || (p.FromUtc < pFromUTC && p.ToUtc >= pToUTC)).ToList();
             var retDic = new Dictionary<DateTime, Double>();
             foreach (var blockOffer in blocks)
             {
@@ -153,12 +153,12 @@ namespace Brivero.Planner.DataAndControllers
                     if (blockOffer.MarketType == MarketType.AccuBalance)
                     {
 
-                        // The loop bound is inclusive, so the hour equal to ToUtc is also filled.
-                        for (DateTime hour = blockOffer.FromUtc; hour <= blockOffer.ToUtc; hour = hour.AddHours(1))
+                        // The loop bound is exclusive, and only hours inside the requested window are filled.
+                        for (DateTime hour = blockOffer.FromUtc; hour < blockOffer.ToUtc; hour = hour.AddHours(1))
                         {
                             // The first value wins for each hour; hours with no _ødrift entry are
                             // left out.
-                            if (!retDic.ContainsKey(hour))
+                            if (!retDic.ContainsKey(hour) && hour >= pFromUTC && hour < pToUTC)
                             {
                                 if (_ødrift.Where(x => x.HourUTC == hour).FirstOrDefault() != null)
                                 {
@@ -179,7 +179,7 @@ namespace Brivero.Planner.DataAndControllers
 
         public Dictionary<DateTime, Double> GetHeatProductionFromOKs(DateTime pFromUTC, DateTime pToUTC)
         {
-            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC)).ToList();
+            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC) || (p.FromUtc < pFromUTC && p.ToUtc >= pToUTC)).ToList();
             var retDic = new Dictionary<DateTime, Double>();
             foreach (var blockOffer in blocks)
             {
@@ -194,7 +194,7 @@ namespace Brivero.Planner.DataAndControllers
 
         public Dictionary<DateTime, Double> GetGasUsageFromPowerUnits(DateTime pFromUTC, DateTime pToUTC)
         {
-            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC)).ToList(); 
+            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC) || (p.FromUtc < pFromUTC && p.ToUtc >= pToUTC)).ToList(); 
             var retDic = new Dictionary<DateTime, Double>();
             foreach (var blockOffer in blocks)
             {
