@@ -88,8 +88,8 @@ namespace Brivero.Planner.DataAndControllers
 
         /// <summary>
         /// Splits each very long bid into a new part starting five hours after the original start
-        /// and the original trimmed to end five hours earlier. Unlike SplitLongBids, there is no
-        /// price comparison.
+        /// and the original trimmed to end where the new part starts. Unlike SplitLongBids, there
+        /// is no price comparison.
         /// </summary>
         private void SplitVeryLongBids(
             IEnumerable<Block> pVeryLongBids,
@@ -106,7 +106,7 @@ namespace Brivero.Planner.DataAndControllers
                 pModifiedPlans.Add(block1);
 
                 // Trimmed after cloning, so block1 still ends at the original end time.
-                b.ToUtc = b.ToUtc.AddHours(-5);
+                b.ToUtc = block1.FromUtc;
 
                 // Prices are recalculated after both intervals change, as in SplitLongBids.
                 if (pUseDefaultBlockPrice)
