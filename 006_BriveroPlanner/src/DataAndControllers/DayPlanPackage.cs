@@ -94,9 +94,8 @@ namespace Brivero.Planner.DataAndControllers
         {
             get
             {
-                // Last() throws on an empty estimate list; the null check only covers a null
-                // entry.
-                var last = TankDataEstimate.Last();
+                // An empty estimate list or a null last entry gives 0.
+                var last = TankDataEstimate.LastOrDefault();
                 return last == null ? 0 : last.Value.Value;
             }
         }
