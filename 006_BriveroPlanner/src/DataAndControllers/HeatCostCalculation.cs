@@ -219,7 +219,7 @@ namespace Brivero.Planner.DataAndControllers
                 EnergiAfgiftTilbagebetalingKrEnhed = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.EnergiAfgiftTilbagebetalingKrEnhed];
                 Transmission = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.Transmission];
                 DistributionMotor = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.DistributionMotor];
-                DistributionKedel = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.Energiafgift];
+                DistributionKedel = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.DistributionKedel];
 
                     
                 if (Plant.Controller == null)
