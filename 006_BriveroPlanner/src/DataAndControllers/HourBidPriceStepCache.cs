@@ -79,7 +79,11 @@ namespace Brivero.Planner.DataAndControllers
 
         private List<double> GetCachedData(int productionGroupId, DateTime productionDay, Currency currency)
         {
-            var steps = GetData(productionGroupId);
+            List<double> steps;
+            lock (_syncObject)
+            {
+                steps = GetData(productionGroupId);
+            }
             if (steps == null)
             {
                 // The second lookup inside the lock stops two threads from both fetching and
