@@ -45,7 +45,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
                 FromUtc = maintenancePeriodBlocks.FromUtc,
                 Id = maintenancePeriodBlocks.Guid,
                 ToUtc = maintenancePeriodBlocks.ToUtc,
-                UnitId = maintenancePeriodBlocks.Unit?.Id ?? maintenancePeriodBlocks.PowerUnit.Id
+                UnitId = maintenancePeriodBlocks.Unit?.Id ?? maintenancePeriodBlocks.PowerUnit?.Id ?? maintenancePeriodBlocks.PowerUnitGuid
             };
         }
 
@@ -77,7 +77,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
                 FromUtc = maintenancePeriodBlocks.FromUtc,
                 Id = maintenancePeriodBlocks.Guid,
                 ToUtc = maintenancePeriodBlocks.ToUtc,
-                UnitId = maintenancePeriodBlocks.Unit?.Id ?? maintenancePeriodBlocks.PowerUnit.Id
+                UnitId = maintenancePeriodBlocks.Unit?.Id ?? maintenancePeriodBlocks.PowerUnit?.Id ?? maintenancePeriodBlocks.PowerUnitGuid
             };
         }
 
