@@ -76,9 +76,9 @@ namespace Brivero.Planner.DataAndControllers.Mappings
           return BidType.BalanceMarket;
         case BidType.FRRABid:
           return BidType.FRRABid;
-        // FRRAAvailability is one input whose result differs from its own name.
+        // FRRAAvailability is one input whose result matches its own name.
         case BidType.FRRAAvailability:
-          return BidType.FRRABid;
+          return BidType.FRRAAvailability;
         case BidType.SRLAvailabilityBid:
           return BidType.SRLAvailabilityBid;
         case BidType.MRLAvailabilityBid:
@@ -184,6 +184,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
         // The non-15 capacity type deliberately lands on the 15-minute bid type, because no plain
         // capacity bid type is used.
         case MarketType.aFRRCapacity:
+        case MarketType.aFRRCapacity15:
             return BidType.aFRRCapacity15;
         // The two energy market types share one bid type, so this pair does not survive a round
         // trip.
