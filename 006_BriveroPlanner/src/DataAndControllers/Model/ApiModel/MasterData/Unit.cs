@@ -1394,13 +1394,13 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
         #endregion
 
         /// <summary>
-        /// Equality compares only the single primary up volume, so different units with the same
-        /// value are equal. GetHashCode is not overridden.
+        /// Equality compares the unit Id, so different units are not equal. GetHashCode is not
+        /// overridden.
         /// </summary>
         public override bool Equals(object obj)
         {
             Unit param = obj as Unit;
-            return param != null && this.PrimaerUpSingleMW == param.PrimaerUpSingleMW;
+            return param != null && this.Id == param.Id;
         }
     }
 }
