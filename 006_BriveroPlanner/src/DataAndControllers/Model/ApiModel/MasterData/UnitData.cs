@@ -34,9 +34,9 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
         /// settable StartCosts1 to StartCosts4, which are not kept in step with the list.
         /// </summary>
         public int UnitStartCost1 => StartCosts != null && StartCosts.Any() ? StartCosts[0] : 0;
-        public int UnitStartCost2 => StartCosts != null && StartCosts.Any() ? StartCosts[1] : 0;
-        public int UnitStartCost3 => StartCosts != null && StartCosts.Any() ? StartCosts[2] : 0;
-        public int UnitStartCost4 => StartCosts != null && StartCosts.Any() ? StartCosts[3] : 0;
+        public int UnitStartCost2 => StartCosts != null && StartCosts.Count > 1 ? StartCosts[1] : 0;
+        public int UnitStartCost3 => StartCosts != null && StartCosts.Count > 2 ? StartCosts[2] : 0;
+        public int UnitStartCost4 => StartCosts != null && StartCosts.Count > 3 ? StartCosts[3] : 0;
         public int StartCosts1 { get; set; }
         public int StartCosts2 { get; set; }
         public int StartCosts3 { get; set; }
