@@ -483,7 +483,7 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
                 if ((object.ReferenceEquals(this.unitOptimizeSettingsField, value) != true))
                 {
                     this.unitOptimizeSettingsField = value;
-                    this.RaisePropertyChanged("T_PowerUnitOptimizeSetting");
+                    this.RaisePropertyChanged("UnitOptimizeSetting");
                 }
             }
         }
