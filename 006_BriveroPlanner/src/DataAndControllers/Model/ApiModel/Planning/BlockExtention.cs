@@ -206,14 +206,14 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.Planning
           continue;
         }
 
-        if ((block.OperatingModeId.HasValue && block.OperatingModeId > 0) && block.PowerUnit.ProducingConsuming == ProducingConsuming.Producing)
+        if ((block.OperatingModeId.HasValue && block.OperatingModeId > 0) && om != null && block.PowerUnit.ProducingConsuming == ProducingConsuming.Producing)
         {
           // Math.Abs keeps gas positive for buy blocks, whose power MWh is negative.
           oreGasMwh.Add(hour, Math.Abs(result[hour]) / om.PowerEfficiencyFactor);
         }
         else
         {
-          if (block.PowerUnit.ProducingConsuming == ProducingConsuming.Producing)
+          if (block.PowerUnit.ProducingConsuming == ProducingConsuming.Producing && block.PowerUnit.UnitData?.PowerEfficiencyFactor > 0)
           {
             oreGasMwh.Add(hour, Math.Abs(result[hour]) / (double)block.PowerUnit.UnitData.PowerEfficiencyFactor);
           }
