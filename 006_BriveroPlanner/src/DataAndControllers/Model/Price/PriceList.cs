@@ -36,9 +36,9 @@ namespace Brivero.Planner.DataAndControllers.Model.Price
         for (var timeIndex = index; timeIndex < index + hourSpan; timeIndex++)
         {
 
-          // Each hour must be exactly one UTC hour after the previous one. The window at index 0
-          // skips this check, so a gap inside it is not detected.
-          if (index == 0 || prices[timeIndex].ForecastHour_UTC == (prices[timeIndex - 1].ForecastHour_UTC).AddHours(1))
+          // Each hour must be exactly one UTC hour after the previous one. The first hour of a
+          // window is not compared with the hour before the window.
+          if (timeIndex == index || prices[timeIndex].ForecastHour_UTC == (prices[timeIndex - 1].ForecastHour_UTC).AddHours(1))
           {
             prisVal = prisVal + (prices[timeIndex].PriceToUse); // beregning af intervallets tidsvnrdi
           }
@@ -104,7 +104,7 @@ namespace Brivero.Planner.DataAndControllers.Model.Price
         for (var timeIndex = index; timeIndex < index + 4; timeIndex++)
         {
 
-          if (index == 0 || prices[timeIndex].ForecastHour_UTC == (prices[timeIndex - 1].ForecastHour_UTC).AddHours(1))
+          if (timeIndex == index || prices[timeIndex].ForecastHour_UTC == (prices[timeIndex - 1].ForecastHour_UTC).AddHours(1))
           {
             prisVal = prisVal + (prices[timeIndex].PriceToUse); // beregning af intervallets tidsvnrdi
           }
@@ -177,7 +177,7 @@ namespace Brivero.Planner.DataAndControllers.Model.Price
         for (var timeIndex = index; timeIndex < index + hourSpan; timeIndex++)
         {
 
-          if (index == 0 || prices[timeIndex].ForecastHour_UTC == (prices[timeIndex - 1].ForecastHour_UTC).AddHours(1))
+          if (timeIndex == index || prices[timeIndex].ForecastHour_UTC == (prices[timeIndex - 1].ForecastHour_UTC).AddHours(1))
           {
             prisVal = prisVal + (prices[timeIndex].PriceToUse); // beregning af intervallets tidsvnrdi
           }
