@@ -254,7 +254,7 @@ namespace Brivero.Planner.DataAndControllers.Model.Price
 			priceToUse = (double)ActualPrice;
 
 		// For three-tier units, the three-tier price replaces every other price.
-		if (powerUnit != null && powerUnit.TreLedsTarif)
+		if (powerUnit != null && powerUnit.TreLedsTarif && ThreeTierPrice.HasValue)
 			priceToUse = (double)ThreeTierPrice;
 
 		decimal price = currencyConverter.Convert(
