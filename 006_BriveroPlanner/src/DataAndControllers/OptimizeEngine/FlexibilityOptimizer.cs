@@ -209,10 +209,11 @@ namespace Brivero.Planner.DataAndControllers.OptimizeEngine
                             {
                                 PowerUnitId = (short)pUnitMarket.Unit.PowerunitID,
                                 PowerUnit = pUnitMarket.Unit,
+                                FromUtc = productionHour.Key,
                             };
 
-                            // FromLocal is read here before FromUtc is set, so the default MW is
-                            // taken for the block's unset start time.
+                            // FromUtc is set in the initializer, so the default MW is taken for
+                            // the bid hour.
                             blockToCreate.Mw = (int)FlowDirectionMapping.Map(pUnitMarket.Unit.ProducingConsuming) == 0
                                 ? pUnitMarket.Unit.GetMarketDefaultMW(MarketType.Intraday, MarketDirection.Up, blockToCreate.FromLocal)
                                 : pUnitMarket.Unit.GetMarketDefaultMW(MarketType.Intraday, MarketDirection.Down, blockToCreate.FromLocal);
@@ -310,9 +311,9 @@ namespace Brivero.Planner.DataAndControllers.OptimizeEngine
                         // already checked just above, so block is not null here unless the
                         // deadlines change between the two GetAllDeadLines calls.
                         var block = CreatePriFnrBid(unitmarket, utcFrom, direction);
-                        block.Price = GetPriFnrBidPrice(unitmarket, spotPrices, block);
                         block.PowerUnit = unitmarket.Unit;
                         block.PowerUnitId = (short)unitmarket.Unit.PowerunitID;
+                        block.Price = GetPriFnrBidPrice(unitmarket, spotPrices, block);
                         if (auTools.IsValidForPriFnr(plan, unitmarket, consumptionPlanBids, utcFrom, utcTo, block))
                         {
                             retValue.AddRange(SplitBidInStacks(block));
