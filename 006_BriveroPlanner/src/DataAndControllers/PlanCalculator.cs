@@ -77,11 +77,10 @@ namespace Brivero.Planner.DataAndControllers
         foreach (Block block in ((IEnumerable<Block>) plans).Where<Block>((Func<Block, bool>) (p => (!unitId.HasValue || p.PowerUnitId == unitId.Value) && (p.MarketType == MarketType.ManuelReserveAvailable || p.MarketType == MarketType.PreliminaryReserve) && p.Status == Status.Accepted && p.FromUtc >= fromUtc && p.ToUtc <= toUtc)))
         {
           decimal? activationPrice = block.ActivationPrice;
-          // Reading Value throws when ActivationPrice is null; the outer catch then logs the error
-          // and the whole total becomes 0.
-          double num5 = (double) activationPrice.Value;
+          // A block without an activation price earns nothing here.
+          double num5 = (double) activationPrice.GetValueOrDefault();
           if (block.FromUtc >= fromUtc && block.FromUtc < toUtc)
-            num2 += num5 * block.DurationInHours;
+            num2 += num5 * block.DurationInHours * (double) block.Mw;
         }
         foreach (Block block in plans.Where<Block>((Func<Block, bool>) (p => (!unitId.HasValue || p.PowerUnitId == unitId.Value) && (p.MarketType == MarketType.ManuelReserveActivation || p.MarketType == MarketType.mFRREnergy15Activation) && p.Status == Status.Accepted && p.FromUtc >= fromUtc && p.ToUtc <= toUtc)))
         {
@@ -537,10 +536,9 @@ namespace Brivero.Planner.DataAndControllers
           dictionary.Add(dateTime, 0.0);
           dateTime = dateTime.AddHours(1.0);
         }
-        // The trailing || has no brackets, so any Spot15M block passes when Spot15M is in the
-        // list, whatever its direction, unit or status; rejected and breakdown blocks are dropped
-        // just below.
-        foreach (Block block in plans.Where<Block>((Func<Block, bool>) (p => markets.Contains(p.MarketType) && p.Direction == direction && p.PowerUnitId == powerUnitId && (includeUndetermined || p.Status == Status.Accepted || (markets.Contains(MarketType.Spot) && p.MarketType == MarketType.Spot)) || markets.Contains(MarketType.Spot15M) && p.MarketType == MarketType.Spot15M)))
+        // Spot and Spot15M blocks of the unit and direction pass whatever their status when their
+        // market is in the list; rejected and breakdown blocks are dropped just below.
+        foreach (Block block in plans.Where<Block>((Func<Block, bool>) (p => markets.Contains(p.MarketType) && p.Direction == direction && p.PowerUnitId == powerUnitId && (includeUndetermined || p.Status == Status.Accepted || (markets.Contains(MarketType.Spot) && p.MarketType == MarketType.Spot) || (markets.Contains(MarketType.Spot15M) && p.MarketType == MarketType.Spot15M)))))
         {
           if (block.MarketType != MarketType.Breakdown && block.Status != Status.Rejected)
           {
