@@ -140,7 +140,7 @@ namespace Brivero.Planner.DataAndControllers.Services.BalanceMonitor
             // Regulation orders are looked up by Danish local calendar day, not by UTC day.
             var regOrderTimeStampsUtc = new List<DateTime> { fromUtc.UTCToDKLocal().Date};
             var regOrders = pbasServerDao.GetLatestRegulationOrder(regOrderTimeStampsUtc, (GeoId)site.GeoIdInt) ?? new List<RegulationOrderMsg1>();
-            regOrders.AddRange(PbasServerDao.Instance.GetLatestRegulationOrder(new List<DateTime> { fromUtc.GetDKLocalDayEndhourInUTC().UTCToDKLocal().Date}, (GeoId)site.GeoIdInt));
+            regOrders.AddRange(PbasServerDao.Instance.GetLatestRegulationOrder(new List<DateTime> { fromUtc.GetDKLocalDayEndhourInUTC().UTCToDKLocal().Date}, (GeoId)site.GeoIdInt) ?? new List<RegulationOrderMsg1>());
             
             // With no regulation orders found, activation blocks are not filtered at all.
             if (regOrders.Any())
@@ -323,7 +323,7 @@ namespace Brivero.Planner.DataAndControllers.Services.BalanceMonitor
                     tags.FirstOrDefault(tag => tag.Type == TagType.Fnrd1Down),
                     TagType.TotalBriveroPlanLower);
                 var totalType2SBid = MergeTags(
-                    tags.Where(t => t.Type == TagType.TotalBriveroPlanUpper || t.Type == TagType.TotalBriveroPlanLower),
+                    new List<Tag> { totalType2SBidUp, totalType2SBidDown }.Where(t => t.Type == TagType.TotalBriveroPlanUpper || t.Type == TagType.TotalBriveroPlanLower),
                     TagType.TotalUpperLowerBriveroPlan);
 
                 returnList.AddRange(new List<Tag> { totalType2SBidUp, totalType2SBidDown, totalType2SBid });
