@@ -45,7 +45,7 @@ namespace Brivero.Planner.DataAndControllers.Services.BalanceMonitor
             // The fixed total-series names are merged into every plant's visible map. ToDictionary
             // throws on a duplicate key, so a plant map must not reuse any of the four TagType
             // names from GetTotalStringGuiNames.
-            _visibletags = _visibletags.Concat(GetTotalStringGuiNames())
+            _visibletags = _visibletags?.Concat(GetTotalStringGuiNames())
                 .ToDictionary(t => t.Key, t => t.Value);
         }
 
