@@ -128,6 +128,11 @@ namespace Brivero.Planner.DataAndControllers.Services
             {
                 var marketDefaultCurrency = _currencyConverter.GetMarketDefaultCurrency(block.MarketType, block.GeoId);
                 block.Price = _currencyConverter.Convert(block.Price, block.Currency, marketDefaultCurrency, block.FromLocal.Date);
+                if (block.ActivationPrice.HasValue)
+                {
+                    block.ActivationPrice = _currencyConverter.Convert(block.ActivationPrice.Value, block.Currency, marketDefaultCurrency, block.FromLocal.Date);
+                }
+
                 block.Currency = marketDefaultCurrency;
             }
 
@@ -151,6 +156,7 @@ namespace Brivero.Planner.DataAndControllers.Services
             try
             {
                 var heatProductionTask = Task.Run(() => _heatProductionApiDao.UpdateHeatPlan(units.Select(x => x.Id), dayPlanHeatProduction, day.GetLocalDayStarthourInUTC(), day.GetLocalDayEndhourInUTC()));
+                heatProductionTask.Wait();
                 saveResult.AccuSaveResults = new List<string>();
                 saveResult.HeatProdSaveResults = new List<string>();
             }
