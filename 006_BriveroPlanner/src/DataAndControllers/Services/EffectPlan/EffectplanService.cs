@@ -57,7 +57,7 @@ namespace Brivero.Planner.DataAndControllers.Services.EffectPlan
                     {
                         // The second gas turbine is whichever type-2 unit differs from the one
                         // already chosen as gas turbine 1.
-                        Unit gt2 = units.FirstOrDefault(x => x.PowerunitID != gt1.PowerunitID && x.UnitType.id == 2);  //Gas Turbine 2
+                        Unit gt2 = units.FirstOrDefault(x => x.PowerunitID != gt1?.PowerunitID && x.UnitType.id == 2);  //Gas Turbine 2
                         dataRecord.GT2Plan = GetValue(calculatedPlan, timeUTC, errorLogging, gt2);
                         dataRecord.GT2DB = GetValue(savedPlan, timeUTC, errorLogging, gt2);
                     }
