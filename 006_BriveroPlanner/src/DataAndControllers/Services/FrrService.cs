@@ -137,7 +137,11 @@ namespace Brivero.Planner.DataAndControllers.Services
         public void FindAndDeleteExistingBids(DateTime pMonthUtc, List<BalanceArea> pBalanceAreas)
         {
             var bidsToDelete = GetExisitingAvailBids(pMonthUtc, pBalanceAreas, BidType.FrrAAvailability);
-            DeleteBids(bidsToDelete);
+            var deleteErrors = DeleteBids(bidsToDelete);
+            if (deleteErrors.Any())
+            {
+                throw new FailedParseException(string.Join(Environment.NewLine, deleteErrors));
+            }
         }
 
         /// <summary>
@@ -453,14 +457,15 @@ namespace Brivero.Planner.DataAndControllers.Services
                 var bidPrice = bids.Select(bid => bid.Price).Min();
                 var hourUtc = bids.Select(bid => bid.FromUtc).First();
 
-                var dayOfWeek = hourUtc.DayOfWeek;
+                var hourLocal = hourUtc.UTCToDKLocal();
+                var dayOfWeek = hourLocal.DayOfWeek;
                 // Without a matching pattern value the price is int.MaxValue, which exceeds any
                 // realistic bid price, so the unit is skipped.
                 var priceFromPlan = new decimal(int.MaxValue);
                 var frraPattern = unit.FrraBidPatterns.FirstOrDefault(x => x.MarketType == MarketType.FRRABid ||
                                                                            x.MarketType == MarketType.FRRAAvailability);
                 var kvp = frraPattern?.Values.FirstOrDefault(
-                    x => x.Day == dayOfWeek.ToDayOfWeekStartingWithMonday() && x.FromLocal == hourUtc.TimeOfDay);
+                    x => x.Day == dayOfWeek.ToDayOfWeekStartingWithMonday() && x.FromLocal == hourLocal.TimeOfDay);
                 if (kvp != null)
                 {
                     priceFromPlan = kvp.Price;
