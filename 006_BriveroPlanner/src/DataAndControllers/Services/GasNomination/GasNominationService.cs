@@ -229,11 +229,11 @@ namespace Brivero.Planner.DataAndControllers.Services.GasNomination
                     }
                 }
                 // These are the early hours of the next calendar day, from 00:00 to 05:00, which
-                // belong to the same 06-to-06 grid day. They are added only when they fall before
-                // the last actual hour.
+                // belong to the same 06-to-06 grid day. They are added only when they fall after
+                // the last actual hour, or all of them when that hour is 06 or later.
                 if (nomination.TimeLocal.Date == pGridList.Last().TimeLocal.Date.AddDays(1))
                 {
-                    if (nomination.TimeLocal.Minute == 0 && nomination.TimeLocal.Hour < 6 && nomination.TimeLocal.Hour < hour && nomination.TimeLocal.Hour < 6)
+                    if (nomination.TimeLocal.Minute == 0 && nomination.TimeLocal.Hour < 6 && (hour >= 6 || nomination.TimeLocal.Hour > hour))
                     {
                         GasNominationHelperLight gridHour = new GasNominationHelperLight();
                         gridHour.Tid = nomination.TimeLocal.ToShortTimeString();
