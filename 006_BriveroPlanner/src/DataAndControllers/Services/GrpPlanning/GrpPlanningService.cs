@@ -150,9 +150,9 @@ namespace Brivero.Planner.DataAndControllers.Services.GrpPlanning
             //clear Reg from plan and plan.deleted plans
             List<Block> lClearedPlans = new List<Block>();
             List<Unit> lSelUnits = pMarketSelector.GetUnitsWithRegSelection();
-            // Both bounds are inclusive, so a bid starting exactly at midnight of the next day is
-            // also cleared.
-            foreach (Block bid in plan.Plans.Where(p => p.FromLocal >= pDaySelector.DateTime && p.FromLocal <= pDaySelector.DateTime.AddDays(1) && p.Locked == false))
+            // The upper bound is exclusive, so a bid starting exactly at midnight of the next day
+            // is left for that day.
+            foreach (Block bid in plan.Plans.Where(p => p.FromLocal >= pDaySelector.DateTime && p.FromLocal < pDaySelector.DateTime.AddDays(1) && p.Locked == false))
             {
                 bool lbMarketselect = bid.MarketType == MarketType.ManuelReserve ||
                                         bid.MarketType == MarketType.mFRREnergy15 ||
