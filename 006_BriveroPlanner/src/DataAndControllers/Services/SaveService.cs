@@ -249,13 +249,15 @@ namespace Brivero.Planner.DataAndControllers.Services
             var lastDay = SmartDate.CreateLocal(pDaysToSave.Max(day => day.Day).AddDays(nrAddedDays), nrAddedDays);
 
             var splitBids = new List<Block>();
+            var dayDate = pDaysToSave.Min(d => d.Day).AddDays(nrAddedDays * -1).Date;
 
             for (var day = firstDay; day <= lastDay; day = day.AddDays(1))
             {
-                var bidsToSplit = GetBidsToSplit(pSiteService.DayPlan.Plans.ToList());
+                var bidsToSplit = GetBidsToSplit(pSiteService.DayPlan.Plans.Where(x => x.FromLocal.Date == dayDate).ToList());
                 RemoveBidsFromSiteService(bidsToSplit, pSiteService);
                 bidsToSplit.ForEach(
                     bid => splitBids.AddRange(BlockExtention.SplitMeInto24HDuration(bid)));
+                dayDate = dayDate.AddDays(1);
             }
 
             // The split pieces are added only after all removals are done, so GetBidsToSplit never
