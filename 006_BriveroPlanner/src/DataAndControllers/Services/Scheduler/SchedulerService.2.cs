@@ -255,7 +255,7 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
             // A newly dropped bid starts in Created status and with the dirty flag set, so it is
             // included in the next save.
             bid.Status = Status.Created;//Create bid must be set to Created status to be saved to DB
-            bid.FromUtc = startTimeLocal.AddDays(-100).ToUniversalTime();
+            bid.FromUtc = startTimeLocal.ToUniversalTime();
             // 9999 marks a price that was set from the GUI, not calculated.
             bid.Price = 9999;//To mark that price is set from GUI
             // A new bid always spans exactly three hours, the minimum that AppointmentResized
