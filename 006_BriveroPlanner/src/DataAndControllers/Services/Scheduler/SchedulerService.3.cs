@@ -387,13 +387,13 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
                     }
                 }
 
-                // Whatever branch ran above, an Up bid ends with either 1, when its price is
-                // negative, or the unit default price.
+                // A negative price becomes 1. When no price was computed above, the unit default
+                // price is used.
                 if(bid.Price < 0)
                 {
                     bid.Price = 1;
                 }
-                else
+                else if(KSAMarketPriceNew == null || bid.PowerUnit.OptimizeSettings.UseDefaultPriPrice)
                 {
                     bid.Price = bid.PowerUnit.GetDefaultPrice(bid);
                 }
