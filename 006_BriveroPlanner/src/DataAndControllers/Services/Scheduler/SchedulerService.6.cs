@@ -392,9 +392,9 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
             if (price >= marginalPrice)
             {
                 double diff = Convert.ToInt32(price - marginalPrice);
-                // priceWrap is dereferenced here, so when no spot price exists the price is 0, and
-                // with a marginal price of 0 or less this branch is taken with a null priceWrap.
-                if (priceWrap.GeoID > 2)
+                // When no spot price exists the price is 0, and with a marginal price of 0 or less
+                // this branch is taken with a null priceWrap, so the GeoID scaling is skipped.
+                if (priceWrap != null && priceWrap.GeoID > 2)
                 {
                     // For GeoID above 2 the gap is multiplied by 6.9 before the alpha is derived,
                     // so a gap of 10 becomes 69 and shades as alpha 76 instead of 11.
