@@ -508,9 +508,9 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
                     plant.Controller.DayPlan.DeletedPlans.Add(pb);
                     plant.Controller.DayPlan.Plans.Remove(pb);
 
-                    // Overwritten on each pass, so only the last deleted bid with a non-null PB2
-                    // decides whether the plan update below fires.
-                    changedBlocksAffectsDecarbonReport = DataManager.Instance.MarketsThatRequireTankUpdate.Contains(pb.MarketType);
+                    // Set once any deleted bid with a non-null PB2 is in a tank-update market,
+                    // which decides whether the plan update below fires.
+                    changedBlocksAffectsDecarbonReport |= DataManager.Instance.MarketsThatRequireTankUpdate.Contains(pb.MarketType);
                 }
             }
 
