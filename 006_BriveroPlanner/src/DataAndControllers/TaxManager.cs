@@ -47,8 +47,8 @@ namespace Brivero.Planner.DataAndControllers
 
         public void ReloadTaxes()
         {
-            // Cleared first so that if loading throws, the manager reports no custom taxes and
-            // getters return defaults.
+            // Cleared first while loading; if loading throws, the previous value is restored.
+            bool hadCustomPlantTaxes = this.HasCustomPlantTaxes;
             this.HasCustomPlantTaxes = false;
 
             try
@@ -58,6 +58,7 @@ namespace Brivero.Planner.DataAndControllers
             }
             catch (Exception ex)
             {
+                this.HasCustomPlantTaxes = hadCustomPlantTaxes;
                 DataManager.Instance.AddBriveroLog(ex, LogMessageTypes.Error, GetType().FullName, MethodInfo.GetCurrentMethod().Name);
             }
         }
