@@ -207,14 +207,15 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
                     // instead.
                     DateTime doNotCreateNewStartUntil_UTC = dtTempFromUtc;
                     DateTime doNotCreateNewStartUntil_UTC2 = fromLocalPlus.ToUniversalTime();
-                    if (DayOrders.Where(p => p.DayOpen && p.Usage.HasValue && p.Heat < ((double)p.Usage.Value) && p.ForceValue == true && p.DayLocal.AddDays(1) > dtTempFromUtc).Count() > 0)
+                    if (DayOrders.Where(p => p.DayOpen && p.Usage.HasValue && p.Heat < ((double)p.Usage.Value) && p.ForceValue == true && p.DayLocal.AddDays(1) > dtTempFromUtc.ToLocalTime()).Count() > 0)
                     {
                         var nextDayToUse = DayOrders
                         .Where(p =>
-                                    p.Usage.HasValue
+                                    p.DayOpen
+                                    && p.Usage.HasValue
                                     && p.Heat < ((double)p.Usage.Value)
                                     && p.ForceValue == true
-                                    && p.DayLocal.AddDays(1) > dtTempFromUtc
+                                    && p.DayLocal.AddDays(1) > dtTempFromUtc.ToLocalTime()
                                 ).OrderBy(p => p.DayLocal).First();
 
                         var dt = nextDayToUse.DayLocal;
@@ -590,6 +591,9 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
             // -999999 serves as "no candidate yet". Any real earning beats it, so a found
             // candidate replaces it.
             var resultFromSimpleStart = new OptimizationStruct2 { TotalEarning = -999999, EarningPrMWh = -999999 };
+            // Moves the start of a stored bid that the chosen extension relies on. It runs only
+            // when that extension is added.
+            Action otherBlockMove = null;
             // Existing market bids that start after the window start or end within the tank window
             // are eligible for extension. Rejected, dependant and locked bids are excluded. With a
             // margin, only optimistic bids qualify. The bid's unit must be spot or block in
@@ -601,8 +605,9 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
                     && (!pAllowMargin || p.IsOptimisticBid)
                     && pUnits.Where(q => q.Spot || q.Blok).Select(q => q.Unit.PowerunitID).ToList().Contains(p.PowerUnitId)).ToList();
 
-            // The producer and consumer branches below are identical in logic. Both keep the
-            // single best extension in resultFromSimpleStart.
+            // The producer and consumer branches below are identical in logic, except that
+            // consumers rank by marginal price minus price. Both keep the single best extension
+            // in resultFromSimpleStart.
             if (plansToChechFlexibleStart.Count() > 0)
             {
                 foreach (var um in pUnits.Where(p => p.Unit.ProducingConsuming == ProducingConsuming.PRODUCING))
@@ -663,10 +668,8 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
                                         var canCopeWithBonus = plan.TankCanCopeWith(block.ToUtc, pToUTC, prev);
                                         if (priceBid != null && canCopeWithBonus)
                                         {
-                                            // Candidates are ranked by price minus the marginal
-                                            // price, even for consumers. The stored earning of a
-                                            // consumer, however, is the marginal price minus the
-                                            // price.
+                                            // Producers rank candidates by price minus the
+                                            // marginal price.
                                             var priceDif = priceBid - (double)block.PowerUnit.MarginalPriceForHour(block.FromLocal);
                                             if (priceDif > resultFromSimpleStart.EarningPrMWh)
                                             {
@@ -685,6 +688,7 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
                                                 {
                                                     resultFromSimpleStart.EarningPrMWh = ((double)block.PowerUnit.MarginalPriceForHour(block.FromLocal) - (priceBid.Value));
                                                 }
+                                                otherBlockMove = null;
 
 
                                                 resultFromSimpleStart.Unit = um;
@@ -714,13 +718,14 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
                                         // start right after the added hour. In every other case,
                                         // the added period reaches to that bid.
                                         var otherBlock = plan.Plans.Where(p => p.FromUtc == block.ToUtc.AddHours(1).AddHours((um.MinRestTimeAfterStop - 1)) && p.FromLocal.Hour != 0 && p.FromUtc > pFromUTC && p.MarketType == block.MarketType && p.Status != Status.Rejected && p.PowerUnitId == block.PowerUnitId).FirstOrDefault();
+                                        Action moveOther = null;
                                         if (otherBlock != null)
                                         {
                                             if (otherBlock.MarketType == MarketType.Block && block.ToLocal.AddHours(1).Hour == 0)
                                             {
-                                                // This changes a stored plan entry right away,
-                                                // before the candidate is known to win.
-                                                otherBlock.FromUtc = firstHour;
+                                                // The stored plan entry is moved only when this
+                                                // candidate is chosen and added.
+                                                moveOther = () => otherBlock.FromUtc = firstHour;
                                                 prev += (block.PowerUnit.HeatEffectMW * um.MinRestTimeAfterStop);
                                             }
                                             else
@@ -749,6 +754,7 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
                                             {
                                                 resultFromSimpleStart.EarningPrMWh = ((double)block.PowerUnit.MarginalPriceForHour(block.ToLocal) - (extraSpot.PriceToUse));
                                             }
+                                            otherBlockMove = moveOther;
 
 
                                             resultFromSimpleStart.Unit = um;
@@ -831,6 +837,7 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
                                                                             // not the block unit's.
                                                                             resultFromSimpleStart.EarningPrMWh = ((double)um.Unit.MarginalPriceForHour(block.ToLocal) - ((double)priceBid));
                                                                         }
+                                                                        otherBlockMove = null;
 
 
                                                                         resultFromSimpleStart.Unit = um;
@@ -896,7 +903,7 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
                                         var canCopeWithBonus = plan.TankCanCopeWith(block.ToUtc, pToUTC, prev);
                                         if (priceBid != null && canCopeWithBonus)
                                         {
-                                            var priceDif = priceBid - (double)block.PowerUnit.MarginalPriceForHour(block.FromLocal);
+                                            var priceDif = (double)block.PowerUnit.MarginalPriceForHour(block.FromLocal) - priceBid;
                                             if (priceDif > resultFromSimpleStart.EarningPrMWh)
                                             {
                                                 var periode = new Period()
@@ -914,6 +921,7 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
                                                 {
                                                     resultFromSimpleStart.EarningPrMWh = (double)((double)block.PowerUnit.MarginalPriceForHour(block.FromLocal) - (priceBid.Value));
                                                 }
+                                                otherBlockMove = null;
 
 
                                                 resultFromSimpleStart.Unit = um;
@@ -936,11 +944,12 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
                                         var firstHour = block.ToUtc.AddHours(1);
                                         var prev = block.PowerUnit.HeatEffectMW * 1;
                                         var otherBlock = plan.Plans.Where(p => p.FromUtc == block.ToUtc.AddHours(1).AddHours((um.MinRestTimeAfterStop - 1)) && p.FromLocal.Hour != 0 && p.FromUtc > pFromUTC && p.MarketType == block.MarketType && p.Status != Status.Rejected && p.PowerUnitId == block.PowerUnitId).FirstOrDefault();
+                                        Action moveOther = null;
                                         if (otherBlock != null)
                                         {
                                             if (otherBlock.MarketType == MarketType.Block && block.ToLocal.AddHours(1).Hour == 0)
                                             {
-                                                otherBlock.FromUtc = firstHour;
+                                                moveOther = () => otherBlock.FromUtc = firstHour;
                                                 prev += (block.PowerUnit.HeatEffectMW * um.MinRestTimeAfterStop);
                                             }
                                             else
@@ -952,7 +961,7 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
 
                                         var extraSpot = spotTempAndTank.Where(p => p.ForecastHour_UTC == block.ToUtc.AddHours(0)).FirstOrDefault();
                                         var canCopeWithBonus = plan.TankCanCopeWith(block.ToUtc, pToUTC, prev);
-                                        if (extraSpot != null && canCopeWithBonus && ((extraSpot.PriceToUse) - (double)block.PowerUnit.MarginalPriceForHour(block.ToLocal) > resultFromSimpleStart.EarningPrMWh))
+                                        if (extraSpot != null && canCopeWithBonus && ((double)block.PowerUnit.MarginalPriceForHour(block.ToLocal) - (extraSpot.PriceToUse) > resultFromSimpleStart.EarningPrMWh))
                                         {
                                             var periode = new Period()
                                             {
@@ -969,6 +978,7 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
                                             {
                                                 resultFromSimpleStart.EarningPrMWh = ((double)block.PowerUnit.MarginalPriceForHour(block.ToLocal) - ((extraSpot.PriceToUse)));
                                             }
+                                            otherBlockMove = moveOther;
 
 
                                             resultFromSimpleStart.Unit = um;
@@ -1174,6 +1184,10 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
             {
                 result = resultFromNew;
             }
+            if (result != resultFromSimpleStart)
+            {
+                otherBlockMove = null;
+            }
             var ok = false;
             if (result.Unit != null)
             {
@@ -1228,6 +1242,7 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
                     {
                         if (block.IsPlanBlockLikely())
                         {
+                            otherBlockMove?.Invoke();
                             PlanToOptimize.AddBlock(block, newBlockId, !block.PowerUnit.OptimizeSettings.PreferPriHoursOnBlokSpot, false, SplitBlockBids);
                         }
                         else
@@ -1238,6 +1253,7 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
                     }
                     else
                     {
+                        otherBlockMove?.Invoke();
                         PlanToOptimize.AddBlock(block, newBlockId, !block.PowerUnit.OptimizeSettings.PreferPriHoursOnBlokSpot, false, SplitBlockBids);
                     }
                 }
@@ -1252,8 +1268,8 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
 
 
 
-                    // When IsPlanBlockLikely fails on these sites, nothing is added, yet the
-                    // method still returns true. The caller then repeats the same hour.
+                    // When IsPlanBlockLikely fails on these sites, nothing is added and the
+                    // method returns false, so the caller advances its hour cursor.
                     if (PlanToOptimize.Site.IsAlvavel)
                     {
                         if (block.IsPlanBlockLikely())
@@ -1261,12 +1277,18 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
                             // Consumer volume is the default MW when configured, or otherwise the
                             // unit's maximum MW.
                             block.Mw = Convert.ToDecimal(block.PowerUnit.OptimizeSettings.UseDefaultBlokSpotMW ? Math.Abs(block.PowerUnit.OptimizeSettings.DefaultSpotBlokMW) : (double)block.PowerUnit.MaxMw);
+                            otherBlockMove?.Invoke();
                             PlanToOptimize.AddBlock(block, newBlockId, true, false, SplitBlockBids);
+                        }
+                        else
+                        {
+                            return false;
                         }
                     }
                     else
                     {
                         block.Mw = Convert.ToDecimal(block.PowerUnit.OptimizeSettings.UseDefaultBlokSpotMW ? Math.Abs(block.PowerUnit.OptimizeSettings.DefaultSpotBlokMW) : (double)block.PowerUnit.MaxMw);
+                        otherBlockMove?.Invoke();
                         PlanToOptimize.AddBlock(block, newBlockId, true, false, SplitBlockBids);
                     }
                 }
