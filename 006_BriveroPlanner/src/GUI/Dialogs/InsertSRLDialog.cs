@@ -122,11 +122,11 @@ namespace Brivero.Planner.GUI.Dialogs
             var highBids = _srlService.GetSrlBidsInPeriods(ltPeriods, _currBids, false, false);
             // The radio index doubles as the tariff choice: 0 is HT, 1 is LT, 2 is both. If the
             // week holds SRL bids in the other direction for the chosen tariff, the spot may
-            // belong to them, so deleting spot is hidden and left unchecked. For "both", this only
-            // happens when both tariff sets hold such bids.
+            // belong to them, so deleting spot is hidden and left unchecked. For "both", this
+            // happens when either tariff set holds such bids.
             if ((rgTarifs.SelectedIndex == 0 && lowBids.Any(x => x.MarketDirection != _baseBid.Direction)) ||
                 (rgTarifs.SelectedIndex == 1 && highBids.Any(x => x.MarketDirection != _baseBid.Direction)) ||
-                (rgTarifs.SelectedIndex == 2 && lowBids.Any(x => x.MarketDirection != _baseBid.Direction) && highBids.Any(x => x.MarketDirection != _baseBid.Direction)))
+                (rgTarifs.SelectedIndex == 2 && (lowBids.Any(x => x.MarketDirection != _baseBid.Direction) || highBids.Any(x => x.MarketDirection != _baseBid.Direction))))
             {
                 cbDeleteSpot.Enabled = false; //There is other srls that may use the spot
                 cbDeleteSpot.Visible = false;
