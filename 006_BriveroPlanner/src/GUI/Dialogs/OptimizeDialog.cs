@@ -191,6 +191,15 @@ namespace Brivero.Planner.GUI.Dialogs
 
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                DataManager.Instance.AddBriveroLog(e.Error, LogMessageTypes.Error, GetType().FullName, MethodBase.GetCurrentMethod().Name);
+                btnOK.Enabled = true;
+                btnPlan.Enabled = true;
+                EventPusher.RehookCharts();
+                MessageBox.Show(e.Error.Message, Properties.Resources.IntradayConfig_MSG_CaptionError, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             var result = (DayPlanPackage)e.Result;
             // The result covers one day past _mDayToLocal, because the optimizer's end is
             // _mDayToLocal plus one day. Plans starting on a date after _mDayToLocal are dropped
