@@ -110,7 +110,7 @@ namespace Brivero.Planner.GUI.Dialogs
             // 
             // txtPassword
             // 
-            this.txtPassword.EditValue = "vindue";
+            this.txtPassword.EditValue = "";
             this.txtPassword.Location = new System.Drawing.Point(260, 140);
             this.txtPassword.Margin = new System.Windows.Forms.Padding(4);
             this.txtPassword.Name = "txtPassword";
