@@ -397,7 +397,7 @@ namespace Brivero.Planner.GUI.Forms
             // colLastUpdateLocal
             // 
             this.colLastUpdateLocal.Caption = "Opdateret";
-            this.colLastUpdateLocal.DisplayFormat.FormatString = "dd-MM hh:mm:ss";
+            this.colLastUpdateLocal.DisplayFormat.FormatString = "dd-MM HH:mm:ss";
             this.colLastUpdateLocal.FieldName = "LastUpdateLocal";
             this.colLastUpdateLocal.Name = "colLastUpdateLocal";
             this.colLastUpdateLocal.OptionsColumn.AllowEdit = false;
