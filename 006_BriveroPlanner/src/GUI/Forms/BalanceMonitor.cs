@@ -52,6 +52,7 @@ namespace Brivero.Planner.GUI.Forms
         private DateTime _fromUtc;
         private DateTime _toUtc;
         private DateTime _lastUpdatedUtc;
+        private bool _reloadPending;
         private List<Tag> _siteTags;
         private List<Series> _chrtSeries;
 
@@ -303,7 +304,7 @@ namespace Brivero.Planner.GUI.Forms
                 
                 // The point is given two values, top and bottom, as the range area views set up in
                 // GetSeriesType require.
-                var point = new SeriesPoint(timeStampUtc, new[] { topValue , 0 });
+                var point = new SeriesPoint(timemeasures[0].TimeStampLocal, new[] { topValue , 0 });
               
                 pointlist.Add(point);
             }
@@ -329,8 +330,8 @@ namespace Brivero.Planner.GUI.Forms
 
             // Up and down driving plan tags are drawn as ranges, so they are split out and built
             // by CreateRangeSeries. Every other tag becomes a flat series.
-            var flatSeries = _siteTags.Where(tag => tag.Type != TagType.DrivingPlanFnrOp && tag.Type != TagType.DrivingPlanFnrDown).ToList();
-            var valueTags = _siteTags.Where(tag => tag.Type == TagType.DrivingPlanFnrOp || tag.Type == TagType.DrivingPlanFnrDown);
+            var flatSeries = _siteTags.Where(tag => tag.Type != TagType.DrivingPlanFnrOp && tag.Type != TagType.DrivingPlanFnrDown && tag.Type != TagType.TotalUpperLowerBriveroPlan).ToList();
+            var valueTags = _siteTags.Where(tag => tag.Type == TagType.DrivingPlanFnrOp || tag.Type == TagType.DrivingPlanFnrDown || tag.Type == TagType.TotalUpperLowerBriveroPlan);
 
             var chartSeriesList = CreateFlatSeriesList(flatSeries);
             chartSeriesList.AddRange(CreateRangeSeries(valueTags));
@@ -696,6 +697,11 @@ namespace Brivero.Planner.GUI.Forms
             finally
             {
                 btnUpdate.Enabled = true;
+                if (_reloadPending)
+                {
+                    _reloadPending = false;
+                    TriggerRefresh();
+                }
             }
         }
 
@@ -754,6 +760,10 @@ namespace Brivero.Planner.GUI.Forms
             if (!_dataWorker.IsBusy)
             {
                 _dataWorker.RunWorkerAsync(ddlDdayFrom.DateTime.Date);
+            }
+            else
+            {
+                _reloadPending = true;
             }
         }
 
