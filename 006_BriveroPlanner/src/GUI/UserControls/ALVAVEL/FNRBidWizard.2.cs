@@ -95,17 +95,17 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
 				rec.IsGoodForUpDonw_111 = candidates.Any(p => AlvavelPPIDMap[p.UpPowerUnit.Site.PowerplantId] == 111 && p.HourUTC == d && p.UpPowerUnit.ProducingConsuming == ProducingConsuming.Producing);
 
 				//== 00-05
-				if ((d.Hour >= 0 && d.Hour <= 5)) rec.SetPrice(128d, 128d, 128d, 128d, 128d, 106d, 107d, 109d, 108d);
+				if ((d.ToLocalTime().Hour >= 0 && d.ToLocalTime().Hour <= 5)) rec.SetPrice(128d, 128d, 128d, 128d, 128d, 106d, 107d, 109d, 108d);
 				//== 06 = 60
-				if ((d.Hour == 6)) rec.SetPrice(60d, 60d, 60d, 60d, 60d, 60d, 60d, 60d, 60d);
+				if ((d.ToLocalTime().Hour == 6)) rec.SetPrice(60d, 60d, 60d, 60d, 60d, 60d, 60d, 60d, 60d);
 				//== 07 = 59
-				if ((d.Hour == 7)) rec.SetPrice(59d, 59d, 59d, 59d, 59d, 59d, 59d, 59d, 59d);
+				if ((d.ToLocalTime().Hour == 7)) rec.SetPrice(59d, 59d, 59d, 59d, 59d, 59d, 59d, 59d, 59d);
 				//== 08-21 = 58
-				if ((d.Hour >= 8 && d.Hour <= 21)) rec.SetPrice(58d, 58d, 58d, 58d, 58d, 58d, 58d, 58d, 58d);
+				if ((d.ToLocalTime().Hour >= 8 && d.ToLocalTime().Hour <= 21)) rec.SetPrice(58d, 58d, 58d, 58d, 58d, 58d, 58d, 58d, 58d);
 				//== 22 = 69
-				if ((d.Hour == 22)) rec.SetPrice(69d, 69d, 69d, 69d, 69d, 69d, 69d, 69d, 69d);
+				if ((d.ToLocalTime().Hour == 22)) rec.SetPrice(69d, 69d, 69d, 69d, 69d, 69d, 69d, 69d, 69d);
 				//== 23 = 75
-				if ((d.Hour == 23)) rec.SetPrice(75d, 75d, 75d, 75d, 75d, 75d, 75d, 75d, 75d);
+				if ((d.ToLocalTime().Hour == 23)) rec.SetPrice(75d, 75d, 75d, 75d, 75d, 75d, 75d, 75d, 75d);
 
 				// Rows are appended after the grid was cleared, so each recalculation replaces the
 				// previous day's rows.
@@ -182,17 +182,17 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                 #endregion
 
                 //== 00-05 = 110
-                if ((d.Hour >= 0 && d.Hour <= 5)) rec.MinPrice_90 = 110d;
+                if ((d.ToLocalTime().Hour >= 0 && d.ToLocalTime().Hour <= 5)) rec.MinPrice_90 = 110d;
                 //== 06 = 60
-                if ((d.Hour == 6)) rec.MinPrice_90 = 60d;
+                if ((d.ToLocalTime().Hour == 6)) rec.MinPrice_90 = 60d;
                 //== 07 = 59
-                if ((d.Hour == 7)) rec.MinPrice_90 = 59d;
+                if ((d.ToLocalTime().Hour == 7)) rec.MinPrice_90 = 59d;
                 //== 08-21 = 58
-                if ((d.Hour >= 8 && d.Hour <= 21)) rec.MinPrice_90 = 58d;
+                if ((d.ToLocalTime().Hour >= 8 && d.ToLocalTime().Hour <= 21)) rec.MinPrice_90 = 58d;
                 //== 22 = 69
-                if ((d.Hour == 22)) rec.MinPrice_90 = 69d;
+                if ((d.ToLocalTime().Hour == 22)) rec.MinPrice_90 = 69d;
                 //== 23 = 75
-                if ((d.Hour == 23)) rec.MinPrice_90 = 75d;
+                if ((d.ToLocalTime().Hour == 23)) rec.MinPrice_90 = 75d;
 
                 priceGridBoilers.Add(rec);
                 d = d.AddHours(1);
