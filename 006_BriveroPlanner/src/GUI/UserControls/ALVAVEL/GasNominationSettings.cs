@@ -60,7 +60,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
             // Only rows whose edited values differ from their snapshot are written to the master
             // data.
             List<GasNominationSettingData> changes = GetChanges();
-            changes.ForEach(s => s.SaveData());
+            changes.ForEach(s => { s.SaveData(); s.ClearChanges(); });
 
 
             int vResult = changes.Count();
