@@ -166,8 +166,8 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                     }
 
                     // Plant 229 has its plan replaced with the blocks for the four estimated days.
-                    // The 229 boiler branch below sums Mw over all of these non-declined blocks,
-                    // not over the current hour only.
+                    // The 229 boiler branch below sums the Mw of these non-declined blocks,
+                    // weighted by their coverage of the current hour.
                     if (plant.PowerplantId == 229)
                     {
                         plant.Controller.DayPlan.Plans = new System.Collections.Concurrent.ConcurrentBag<Block>(plant.Controller.GetBlocks(_calcFrom, _calcFrom.AddDays(4)));
@@ -290,7 +290,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                                     // when the plant has no power unit.
                                     var powerUnit = plant.Units.Where(unit => unit.ProducesElectricity).First();
                                     var plans = plant.Controller.DayPlan.Plans.Where(block => block.Status != Status.Declined).ToList();
-                                    var mwaGenerated = Convert.ToDouble(plans.Select(plan => plan.Mw).Sum());
+                                    var mwaGenerated = Convert.ToDouble(plans.Select(plan => Convert.ToDouble(plan.Mw) * GetCoverageFraction(plan, hourLocal, hourLocal.AddHours(1))).Sum());
                                     double mwaPower = mwaGenerated * Convert.ToDouble(powerUnit.UnitData.PowerEfficiencyFactor -
                                                                                        powerUnit.UnitData.TotalEfficiencyFactor);
                                     // For example, mwaPower 8 with heat usage 10 clamps to 0, so
@@ -434,9 +434,9 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                                 {
                                     var gasAmount = Convert.ToDouble(plan.Mw) * Convert.ToDouble(powerUnit.UnitData.TotalEfficiencyFactor / powerUnit.UnitData.PowerEfficiencyFactor) / 12;
 
-                                    // The window is this hour of day on the block's own start
-                                    // date, not on the day being estimated.
-                                    gasAmount *= GetCoverageFraction(plan, plan.FromLocal.Date.AddHours(hourLocal.Hour), plan.FromLocal.Date.AddHours(hourLocal.Hour + 1));
+                                    // Only the part of the block that overlaps this local hour
+                                    // counts.
+                                    gasAmount *= GetCoverageFraction(plan, hourLocal, hourLocal.AddHours(1));
 
                                     if (plan.Direction == MarketDirection.Buy)
                                     {
@@ -582,7 +582,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                                 ActualEngineUsage = (dictActualData.ContainsKey(hourLocal)) ? (double?) dictActualData[hourLocal].GasUsageEngine : null,
                                 ReportedBoilerUsage = (dictDataInDb.ContainsKey(hourLocal)) ? dictDataInDb[hourLocal].ExpectedGasUsageBoilerMWh : null,
                                 ReportedEngineUsage = (dictDataInDb.ContainsKey(hourLocal)) ? dictDataInDb[hourLocal].ExpectedGasUsageEnginesMWh : null,
-                                AvgTemp = (temperatures.ContainsKey(hourLocal)) ? (double?) temperatures[hourLocal] : null,
+                                AvgTemp = (temperatures.ContainsKey(hour)) ? (double?) temperatures[hour] : null,
                             };
                             var estimateUsage = usageGridData;
                             // Hours at least 10 hours in the past take measured values wherever
