@@ -338,7 +338,9 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                         {
                             if (nomination.Count > 0)
                             {
-                                PbasServerDao.Instance.UpdateAlvavelGasNomination(nomination);
+                                var msgErr = PbasServerDao.Instance.UpdateAlvavelGasNomination(nomination);
+                                if (!string.IsNullOrEmpty(msgErr))
+                                    throw new Exception(msgErr);
                                 nomination.Clear();
                                 (sender as System.ComponentModel.BackgroundWorker).ReportProgress(u++, timeContext);
                             }
@@ -352,7 +354,9 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                     // The last hour is never followed by a later row, so it is flushed here.
                     if (nomination.Count > 0)
                     {
-                        PbasServerDao.Instance.UpdateAlvavelGasNomination(nomination);
+                        var msgErr = PbasServerDao.Instance.UpdateAlvavelGasNomination(nomination);
+                        if (!string.IsNullOrEmpty(msgErr))
+                            throw new Exception(msgErr);
                         (sender as System.ComponentModel.BackgroundWorker).ReportProgress(u++, timeContext);
                     }
                 }
@@ -362,6 +366,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
             catch (Exception ex)
             {
                 DataManager.Instance.AddBriveroLog(ex, LogMessageTypes.Error, GetType().FullName, MethodBase.GetCurrentMethod().Name);
+                throw;
             }
 
         }
@@ -377,7 +382,9 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
             groupGem.Visible = false;
             progressBarControl1.EditValue = 0;
             
-            if (DataManager.Instance.IsALVAVEL)
+            if (e.Error != null)
+                XtraMessageBox.Show(Properties.Resources.MSG_ErrorContactOperator);
+            else if (DataManager.Instance.IsALVAVEL)
                 XtraMessageBox.Show("Gasdata er gemt i ALVAVEL snitflade databasen", "OK", MessageBoxButtons.OK);
             else
                 XtraMessageBox.Show("Gasdata er gemt", "OK", MessageBoxButtons.OK);
