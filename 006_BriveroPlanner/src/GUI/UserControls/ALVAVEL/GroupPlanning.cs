@@ -80,7 +80,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
             this._regPlanningWorker.RunWorkerCompleted += this.RunWorkerCompleted;
 
             this._saveWorker = new BackgroundWorker { WorkerReportsProgress = true };
-            this._saveWorker.DoWork += async (o, e) => await this.SavePlan(this._plantsToOptimize);
+            this._saveWorker.DoWork += (o, e) => this.SavePlan(this._plantsToOptimize).GetAwaiter().GetResult();
             this._saveWorker.ProgressChanged += this.ProgressChanged;
             this._saveWorker.RunWorkerCompleted += this.RunWorkerCompleted;
 
@@ -99,7 +99,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
         {
             // The buttons stay disabled until RunWorkerCompleted turns them back on, which stops a
             // second run from starting while the list is in use.
-            EnableDisableBtnPanel(false);
+            this.Invoke(new Action(() => EnableDisableBtnPanel(false)));
 
             for (var i = 0; i < sites.Count; i++)
             {
@@ -157,7 +157,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
 
         private void DoRegPlanning(IList<PlantTreeStructure> sites)
         {
-            EnableDisableBtnPanel(false);
+            this.Invoke(new Action(() => EnableDisableBtnPanel(false)));
 
             for (var i = 0; i < sites.Count; i++)
             {
@@ -294,6 +294,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
      
         private void btnDoPlanning_Click(object sender, EventArgs args)
         {
+            EnableDisableBtnPanel(false);
             var catchResult = new GetCheckedNodesOperation();
             this.siteTreeList.NodesIterator.DoOperation(catchResult);
 
@@ -345,7 +346,11 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
             }
 
             this.siteTreeList.Refresh();
-            XtraMessageBox.Show(this.FindForm(), Resources.Done);
+            if (e.Error != null)
+            {
+                DataManager.Instance.AddBriveroLog(e.Error, LogMessageTypes.Error, GetType().FullName, MethodBase.GetCurrentMethod().Name);
+            }
+            XtraMessageBox.Show(this.FindForm(), e.Error != null ? e.Error.Message : Resources.Done);
 
             EventPusher.TriggerMultiplePlanChanges();
 
@@ -363,6 +368,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
 
         private void btnAddReg_Click(object sender, EventArgs e)
         {
+            EnableDisableBtnPanel(false);
             var catchResult = new GetCheckedNodesOperation();
             this.siteTreeList.NodesIterator.DoOperation(catchResult);
 
@@ -515,7 +521,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
 
         private void EnableDisableBtnPanel(bool enabled)
         {
-            this.btnSaveSelected.Enabled = enabled;
+            this.btnSaveSelected.Enabled = enabled && DataManager.Instance.User.BrugergrpID != 9;
             this.btnAddReg.Enabled = enabled;
             this.btnClearPlans.Enabled = enabled;
             this.btnDoPlanning.Enabled = enabled;
