@@ -452,10 +452,13 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                 }
 
                 string msgErr = PbasServerDao.Instance.UpdateAlvavelGasNomination(gasNominationToSave);
-                // Any non-empty error string makes the method return with no message and no
+                // Any non-empty error string makes the method show the error and return with no
                 // reload.
-                if (msgErr != string.Empty)
+                if (!string.IsNullOrEmpty(msgErr))
+                {
+                    MessageBox.Show(Resources.PortfolioGasNomination_MSG_ErrorGasNominationSaved + Environment.NewLine + msgErr);
                     return;
+                }
 
                 MessageBox.Show(Resources.PortfolioGasNomination_MSG_GasNominationSaved);
                 // Reloads from the server, so the grid shows the nominations that were just saved.
