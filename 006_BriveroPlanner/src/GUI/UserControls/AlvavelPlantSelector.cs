@@ -47,6 +47,14 @@ namespace Brivero.Planner.GUI.UserControls
                 Key = "SpotSitesManuelStart"
             });
 
+            list.Add(new PlantTreeStructure
+            {
+                NodeType = "Group",
+                Name = "4) " + Resources.PlantSelector_3LedsTarrif,
+                Parent = "",
+                Key = "3-leds-tarrif"
+            });
+
             return list;
         }
 
