@@ -108,6 +108,7 @@ namespace Brivero.Planner.GUI.UserControls.BalanceMonitor
 				tag.Type == TagType.TotalImbalanceDown ||
 				tag.Type == TagType.TotalImbalanceUp ||
 				tag.Type == TagType.TotalPlanNet ||
+				tag.Type == TagType.AktorPlan ||
 				tag.Type == TagType.DrivingPlanTotalDwh ||
 				tag.Type == TagType.DrivingPlanTotalBrivero ||
 				tag.Type == TagType.OnlinePowerReadingTotal);
