@@ -119,6 +119,7 @@ namespace Brivero.Planner.GUI.UserControls.Charts
                 // null, Plan is null here. UnitType id 2 together with id 3 selects the
                 // engine-and-turbine captions, id 2 alone selects the turbine captions, and
                 // anything else selects the engine captions.
+                if (Plan == null) return;
                 if (Plan.Site.Units.Any(x => x.UnitType.id == 2) && Plan.Site.Units.Any(x => x.UnitType.id == 3))
                 {
                     chartControl1.Series["MotorMuligProduktion"].LegendText = Resources.TankChart_PotentialHeatProductionFromEnginesAndTurbines;
@@ -304,11 +305,13 @@ namespace Brivero.Planner.GUI.UserControls.Charts
                 chartControl1.Series["Solvarmeproduktion"].ShowInLegend = (Plan.Site.SiteData.SolarPanelArea ?? 0) > 0; //For tanks without solar
 
                 chartControl1.SuspendLayout();
-                // Returning here skips the ResumeLayout below, so the chart stays suspended until
-                // a later ResumeLayout call. Sites without a MaxTankCapacity also keep their
-                // previous DataSource.
+                // Returning here resumes the layout first. Sites without a MaxTankCapacity also
+                // keep their previous DataSource.
                 if (!Plan.Site.SiteData.MaxTankCapacity.HasValue)
+                {
+                    chartControl1.ResumeLayout();
                     return;
+                }
 
                 // ToList takes a snapshot, so later changes to TankDataEstimate do not reach the
                 // chart until the next redraw.
@@ -459,7 +462,7 @@ namespace Brivero.Planner.GUI.UserControls.Charts
         {
             // The list is bound directly here, not as a ToList snapshot as in
             // DrawChartDataInternal.
-            this.chartControl1.DataSource = Plan.TankDataEstimate;
+            this.chartControl1.DataSource = Plan?.TankDataEstimate;
             chartControl1.ResumeLayout();
         }
         /// <summary>
@@ -537,6 +540,7 @@ namespace Brivero.Planner.GUI.UserControls.Charts
         /// </summary>
         private void ceShowHeatprodWithBlockbids_CheckedChanged(object sender, EventArgs e)
         {
+            if (Plan == null) return;
             Plan.IgnoreAltProdWithBlockBidWhenBelvera = !checkEditShowHeatproductionWithBlockBid.Checked;
             Plan.TriggerPlanUpdated(this, true, true);
         }
@@ -552,6 +556,12 @@ namespace Brivero.Planner.GUI.UserControls.Charts
         /// </summary>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                EventPusher.DayPlanUpdated -= instance_DayPlanUpdated;
+                EventPusher.UpdateInProgress -= instance_UpdateInProgress;
+                EventPusher.UpdateEnded -= instance_UpdateEnded;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
