@@ -108,7 +108,7 @@ namespace Brivero.Planner.GUI.UserControls.Charts
                     strip.FillStyle.FillMode = FillMode.Solid;
                     // Strips are only added for odd-numbered days of the month, which gives the
                     // alternating bands.
-                    var alp = day.Day % 2 > 0 ? 0 : 20;
+                    var alp = day.Day % 2 > 0 ? 20 : 0;
                     strip.Color = Color.FromArgb((byte)alp, strip.Color);
                     strip.ShowInLegend = false;
                     // This indexes SecondaryAxesX[0] with no count check. Without a secondary axis
