@@ -21,9 +21,10 @@ namespace Brivero.Planner.GUI.UserControls.Charts.ChartsHelpers
 
 				// Steps one local day at a time. For a range from the 3rd 00:00 to the 5th 00:00
 				// it runs twice and leaves from at the 5th.
+				if (from < LocalTime(toUtc))
+					DrawTimeGone(diagram, fromUtc);
 				while (from < LocalTime(toUtc))
 				{
-					DrawTimeGone(diagram, fromUtc);
 
 					var strip = new Strip(from.ToShortDateString(), from, from.AddDays(1))
 					{
@@ -31,7 +32,7 @@ namespace Brivero.Planner.GUI.UserControls.Charts.ChartsHelpers
 					};
 					strip.FillStyle.FillMode = FillMode.Solid;
 					strip.Color = System.Drawing.Color.White;
-					var alfaValue = (byte) (from.Day%2 > 0 ? 0 : 20);
+					var alfaValue = (byte) (from.Day%2 > 0 ? 20 : 0);
 					strip.Color = System.Drawing.Color.FromArgb(alfaValue, strip.Color);
 					strip.ShowInLegend = false;
 
