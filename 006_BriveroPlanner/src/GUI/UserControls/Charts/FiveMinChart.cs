@@ -581,6 +581,10 @@ namespace Brivero.Planner.GUI.UserControls.Charts
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                EventPusher.DayPlanUpdated -= Instance_DayPlanUpdated;
+            }
             if (disposing && components != null)
             {
                 components.Dispose();
