@@ -23,10 +23,10 @@ namespace Brivero.Planner.GUI.UserControls.Charts
 
         private static object _locker;
         /// <summary>
-        /// Static so the static GetSeriesColor can read it. It holds the tank from the most recent
-        /// refresh of any TankChart.
+        /// Read by GetSeriesColor. It holds the tank from the most recent
+        /// refresh of this TankChart.
         /// </summary>
-        private static DataAndControllers.Model.Tank.Tank _tank;
+        private DataAndControllers.Model.Tank.Tank _tank;
         private DateTime _fromUtc;
         private DateTime _toUtc;
 
@@ -57,6 +57,7 @@ namespace Brivero.Planner.GUI.UserControls.Charts
             _refreshWorker.RunWorkerCompleted += refreshWorker_RunWorkerCompleted;
 
             EventPusher.DayPlanUpdated += Event_DayPlanUpdated;
+            Disposed += (s, e) => { EventPusher.DayPlanUpdated -= Event_DayPlanUpdated; RefreshTimer.Dispose(); };
 
             _plant = plant;
 
@@ -135,7 +136,7 @@ namespace Brivero.Planner.GUI.UserControls.Charts
             }
         }
 
-        private static List<Series> CreateFlatSeriesList(IEnumerable<ChartUnitData> chartSeries)
+        private List<Series> CreateFlatSeriesList(IEnumerable<ChartUnitData> chartSeries)
         {
             var seriesList = new List<Series>();
 
@@ -170,7 +171,7 @@ namespace Brivero.Planner.GUI.UserControls.Charts
             return seriesList;
         }
 
-        private static Series CreateSerieFromUnitData(ChartUnitData chartSeries, string labelUnit)
+        private Series CreateSerieFromUnitData(ChartUnitData chartSeries, string labelUnit)
         {
             string labelPatternSeries = ": {V:0} " + labelUnit;
             Color color = GetSeriesColor();
@@ -233,7 +234,7 @@ namespace Brivero.Planner.GUI.UserControls.Charts
             return type;
         }
 
-        private static Color GetSeriesColor()
+        private Color GetSeriesColor()
         {
             Color color = Color.DodgerBlue;
 
