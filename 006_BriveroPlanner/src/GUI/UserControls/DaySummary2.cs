@@ -148,6 +148,11 @@ namespace Brivero.Planner.GUI.UserControls
 
         public void DayPlanUpdate(DayPlanLoadedEventArgs e, List<DaySummary> data)
         {
+            if (InvokeRequired)
+            {
+                Invoke(new Action(() => DayPlanUpdate(e, data)));
+                return;
+            }
             // _locker is static but is replaced in every constructor, so two instances of this
             // control may not share the same lock object.
             lock(_locker)
@@ -194,7 +199,6 @@ namespace Brivero.Planner.GUI.UserControls
                 foreach (GridColumn column in gridOverrideView1.Columns)
                     if (column.Visible) { column.VisibleIndex = i; i++; }
 
-                Control.CheckForIllegalCrossThreadCalls = false;
                 gridMarkets.DataSource = data;
             }
         }
