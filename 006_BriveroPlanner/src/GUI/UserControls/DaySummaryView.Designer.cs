@@ -60,9 +60,14 @@ namespace Brivero.Planner.GUI.UserControls
 		{
 			try
 			{
+				if (this.InvokeRequired)
+				{
+					this.BeginInvoke(new Action(() => Instance_DayPlanUpdated(sender, e)));
+					return;
+				}
+
 				if (e.Plant != null)
 				{
-					System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
 
 					this.SetVisibilities(e);
 
@@ -83,6 +88,8 @@ namespace Brivero.Planner.GUI.UserControls
 
 			_summaryWorker.DoWork += (o, e) => {
 				DataAndControllers.DataManager.Instance.IsBusy = true;
+				try
+				{
 				List<DataAndControllers.Model.PowerPlantCtrl.DaySummary> DaySummaryList = null;
 				bool successfull = false;
 				int cnt = 0;
@@ -120,12 +127,17 @@ namespace Brivero.Planner.GUI.UserControls
 				DataAndControllers.Model.PowerPlantCtrl.PlanSummary planSummary = dayPlanLoadedEvent.Plant.Controller.GetPlanSummaryData();
 				var summaryContainer = new DataAndControllers.Model.DaySummaryModel.DaySummaryContainer(DaySummaryList, planSummary);
 				e.Result = summaryContainer;
-				DataAndControllers.DataManager.Instance.IsBusy = false;
+				}
+				finally
+				{
+					DataAndControllers.DataManager.Instance.IsBusy = false;
+				}
 
 			};
 			_summaryWorker.RunWorkerCompleted += (o, e) => {
 				
-				SetUpView(dayPlanLoadedEvent, (DataAndControllers.Model.DaySummaryModel.DaySummaryContainer)e.Result);
+				if (e.Error == null)
+					SetUpView(dayPlanLoadedEvent, (DataAndControllers.Model.DaySummaryModel.DaySummaryContainer)e.Result);
 				_summaryWorker.Dispose();
 
 			};
