@@ -219,6 +219,8 @@ namespace Brivero.Planner.GUI.UserControls
             ChartPrices?.ForceRefresh(Plant);
             ChartProductionPlan?.ForceRefresh(Plant);
             Chart5Min?.ForceRefresh(Plant);
+            ChartForecast?.ForceRefresh(Plant);
+            HeatControl?.ForceRefresh(Plant);
         }
 
         public void SetVisibilities()
@@ -301,9 +303,9 @@ namespace Brivero.Planner.GUI.UserControls
 
         private void RemoveTabPagesByTag(Type ctrlType)
         {
-            // This query is lazy but runs over the original collection before it is cleared below,
-            // so removal from the copy is not affected.
-            var pagesToRemove = tabControlCharts.TabPages.Where(t => (Type)t.Tag == ctrlType);
+            // The matching pages are collected before the collection is cleared below, so removal
+            // from the copy is not affected.
+            var pagesToRemove = tabControlCharts.TabPages.Where(t => (Type)t.Tag == ctrlType).ToList();
             var newPageCollection = tabControlCharts.TabPages.ToList();
             foreach (var page in pagesToRemove)
             {
@@ -314,6 +316,16 @@ namespace Brivero.Planner.GUI.UserControls
             // from the live collection.
             tabControlCharts.TabPages.Clear();
             tabControlCharts.TabPages.AddRange(newPageCollection.ToArray());
+
+            if (pagesToRemove.Count > 0 && ctrlType == typeof(AkkTankChart))
+            {
+                ChartTank = null;
+            }
+
+            foreach (var page in pagesToRemove)
+            {
+                page.Dispose();
+            }
         }
 
         private void InsertTab(int newTabIndex, XtraTabPage newTab)
