@@ -207,9 +207,10 @@ namespace Brivero.Planner.GUI.UserControls.Metadata
             _unitCalcs.Clear();
             CalcMarginal(pPlant);
 
-            // Runs the price lookup and grid/chart binding on a worker thread while the tabs are
+            // Runs the price lookup and grid/chart binding on the UI thread before the tabs are
             // built below.
-            var gasTask = Task.Factory.StartNew(SetUpGasGrid);
+            SetUpGasGrid();
+            var gasTask = Task.FromResult(true);
 
             if (_currentPlant.Controller.HasCustomPlantTaxes)
             {
@@ -273,8 +274,8 @@ namespace Brivero.Planner.GUI.UserControls.Metadata
             }
 
             // VisibleCheck reads the GasPrice properties that SetUpGasGrid fills, so the task must
-            // finish before that call. Starting it earlier lets the price lookup overlap with
-            // building the unit tabs.
+            // finish before that call. SetUpGasGrid has already run above, so this returns at
+            // once.
             gasTask.Wait();
 
             VisibleCheck();
@@ -401,7 +402,7 @@ namespace Brivero.Planner.GUI.UserControls.Metadata
             spinTransmission.Enabled = enable;
             spinDistBoiler.Enabled = enable;
             spinDistEngine.Enabled = enable;
-            btnSaveTaxes.Enabled = enable;
+            btnSaveTaxes.Enabled = enable && DataManager.Instance.AllowSaveSettings;
         }
 
         private void spinGasPrice_EditValueChanged(object sender, EventArgs e)
