@@ -208,7 +208,9 @@ namespace Brivero.Planner.GUI.UserControls.Metadata
                 else
                 {
                     // Declining puts the selection back on item 1, the "Yes"/own-values item.
+                    rgOwnTaxValues.SelectedIndexChanged -= rgOwnTaxValues_SelectedIndexChanged;
                     rgOwnTaxValues.SelectedIndex = 1;
+                    rgOwnTaxValues.SelectedIndexChanged += rgOwnTaxValues_SelectedIndexChanged;
                 }
             }
             else
@@ -224,7 +226,9 @@ namespace Brivero.Planner.GUI.UserControls.Metadata
                 else
                 {
                     // Declining puts the selection back on item 0, the "No"/default item.
+                    rgOwnTaxValues.SelectedIndexChanged -= rgOwnTaxValues_SelectedIndexChanged;
                     rgOwnTaxValues.SelectedIndex = 0;
+                    rgOwnTaxValues.SelectedIndexChanged += rgOwnTaxValues_SelectedIndexChanged;
                 }
             }
         }
