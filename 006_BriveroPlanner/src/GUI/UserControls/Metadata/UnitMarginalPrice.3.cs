@@ -76,7 +76,7 @@ namespace Brivero.Planner.GUI.UserControls.Metadata
             // This check runs after the producing/consuming branch and overwrites several of the
             // settings made there, so for unit types 8 and 9 the values set here win. Moving it
             // above that branch would change what these units show.
-            if ((this.PowerUnit.UnitType.id == 8) || (this.PowerUnit.UnitType.id == 9))
+            if (this.PowerUnit != null && ((this.PowerUnit.UnitType.id == 8) || (this.PowerUnit.UnitType.id == 9)))
             {
                 this.layoutControlItem2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                 this.layoutControlItem3.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
@@ -209,7 +209,7 @@ namespace Brivero.Planner.GUI.UserControls.Metadata
             // Internal power usage is shown only when IsLargePlant is exactly false. Nothing in
             // this method hides it, so for large plants it keeps whatever visibility it already
             // had.
-            if (this.PowerUnit.Site.IsLargePlant == false)
+            if (this.PowerUnit != null && this.PowerUnit.Site.IsLargePlant == false)
             {
                 this.esiInternalPowerUsage.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                 this.lciInternalPowerUsage.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
