@@ -404,10 +404,9 @@ namespace Brivero.Planner.GUI.UserControls.Metadata
                 UsedMarginalPrices.Add((double)PowerUnit.GetCalculatedMarginalPrice(power));
             }
 
-            // Count holds one entry per original price, not per distinct price, so after Distinct
-            // the index i pairs a distinct price with the count of the i-th original entry. This
-            // matches only while duplicates happen to sit first in the list.
-            foreach (double number in UsedMarginalPrices)
+            // Count holds one entry per distinct price, in first-occurrence order, so after
+            // Distinct the index i pairs each distinct price with its own number of occurrences.
+            foreach (double number in UsedMarginalPrices.Distinct())
             {
                 int counter = 0;
                 foreach (double number2 in UsedMarginalPrices)
@@ -417,9 +416,8 @@ namespace Brivero.Planner.GUI.UserControls.Metadata
                 }
                 Count.Add(counter);
             }
-            // Distinct keeps first-occurrence order; Count is left at its full length, so
-            // Count.Sum() is the square-sum of the group sizes, e.g. 10, 10, 16 gives 2 + 2 + 1 =
-            // 5.
+            // Distinct keeps first-occurrence order; Count.Sum() is the number of prices, e.g.
+            // 10, 10, 16 gives 2 + 1 = 3.
             UsedMarginalPrices = UsedMarginalPrices.Distinct().ToList();
             for (int i = 0; i < UsedMarginalPrices.Count; i++)
             {
