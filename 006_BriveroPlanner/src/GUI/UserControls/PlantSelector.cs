@@ -164,6 +164,10 @@ namespace Brivero.Planner.GUI.UserControls
 
             otherPlants.ForEach(p =>
             {
+                if (TreeData.Any(t => t.Key == p.PowerPlantId.ToString()))
+                {
+                    return;
+                }
                 TreeData.Add(new PlantTreeStructure()
                 {
                     Name = "    " + p.Name,
@@ -616,6 +620,8 @@ namespace Brivero.Planner.GUI.UserControls
             }
             catch (Exception ex)
             {
+                Cursor = Cursors.Default;
+                GUIHelper.PBASMain.CloseLoadingDialog();
                 DataManager.Instance.AddBriveroLog(ex, PBASServer.LogMessageTypes.Error, GetType().FullName,
                     MethodBase.GetCurrentMethod().Name);
                 var message = Resources.IntradayConfig_MSG_CaptionError;
