@@ -216,9 +216,9 @@ namespace Brivero.Planner.GUI.UserControls
                 e.Allow = true;
             }
 
-            // Whatever the unit checks above decided, creation is allowed exactly when the data
-            // manager reports busy, so the PowerUnitId 707 rule has no effect on the result.
-            e.Allow = DataManager.Instance.IsBusy;
+            // Creation is additionally refused while the data manager reports busy, on top of the
+            // PowerUnitId 707 rule above.
+            e.Allow = e.Allow && !DataManager.Instance.IsBusy;
         }
 
         #endregion
@@ -487,8 +487,8 @@ namespace Brivero.Planner.GUI.UserControls
             var plans = Plant.Controller.DayPlan.Plans.ToList();
 
             // The last repricing run is looked up from the first GT/DT unit, starting one day
-            // before the shown range. If the plant has no GT or DT unit, First() throws.
-            var lastRepriced = Plant.Controller.DayPlan.GetLastRun(units.First(), fromDate.DKLocalToUTC().AddDays(-1), toDate.DKLocalToUTC(), plans).FirstOrDefault();
+            // before the shown range. A plant without a GT or DT unit has no last run.
+            var lastRepriced = units.Any() ? Plant.Controller.DayPlan.GetLastRun(units.First(), fromDate.DKLocalToUTC().AddDays(-1), toDate.DKLocalToUTC(), plans).FirstOrDefault() : DateTime.MinValue;
 
             // Block prices are set one local day at a time, for both the hourly block market and
             // the 15-minute resolution block market, and every day uses the same repricing run.
