@@ -434,9 +434,9 @@ namespace Brivero.Planner.GUI.UserControls
           }
 
           // On a large plant without independent DT bids, the matching blocks for unit 707 on the
-          // same day are flagged dirty and deleted from the view. This happens on every accepted
-          // or cancelled change that reaches this point.
-          if (oldBlock.PowerUnit.Site.IsLargePlant && !DataManager.Instance.IndependantBidsForDT)
+          // same day are flagged dirty and deleted from the view. This happens only when no check
+          // above has cancelled the change.
+          if (!e.Cancel && oldBlock.PowerUnit.Site.IsLargePlant && !DataManager.Instance.IndependantBidsForDT)
           {
             var currentController = this.Plant.Controller.DayPlan;
             var relatedBlocks = currentController.Plans.Where(
@@ -464,7 +464,7 @@ namespace Brivero.Planner.GUI.UserControls
               }
             }
 
-            if (hour <= updatedApt.End.Hour)
+            if (hour <= updatedApt.End.Hour || updatedApt.End.Hour == 0)
             {
               if (hour > updatedApt.Start.Hour)
               {
@@ -582,26 +582,30 @@ namespace Brivero.Planner.GUI.UserControls
 
     private void schedulerControl1_AppointmentResizing(object sender, AppointmentResizeEventArgs e)
     {
-      // Rejects a new resize while an earlier one has not yet reached AppointmentResized, or while
-      // the storage is locked for update. The flag is only cleared in
+      // Rejects a resize while an earlier one is still being processed in AppointmentResized, or
+      // while the storage is locked for update. The flag is only set and cleared in
       // schedulerControl1_AppointmentResized.
       if (this._isSchedulerWorking || this._storage.IsUpdateLocked)
       {
         e.Allow = false;
         e.Handled = true;
-        return;
       }
-
-      this._isSchedulerWorking = true;
     }
 
     private void schedulerControl1_AppointmentResized(object sender, AppointmentResizeEventArgs e)
     {
-      this._isSchedulerWorking = false;
-      lock (_locker)
+      this._isSchedulerWorking = true;
+      try
       {
-        _schedService.ChangeTooltipController(this.AppointmentToolTip);
-        _schedService.AppointmentResized(e);
+        lock (_locker)
+        {
+          _schedService.ChangeTooltipController(this.AppointmentToolTip);
+          _schedService.AppointmentResized(e);
+        }
+      }
+      finally
+      {
+        this._isSchedulerWorking = false;
       }
     }
 
