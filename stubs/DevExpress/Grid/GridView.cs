@@ -227,6 +227,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ExpandGroupRow(int rowHandle) { }
         public void CollapseGroupRow(int rowHandle) { }
         public bool IsGroupRow(int rowHandle) { return false; }
+        public int GetDataRowHandleByGroupRowHandle(int groupRowHandle) { return groupRowHandle; }
 
         public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
         public event FooterCellCustomDrawEventHandler CustomDrawFooterCell;

@@ -90,7 +90,7 @@ namespace Brivero.Planner.GUI.UserControls
         {
             try
             {
-                var row = (SolarProduction)bandedGridView1.GetRow(e.RowHandle);
+                var row = (SolarProduction)bandedGridView1.GetRow(bandedGridView1.GetDataRowHandleByGroupRowHandle(e.RowHandle));
                 // Days after today are shaded grey and today orange; earlier days keep the default
                 // colour.
                 if(row.Day > DateTime.Today)
