@@ -349,6 +349,7 @@ namespace Brivero.Planner.GUI.UserControls
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing && !DesignMode) DataManager.Instance.PricesUpdated -= Instance_PricesUpdated;
             if (disposing && components != null)
             {
                 components.Dispose();
