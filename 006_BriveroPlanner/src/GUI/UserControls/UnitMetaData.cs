@@ -18,9 +18,9 @@ namespace Brivero.Planner.GUI.UserControls
 
         public double Effect
         {
-            // This is a direct cast, not a conversion, so it throws if the editor holds anything
-            // other than a boxed double, such as a decimal or a string.
-            get { return (double)numMW.EditValue; }
+            // This is a conversion, not a direct cast, so it also reads an editor holding
+            // something other than a boxed double, such as a decimal or a string.
+            get { return Convert.ToDouble(numMW.EditValue, System.Globalization.CultureInfo.InvariantCulture); }
             set { numMW.EditValue = value; }
         }
 
