@@ -224,7 +224,7 @@ namespace Brivero.Planner
             try
             {
                 if (this.MainPlantControl?.Plant != null && e.Plant == this.MainPlantControl.Plant)
-                    Task.Factory.StartNew(() => SetSaveBtnDirty(e));
+                    BeginInvoke(new Action(() => SetSaveBtnDirty(e)));
                 if (splashScreenManager3.IsSplashFormVisible)
                 {
                     splashScreenManager3.CloseWaitForm();
@@ -452,7 +452,7 @@ namespace Brivero.Planner
 
         private void MainForm_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.F5)
+            if (e.KeyCode == Keys.F5 && MainPlantControl?.Plant != null)
             {
                 ShowLoading(Properties.Resources.PlannerForm_Loading);
                 this.MainPlantControl.Plant.Controller.ReloadPlanPackage(MainPlantControl.GetDays(), false, false);
