@@ -364,7 +364,7 @@ namespace Brivero.Planner {
       briveroPlanning.Appearance.Options.UseBackColor = true;
       briveroPlanning.Appearance.Options.UseFont = true;
       briveroPlanning.ApplyToRow = true;
-      briveroPlanning.Column = editPlantSelectorCombo.View.Columns["BRIVEROPlanning"];
+      briveroPlanning.Column = editPlantSelectorCombo.View.Columns["BriveroPlanning"];
       briveroPlanning.Condition = DevExpress.XtraGrid.FormatConditionEnum.Equal;
       briveroPlanning.Value1 = true;
 
