@@ -233,7 +233,7 @@ namespace Brivero.Planner.PBASServer
         {
             get
             {
-                if (Markets.Any())
+                if (Markets != null && Markets.Any())
                 {
                     foreach (var market in Markets)
                     {
@@ -383,7 +383,7 @@ namespace Brivero.Planner.PBASServer
 
         private bool HasMultipleBidPatternLevelsForMarket(MarketType market)
         {
-            int levels = BidPattern.Any(bp => bp.MarketType == (int)market) ? BidPattern.Where(bp => bp.MarketType == (int)market).Max(bp => bp.BidLevel) : 1;
+            int levels = BidPattern != null && BidPattern.Any(bp => bp.MarketType == (int)market) ? BidPattern.Where(bp => bp.MarketType == (int)market).Max(bp => bp.BidLevel) : 1;
             return levels > 1;
         }
 
@@ -411,7 +411,7 @@ namespace Brivero.Planner.PBASServer
                 try
                 {
                     var parentPowerunit = this.PowerPlant.PowerUnits.First(p => p.PowerunitID == 705);
-                    marginal = parentPowerunit.MarginalPriceForHour(pHourLocal);
+                    return parentPowerunit.MarginalPriceForHour(pHourLocal);
                 }
                 catch (Exception exception)
                 {
@@ -750,7 +750,7 @@ namespace Brivero.Planner.PBASServer
                         bidType = direction == MarketDirection.Up ? BidType.ConsumingPriceAdjust : BidType.ConsumingPriceAdjust + 1;
                     }
 
-                    if (BidPattern.Any(p => p.BidType == (int)bidType && p.MarketType == (int)market && p.BidLevel == pricelevel))
+                    if (BidPattern != null && BidPattern.Any(p => p.BidType == (int)bidType && p.MarketType == (int)market && p.BidLevel == pricelevel))
                     {
                         return (decimal)BidPattern.First(p => p.BidType == (int)bidType && p.MarketType == (int)market && p.BidLevel == pricelevel).MW;
                     }
