@@ -110,7 +110,15 @@ namespace Brivero.Planner
                 }
             }
 
-            var loadGas = LoadGasPrices();
+            List<GasSpotPrice> loadGas = null;
+            try
+            {
+                loadGas = PbasServerDao.Instance.GetGasSpotPriceData(FromUtc, ToUtc);
+            }
+            catch (Exception ex)
+            {
+                DataManager.Instance.AddBriveroLog(ex, LogMessageTypes.Error, GetType().FullName, MethodBase.GetCurrentMethod().Name);
+            }
             var loadAlvavelMarginalPrice = new List<T_ALVAVEL_MarginalPrice>();
             var loadAlvavelAvailability = new List<V_ALVAVEL_PowerUnitAvailability>();
 
@@ -209,6 +217,12 @@ namespace Brivero.Planner
                 {
                     DataManager.Instance.AddBriveroLog(ex, LogMessageTypes.Error, GetType().FullName, MethodBase.GetCurrentMethod().Name);
                 }
+            }
+
+            if (gasPrices != null)
+            {
+                GasPrices.Clear();
+                GasPrices.AddRange(gasPrices);
             }
 
             var loadAlvavelMarginalPrice = (List<T_ALVAVEL_MarginalPrice>)result[2];
