@@ -65,8 +65,8 @@ namespace Brivero.Planner
         }
 
         /// <summary>
-        /// Removing via Items fires no event and leaves any property-change handler still attached
-        /// to the removed blocks.
+        /// Removing via Items fires no event; any property-change handler attached to the removed
+        /// blocks is detached.
         /// </summary>
         public void RemoveRange(List<Block> pPlans)
         {
@@ -74,6 +74,7 @@ namespace Brivero.Planner
             foreach (Block b in pPlans)
             {
                 this.Items.Remove(b);
+                (b as INotifyPropertyChanged).PropertyChanged -= item_PropertyChanged;
             }
             _addingRange = false;
         }
@@ -104,7 +105,7 @@ namespace Brivero.Planner
                     base.Add(b);
                 }
                 _insertMeWhenOK.Clear();
-                foreach (Block b in _deleteMeWhenOK)
+                foreach (Block b in _deleteMeWhenOK.ToList())
                 {
                     base.Remove(b);
                 }
@@ -172,7 +173,7 @@ namespace Brivero.Planner
                     base.Add(b);
                 }
                 _insertMeWhenOK.Clear();
-                foreach (Block b in _deleteMeWhenOK)
+                foreach (Block b in _deleteMeWhenOK.ToList())
                 {
                     base.Remove(b);
                 }
@@ -186,6 +187,15 @@ namespace Brivero.Planner
             }
         }
 
+
+        protected override void ClearItems()
+        {
+            foreach (Block b in this.Items)
+            {
+                (b as INotifyPropertyChanged).PropertyChanged -= item_PropertyChanged;
+            }
+            base.ClearItems();
+        }
 
         protected override void OnCollectionChanged(System.Collections.Specialized.NotifyCollectionChangedEventArgs e)
         {
