@@ -243,9 +243,8 @@ namespace Brivero.Chp.BidUtils
             BidPeriod splittedBidPeriod = null;
 
 
-            // Uses <= so the final hour reaching localEnd is still processed and the last piece is
-            // closed.
-            while (currentDateTime <= localEnd)
+            // Uses < so the loop stops once the last piece has been closed at localEnd.
+            while (currentDateTime < localEnd)
             {
                 if (splittedBidPeriod == null)
                 {
