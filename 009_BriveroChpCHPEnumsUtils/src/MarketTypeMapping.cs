@@ -454,6 +454,8 @@ namespace Brivero.Chp.CHPEnums.Utils
 				case 66:
 				case 67:
 					return BidType.DenmarkRegulatingPowerMarket;
+				case 58:
+					return BidType.DenmarkRegulation;
 				default:
 					return BidType.Norway;
 			}
