@@ -39,9 +39,9 @@ namespace Brivero.Chp.CHPUtils.WebClients
 
             if (paramsInternal.Count > 0)
             {
-                // Keys and values are joined as given, with no URL encoding; parameter order
+                // Keys and values are URL-encoded before joining; parameter order
                 // follows the dictionary's enumeration.
-                url.Append("?" + string.Join("&", paramsInternal.Select(x => x.Key + "=" + x.Value)));
+                url.Append("?" + string.Join("&", paramsInternal.Select(x => Uri.EscapeDataString(x.Key) + "=" + Uri.EscapeDataString(x.Value ?? string.Empty))));
             }
 
             return url.ToString();
@@ -80,7 +80,7 @@ namespace Brivero.Chp.CHPUtils.WebClients
         public UrlBuilder WithParameter(string key, DateTime value)
         {
             // "O" is the round-trip format, e.g. 2020-01-01T00:00:00.0000000Z for a UTC value; its
-            // ':' and '+' are not escaped.
+            // ':' and '+' are escaped when the URL is built.
             WithParameter(key, value, "O");
             return this;
         }
