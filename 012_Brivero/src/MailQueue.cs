@@ -144,6 +144,7 @@ namespace Brivero
             // send attempts.
             int i = 1;          //Number of try's
             bool isMailSend = false;
+            Exception lastError = null;
 
             // Init must run first, or the send is attempted with a null message and every try
             // fails.
@@ -156,13 +157,16 @@ namespace Brivero
                     smtp.Send(_mail);
                     isMailSend = true;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    // Every exception is swallowed, so after four failures the method returns
-                    // normally with the message unsent and no error reported.
+                    // Each exception is kept and the send is tried again; after four failures
+                    // the last error is raised to the caller.
+                    lastError = ex;
                     i = i + 1;
                 }
             }
+
+            if (!isMailSend) throw new SmtpException("Brivero.Mail: message could not be sent", lastError);
         }
 
         #endregion
