@@ -33,7 +33,7 @@ namespace Brivero.Puma.Api.Dto.Attributes
         {
             // The value is trimmed and compared ordinally, ignoring case. For example, " Sum "
             // matches an allowed "sum".
-            return _validValues.Any(x => x.Equals(value.ToString().Trim(), StringComparison.OrdinalIgnoreCase));
+            return value != null && _validValues.Any(x => x.Equals(value.ToString()?.Trim(), StringComparison.OrdinalIgnoreCase));
         }
 
         /// <summary>
