@@ -42,7 +42,7 @@ namespace Brivero.Puma.Api.Dto.Attributes
             // For example, "yyyy-MM-dd" rejects "2020-1-5". Without a format, null passes and
             // DateTime.MinValue (an unset DateTime) fails.
             return _format != null 
-                ? DateTime.TryParseExact(value.ToString(), _format, null, DateTimeStyles.None, out var _) 
+                ? value == null || DateTime.TryParseExact(value.ToString(), _format, null, DateTimeStyles.None, out var _) 
                 : value == null || Convert.ToDateTime(value) != DateTime.MinValue;
         }
     }
