@@ -16,7 +16,7 @@ namespace Brivero.Puma.Api.Dto.Attributes
         {
             // Accepts text that parses as int or decimal under the current culture. "12" and "1.5"
             // pass, but "NaN" and exponent forms such as "1e3" fail both parses.
-            return (int.TryParse(value.ToString(), out var _) || decimal.TryParse(value.ToString(), out var _));
+            return (int.TryParse(value?.ToString(), out var _) || decimal.TryParse(value?.ToString(), out var _));
         }
     }
 }
