@@ -27,7 +27,7 @@ namespace Brivero.Puma.Api.Dto.Scada.EnvironmentalOutageImport
         /// <summary>
         /// Use the > operator i.e. 3/(BETWEEN SUNSET && SUNRISE ) > ConditionLimit
         /// </summary>
-        GreaterThan = 3,
+        GreaterThan = 5,
         
         /// <summary>
         /// Use the = operator i.e. 3/(BETWEEN SUNSET && SUNRISE ) = ConditionLimit
