@@ -37,8 +37,8 @@ namespace Brivero.Puma.Api.Dto.V3
             set
             {
                 // ToList copies the given sequence, so later changes to the caller's source do not
-                // reach this object. A null value makes ToList throw ArgumentNullException.
-                _producing = value.ToList();
+                // reach this object. A null value leaves the list to be created empty on next read.
+                _producing = value?.ToList();
             }
         }
 
@@ -59,9 +59,9 @@ namespace Brivero.Puma.Api.Dto.V3
             }
             set
             {
-                // The sequence is copied with ToList. Assigning null throws rather than clearing
-                // the list.
-                _consuming = value.ToList();
+                // The sequence is copied with ToList. Assigning null clears the list, which is
+                // then created empty on next read.
+                _consuming = value?.ToList();
             }
         }
     }
