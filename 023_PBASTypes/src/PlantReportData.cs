@@ -213,6 +213,11 @@ namespace PBASTypes
         [DataMember]
         public string Month
         {
+            get
+            {
+                return myHour.GetLocalFromTimezone(1).Month.ToString();
+            }
+
             set
             {
             }
