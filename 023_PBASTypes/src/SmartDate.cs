@@ -348,7 +348,7 @@ namespace PBASTypes
 
 		public DateTime GetDayStartUTC1(int Timezone = 1)
 		{
-			return SmartDate.UTC1ToLocal(Utc1.Date, Timezone);
+			return Utc1.Year == 1 ? Utc1 : SmartDate.GetUTC1StartTime(SmartDate.UTC1ToLocal(Utc1, Timezone), Timezone);
 		}
 
 		public static List<DateTime> GetHoursForDayLocal(DateTime pLocalDate, int pTimeZone)
@@ -941,6 +941,10 @@ namespace PBASTypes
 				// First try: let DateTime.Parse handle the whole text, including any offset it
 				// understands.
 				dateTime1 = DateTime.Parse(pRFC822);
+				if (dateTime1.Kind != DateTimeKind.Unspecified)
+				{
+					dateTime1 = dateTime1.ToUniversalTime().AddHours(1);
+				}
 				return dateTime1;
 			}
 			catch (Exception exception)
@@ -985,34 +989,26 @@ namespace PBASTypes
 						break;
 					}
 					case "D":
-					case "EDT":
 					{
 						integer = 4;
 						break;
 					}
 					case "E":
-					case "EST":
-					case "CDT":
 					{
 						integer = 5;
 						break;
 					}
 					case "F":
-					case "CST":
-					case "MDT":
 					{
 						integer = 6;
 						break;
 					}
 					case "G":
-					case "MST":
-					case "PDT":
 					{
 						integer = 7;
 						break;
 					}
 					case "H":
-					case "PST":
 					{
 						integer = 8;
 						break;
@@ -1054,26 +1050,34 @@ namespace PBASTypes
 					}
 					case "Q":
 					case "AST":
+					case "EDT":
 					{
 						integer = -4;
 						break;
 					}
 					case "R":
+					case "EST":
+					case "CDT":
 					{
 						integer = -5;
 						break;
 					}
 					case "S":
+					case "CST":
+					case "MDT":
 					{
 						integer = -6;
 						break;
 					}
 					case "T":
+					case "MST":
+					case "PDT":
 					{
 						integer = -7;
 						break;
 					}
 					case "U":
+					case "PST":
 					{
 						integer = -8;
 						break;
