@@ -216,9 +216,9 @@ namespace PBASTypes
     [DataContract]
     public enum SubmitdayResultEnm
     {
-        [DataMember] Accepted=1,
-        [DataMember] Rejected=2,
-        [DataMember] PartiallyAccepted=3
+        [EnumMember] Accepted=1,
+        [EnumMember] Rejected=2,
+        [EnumMember] PartiallyAccepted=3
     }
 
     /// <summary>
@@ -825,10 +825,10 @@ namespace PBASTypes
         /// Periods per normal day by value: Day 1, Hour 24, Min15 96, Min30 48. On a 25-hour shift
         /// day the counts become 25, 100 and 50.
         /// </summary>
-        [DataMember] Day = 1,  // Entire day  
-        [DataMember] Hour = 2,  // Hourly
-        [DataMember] Min15 = 3, // 15 minutes 
-        [DataMember] Min30 = 4  // 30 minutes 
+        [EnumMember] Day = 1,  // Entire day  
+        [EnumMember] Hour = 2,  // Hourly
+        [EnumMember] Min15 = 3, // 15 minutes 
+        [EnumMember] Min30 = 4  // 30 minutes 
     }
 
     public enum BidPatternAddonTypes
