@@ -79,9 +79,9 @@ namespace CRMApi.Dto.V3
             set
             {
                 // Copies the incoming collection into a new List, so later changes to the caller's
-                // collection are not reflected here; a null value throws because ToList is called
-                // on it.
-                _meterpoints = value.ToList();
+                // collection are not reflected here; a null value leaves the list to be created
+                // empty on next read.
+                _meterpoints = value?.ToList();
             }
         }
 
