@@ -27,9 +27,9 @@ namespace Brivero.Quarania.DTOs
             }
             set
             {
-                // The value is copied into a new list, so assigning null throws
-                // ArgumentNullException.
-                _dataPoints = value.ToList();
+                // The value is copied into a new list; assigning null leaves the list to be
+                // created empty on next read.
+                _dataPoints = value?.ToList();
             }
         }
         [DataMember(Order = 4)]
