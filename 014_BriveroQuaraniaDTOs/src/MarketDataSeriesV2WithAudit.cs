@@ -40,9 +40,8 @@ namespace Brivero.Quarania.DTOs
             // The list is created lazily because DataContract deserialization does not run the
             // constructor, so the field can still be null.
             get { return _dataPoints ?? (_dataPoints = new List<MarketDataPointV2WithAudit>()); }
-            // The setter also copies into a new list; assigning null throws rather than clearing
-            // the points.
-            set { _dataPoints = value.ToList(); }
+            // The setter also copies into a new list; assigning null clears the points.
+            set { _dataPoints = value?.ToList(); }
         }
 
         [DataMember(Order = 4)]
