@@ -28,8 +28,8 @@ namespace Brivero.Puma.Api.Dto
             // Reading never returns null: an empty list is created and kept on first access.
             get { return _dataPoints ?? (_dataPoints = new List<CapacityInterval>()); }
             // Copies the incoming sequence into a new list, so later changes to the caller's
-            // collection are not seen; a null value throws from ToList.
-            set { _dataPoints = value.ToList(); }
+            // collection are not seen; a null value clears the intervals.
+            set { _dataPoints = value?.ToList(); }
         }
 
         [DataMember(Order = 3)]
@@ -64,7 +64,7 @@ namespace Brivero.Puma.Api.Dto
         public IEnumerable<CapacityInterval> Intervals
         {
             get { return _dataPoints ?? (_dataPoints = new List<CapacityInterval>()); }
-            set { _dataPoints = value.ToList(); }
+            set { _dataPoints = value?.ToList(); }
         }
 
         public OnlineDataInterfaceCapacityIntervalsV1(int onlineDataInterfaceId, IEnumerable<CapacityInterval> intervals)
@@ -119,7 +119,7 @@ namespace Brivero.Puma.Api.Dto
         public IEnumerable<CapacityInterval> Intervals
         {
             get { return _intervals ?? (_intervals = new List<CapacityInterval>()); }
-            set { _intervals = value.ToList(); }
+            set { _intervals = value?.ToList(); }
         }
 
         public ProductionGroupCapacityIntervalsV1(int productionGroupId, IEnumerable<CapacityInterval> intervals)
@@ -147,7 +147,7 @@ namespace Brivero.Puma.Api.Dto
         public IEnumerable<CapacityInterval> Intervals
         {
             get { return _intervals ?? (_intervals = new List<CapacityInterval>()); }
-            set { _intervals = value.ToList(); }
+            set { _intervals = value?.ToList(); }
         }
 
         public UnitCapacityIntervalsV1(Guid unitId, IEnumerable<CapacityInterval> intervals)
