@@ -25,8 +25,8 @@ namespace Brivero.Puma.Api.Dto
 
 			set 
 			{ 
-				// Stores a copy of the given sequence; a null value throws.
-				_periods = value.ToList();
+				// Stores a copy of the given sequence; a null value clears the periods.
+				_periods = value?.ToList();
 			}
 		}
 
