@@ -54,8 +54,8 @@ namespace Brivero.Puma.Api.Dto.V3
             }
             set
             {
-                // ToList copies the sequence. A null value throws ArgumentNullException.
-                _dataPoints = value.ToList();
+                // ToList copies the sequence. A null value leaves the list to be created empty.
+                _dataPoints = value?.ToList();
             }
         }
 
