@@ -20,10 +20,10 @@ namespace Brivero.Puma.Api.Dto.V4
 		List<CapacityInterval> _intervals { get; set; }
 		/// <summary>
 		/// The setter copies the input with ToList, so the caller's sequence is read once. Passing
-		/// null throws ArgumentNullException.
+		/// null clears the intervals.
 		/// </summary>
 		[DataMember(Order = 2)]
-		public IEnumerable<CapacityInterval> Intervals { get { return _intervals ?? (_intervals = new List<CapacityInterval>()); } set { _intervals = value.ToList(); } }
+		public IEnumerable<CapacityInterval> Intervals { get { return _intervals ?? (_intervals = new List<CapacityInterval>()); } set { _intervals = value?.ToList(); } }
 
 		public UnitCapacityIntervals(Guid unitId, IEnumerable<CapacityInterval> intervals)
 		{
