@@ -66,6 +66,14 @@ namespace Brivero.Tests
         }
 
         [Fact]
+        public void SrlLowTarifPeriods_EndAtARangeEndOfLocal2300()
+        {
+            var low = SubBidTypeUtils.GetSRLLowTarifPeriods(Utc(11, 13, 19), Utc(11, 13, 22));
+            Assert.Single(low);
+            Assert.Equal(Utc(11, 13, 22), low[0].endTimeUtc);
+        }
+
+        [Fact]
         public void MrlDeadline_IsTheLastWorkingDayBeforeAt0830()
         {
             Assert.Equal(new DateTime(2024, 11, 15, 8, 30, 0), SubBidTypeUtils.GetMVVMRLDeadlineLocal(Utc(11, 17, 23)));
