@@ -1,6 +1,7 @@
 using System.Configuration;
 using System.IO;
 using System.Net;
+using System.Net.Mail;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
@@ -32,6 +33,23 @@ namespace Brivero.Tests
             Assert.Contains("RCPT TO:<ops@example.com>", received.Result);
             Assert.Contains("Subject: Plan saved", received.Result);
             Assert.Contains("All blocks saved.", received.Result);
+        }
+
+        [Fact]
+        public void Send_ThrowsWhenTheSmtpServerCannotBeReached()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            var settings = (ApplicationSettingsBase)typeof(Mail).Assembly.GetType("Brivero.Properties.Settings").GetProperty("Default").GetValue(null);
+            settings["MailServer"] = "127.0.0.1";
+            settings["MailPort"] = port;
+
+            var mail = new Mail { Subject = "Plan saved", Message = "All blocks saved." };
+            mail.AddToSemicolonSeparated("planner@example.com");
+
+            Assert.Throws<SmtpException>(() => mail.Send());
         }
 
         static string AcceptOneMessage(TcpListener listener)
