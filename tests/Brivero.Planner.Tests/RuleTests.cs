@@ -286,6 +286,18 @@ namespace Brivero.Planner.Tests
             Assert.Equal(free, plan.IsHourAndMarginFree(Day.AddHours(hour).DKLocalToUTC(), _fx.Unit(1011), margin));
         }
 
+        // A block bid that grows past nine hours by merging is cut five hours after its start
+        // into two bids that meet there, so no hour is bid twice.
+        [Fact]
+        public void MergedVeryLongBlockBid_IsSplitWithoutOverlap()
+        {
+            var plan = NewPlan();
+            plan.AddBlock(NewBlock(MarketType.Block, 6, 12), triggerEvent: false, splitBlockBids: false, useDefaultBlockBidPrice: false);
+            plan.AddBlock(NewBlock(MarketType.Block, 12, 18), triggerEvent: false, splitBlockBids: false, useDefaultBlockBidPrice: false);
+
+            Assert.Equal("6-11 11-18", string.Join(" ", plan.Plans.OrderBy(p => p.FromUtc).Select(p => p.FromLocal.Hour + "-" + p.ToLocal.Hour)));
+        }
+
         // The save dialog offers the days with changed or deleted plans.
         [Theory]
         [InlineData(2, 5, true, false, true)]
