@@ -298,6 +298,31 @@ namespace Brivero.Planner.Tests
             Assert.Equal("6-11 11-18", string.Join(" ", plan.Plans.OrderBy(p => p.FromUtc).Select(p => p.FromLocal.Hour + "-" + p.ToLocal.Hour)));
         }
 
+        // The plan summary's average heat price weighs each engine plan's heat with the heat price
+        // of its own hours, and the gas boiler's heat with the boiler's price.
+        [Fact]
+        public void WeightedAverageHeatPrice_PricesEachPlanAtItsOwnHours()
+        {
+            var controller = _fx.Plant(101).Controller;
+            var saved = controller.DayPlan;
+            Block morning = NewBlock(MarketType.Spot, 7, 8), evening = NewBlock(MarketType.Spot, 22, 23), boiler = NewBlock(MarketType.HeatProduction, 10, 11, 5, 0, 1013);
+            var plan = NewPlan(morning, evening, boiler);
+            controller.DayPlan = plan;
+            try
+            {
+                DateTime from = Day.DKLocalToUTC(), to = Day.AddDays(1).DKLocalToUTC();
+                var engines = new[] { morning, evening };
+                var cost = engines.Sum(p => p.HeatProduction * p.PowerUnit.HeatPriceForPeriod(p.FromLocal, p.ToLocal).Average(x => x.HeatPrice).Value)
+                    + boiler.HeatProduction * _fx.Unit(1013).HeatPrice.HeatPrice + plan.GetTotalStartCost(_fx.Plant(101), from, to, DateTime.MinValue, false);
+
+                Assert.Equal(Math.Round(cost / (engines.Sum(p => p.HeatProduction) + boiler.HeatProduction), 0), plan.GetWeightedAverageHeatPrice(from, to, DateTime.MinValue));
+            }
+            finally
+            {
+                controller.DayPlan = saved;
+            }
+        }
+
         // The save dialog offers the days with changed or deleted plans.
         [Theory]
         [InlineData(2, 5, true, false, true)]
