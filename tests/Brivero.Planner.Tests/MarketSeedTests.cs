@@ -11,11 +11,15 @@ using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.GasNomination;
 using Brivero.Planner.DataAndControllers.Services;
 using Brivero.Planner.DataAndControllers.Services.GasNomination;
+using Brivero.Planner.DataAndControllers.Services.GrpPlanning;
 using Brivero.Planner.DataAndControllers.Services.MasterdataServices;
+using Brivero.Planner.Extensions;
 using Brivero.Planner.GUI.UserControls;
 using CHPUtils;
+using DevExpress.XtraEditors;
 using NodaTime;
 using Xunit;
+using Status = Brivero.Planner.DataAndControllers.Model.ApiModel.Planning.Status;
 
 namespace Brivero.Planner.Tests
 {
@@ -38,6 +42,35 @@ namespace Brivero.Planner.Tests
 
             Assert.Equal(Currency.EUR, currency);
             Assert.Equal(Currency.EUR, new CurrencyConverter(PbasServerDao.Instance).GetMarketDefaultCurrency(MarketType.Intraday, GeoIdMapping.Map(site.BalanceArea)));
+        }
+
+        // J84 "Add regulating power" first clears the day's unlocked bids of the units with a regulation market chosen;
+        // a bid that starts at the midnight ending that day belongs to the next day and stays in the plan.
+        [Fact]
+        public void GroupPlanning_ClearDay_LeavesTheNextDaysBid()
+        {
+            var site = DataManager.Instance.LoadedPlants.First(p => p.PowerplantId == 101);
+            var day = PlannerFixture.Day(2);
+            var selector = new UnitMarketSelector(DragDropPlanner.PlannerMode.AllPowerStuff);
+            selector.ShowUnit(site, day);
+            var row = selector.UnitVsMarkets.First();
+            row.RegUp = true;
+            Func<int, Block> intraday = hour => new Block
+            {
+                PowerUnit = row.Unit, Unit = row.Unit, PowerUnitId = row.Unit.PowerunitID, MarketType = MarketType.Intraday, Status = Status.Created,
+                Direction = MarketDirection.Up, FromUtc = day.AddHours(hour).DKLocalToUTC(), ToUtc = day.AddHours(hour + 3).DKLocalToUTC(), Mw = 1, Price = 80,
+            };
+            var sameDay = intraday(9);
+            var nextDay = intraday(24);
+            var plan = site.Controller.DayPlan;
+            plan.Plans.Clear();
+            plan.DeletedPlans.Clear();
+            plan.Plans.AddRange(new[] { sameDay, nextDay });
+
+            new GrpPlanningService().ClearRegFromPlan(site, selector, new DateEdit { DateTime = day }, day);
+
+            Assert.Equal(new[] { nextDay }, plan.Plans);
+            Assert.Equal(new[] { sameDay }, plan.DeletedPlans);
         }
 
         // J29: at 03:00 the present gas day is yesterday's (06 to 06); its row holds the readings up to midnight.
