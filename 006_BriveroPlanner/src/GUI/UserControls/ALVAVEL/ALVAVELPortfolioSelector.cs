@@ -71,6 +71,7 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
             }
             catch (System.Exception ex)
             {
+                this.Cursor = Cursors.Default;
                 // Errors are logged and shown as a warning rather than thrown.
                 DataManager.Instance.AddBriveroLog(ex, LogMessageTypes.Error, this.GetType().FullName, MethodBase.GetCurrentMethod().Name);
                 string caption = Resources.IntradayConfig_MSG_CaptionError;
