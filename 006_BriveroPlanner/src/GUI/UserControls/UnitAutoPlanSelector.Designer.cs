@@ -13,6 +13,7 @@ namespace Brivero.Planner.GUI.UserControls
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing && !DesignMode) DataAndControllers.DataManager.Instance.PricesUpdated -= Instance_PricesUpdated;
             if (disposing && (components != null))
             {
                 components.Dispose();
