@@ -78,7 +78,7 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
                         }
                     }
 
-                    if (hour <= appointment.End.Hour)
+                    if (hour <= appointment.End.Hour || appointment.End.Hour == 0)
                     {
                         if (hour > appointment.Start.Hour)
                         {
