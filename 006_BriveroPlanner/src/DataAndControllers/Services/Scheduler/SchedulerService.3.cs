@@ -509,7 +509,7 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
         }
         /// <summary>
         /// Recalculates Block and 15-minute Block bid prices for each shown day, but only while
-        /// CalculateBlockBids is on. units.First() throws if the plant has no GT or DT unit.
+        /// CalculateBlockBids is on. A plant without a GT or DT unit has no last run.
         /// </summary>
         private void SetPriceLinkedBids(Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData.Site plant)
         {
@@ -522,7 +522,7 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
                 units.AddRange(plant.GetUnitByType(UnitTypes.DT, true));
                 List<Block> plans = plant.Controller.DayPlan.Plans.ToList();
 
-                DateTime timestamp = plant.Controller.DayPlan.GetLastRun(units.First(), fromLocal.DKLocalToUTC().AddDays(-1), toLocal.DKLocalToUTC(), plans).FirstOrDefault();
+                DateTime timestamp = units.Any() ? plant.Controller.DayPlan.GetLastRun(units.First(), fromLocal.DKLocalToUTC().AddDays(-1), toLocal.DKLocalToUTC(), plans).FirstOrDefault() : DateTime.MinValue;
 
                 for(DateTime i = fromLocal; i < toLocal; i = i.AddDays(1))
                 {
