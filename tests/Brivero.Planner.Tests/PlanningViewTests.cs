@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Brivero.Chp.CHPEnums;
 using Brivero.Planner.DataAndControllers;
@@ -9,6 +11,7 @@ using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.GUI.Dialogs;
 using Brivero.Planner.GUI.UserControls;
 using CHPUtils;
+using DevExpress.XtraScheduler;
 using Xunit;
 using Status = Brivero.Planner.DataAndControllers.Model.ApiModel.Planning.Status;
 
@@ -55,6 +58,77 @@ namespace Brivero.Planner.Tests
             var planner = new DragDropPlanner(DragDropPlanner.PlannerMode.AllPowerStuff);
             planner.ShowDay(Day, Day, Day.AddDays(1), Site, null, false);
             return planner;
+        }
+
+        // Gives the bid's appointment new times and runs the scheduler's check of a move, as a drag
+        // does; true when the move is allowed.
+        private static bool Move(DragDropPlanner planner, Block block, DateTime fromLocal, DateTime toLocal)
+        {
+            var app = planner.spotPlanner.Scheduler.Storage.Appointments.Items.OfType<PBASAppointment2>().Single(a => a.PB2 == block);
+            app.Start = fromLocal;
+            app.End = toLocal;
+            var e = new PersistentObjectCancelEventArgs(app);
+            typeof(SchedulerControl3).GetMethod("storage_AppointmentChanging", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(planner.spotPlanner, new object[] { null, e });
+            return !e.Cancel;
+        }
+
+        // J68: a spot bid stretched to end at midnight on a unit that may not run in hour 20 is
+        // refused, as it is when it ends before midnight.
+        [Fact]
+        public void MoveBid_EndingAtMidnightOverAnUnavailableHour_IsRefused()
+        {
+            var settings = _fx.Unit(1021).OptimizeSettings;
+            var hours = settings.AvailableHours;
+            settings.AvailableHours = string.Join(",", Enumerable.Range(1, 24).Where(h => h != 20));
+            try
+            {
+                var block = AddBid(MarketType.Spot);
+                using (var planner = ShowPlanningView())
+                    Assert.False(Move(planner, block, Day.AddHours(18), Day.AddDays(1)));
+            }
+            finally
+            {
+                settings.AvailableHours = hours;
+            }
+        }
+
+        // J68 on the large plant 345 with the DT's bids tied to the GT's: a GT block bid moved across
+        // midnight is refused, and the DT's block bid of that day stays in the planning view.
+        [Fact]
+        public void MoveBid_RefusedOnALargePlant_KeepsTheDtBid()
+        {
+            var dm = DataManager.Instance;
+            if (!dm.LoadedPlants.Any(p => p.PowerplantId == 345))
+                dm.LoadPlants(new List<Guid> { Guid.Parse("84ab214b-412c-53e5-b0b6-dd268d1cbd4b") });
+            var site = _fx.Plant(345);
+            var saved = site.Controller.DayPlan;
+            var independent = dm.IndependantBidsForDT;
+            site.Controller.DayPlan = new DayPlanPackage(site, Day.DKLocalToUTC(), Day.AddDays(1).DKLocalToUTC(), false, true);
+            try
+            {
+                Func<int, Block> addBid = id => new Block
+                {
+                    PowerUnit = _fx.Unit(id), Unit = _fx.Unit(id), PowerUnitId = id, MarketType = MarketType.Block, Status = Status.Created,
+                    FromLocal = Day.AddHours(8), ToLocal = Day.AddHours(12), Mw = 4, Price = 50, Direction = MarketDirection.Up, Dirty = true,
+                };
+                var gt = addBid(705);
+                var dt = addBid(707);
+                site.Controller.DayPlan.Plans.Add(gt);
+                site.Controller.DayPlan.Plans.Add(dt);
+                using (var planner = new DragDropPlanner(DragDropPlanner.PlannerMode.AllPowerStuff))
+                {
+                    planner.ShowDay(Day, Day, Day.AddDays(1), site, null, false);
+                    // The view's "DT individual bids" box, switched off.
+                    dm.IndependantBidsForDT = false;
+                    Assert.False(Move(planner, gt, Day.AddHours(20), Day.AddDays(1).AddHours(2)));
+                    Assert.Contains(planner.spotPlanner.Scheduler.Storage.Appointments.Items.OfType<PBASAppointment2>(), a => a.PB2 == dt);
+                }
+            }
+            finally
+            {
+                dm.IndependantBidsForDT = independent;
+                site.Controller.DayPlan = saved;
+            }
         }
 
         // J79: the planning view's scheduler is handed to the automatic planning, whose "Add
