@@ -142,6 +142,7 @@ namespace Brivero.Planner.Tests
         [InlineData(MarketType.Spot, GeoId.DK1, Currency.DKK)]
         [InlineData(MarketType.Intraday, GeoId.SE, Currency.SEK)]
         [InlineData(MarketType.Spot, GeoId.DE, Currency.EUR)]
+        [InlineData(MarketType.Spot, GeoId.FI, Currency.EUR)]
         [InlineData(MarketType.FNRD1, GeoId.DE, Currency.DKK)]
         [InlineData(MarketType.STOR, GeoId.DK1, Currency.EUR)]
         public void MarketDefaultCurrency_FollowsMarketAndArea(MarketType market, GeoId geo, Currency expected)
