@@ -72,6 +72,7 @@ namespace Brivero.Planner.Tests
         [InlineData(MarketType.FNRD1, BidType.FNRD1)]
         [InlineData(MarketType.IntradayBEB, BidType.IntraDayBEB)]
         [InlineData(MarketType.MRLMVVAvailabilityBid, BidType.MRLMVVAvailabilityBid)]
+        [InlineData(MarketType.aFRRCapacity15, BidType.aFRRCapacity15)]
         public void MarketMapping_RoundTrips(MarketType market, BidType bidType)
         {
             Assert.Equal(bidType, market.MapMarketTypeToBidType());
