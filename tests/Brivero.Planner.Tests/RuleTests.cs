@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Brivero.BidApi.Dto.V1;
 using Brivero.Chp.CHPEnums;
+using Brivero.Planner.DAL.API.Mappers;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Mappings;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
@@ -11,12 +12,14 @@ using Brivero.Planner.DataAndControllers.Model.Save;
 using Brivero.Planner.DataAndControllers.Services;
 using Brivero.Planner.PBASServer;
 using CHPUtils;
+using HeatPlanningApi.DTOs.V1;
 using PBASTypes;
 using Xunit;
 using BidStatus = Brivero.BidApi.Dto.V1.Enums.Status;
 using BidType = Brivero.Chp.CHPEnums.BidType;
 using Currency = Brivero.Chp.CHPEnums.Currency;
 using GasPriceSource = Brivero.Pbas.MasterDataApi.DTOs.GasPriceSource;
+using HeatBlockType = HeatPlanningApi.DTOs.V1.Enums.HeatBlockType;
 using Status = Brivero.Planner.DataAndControllers.Model.ApiModel.Planning.Status;
 
 namespace Brivero.Planner.Tests
@@ -192,6 +195,23 @@ namespace Brivero.Planner.Tests
             Assert.Equal(2m, mapped.Last().ActivatedMwh);
             if (activationMarket.HasValue)
                 Assert.Equal((activationMarket.Value, Status.Accepted, 300m, 8m), (mapped[0].MarketType, mapped[0].Status, mapped[0].Price, mapped[0].Mw));
+        }
+
+        // Heat plan read and saved again: a heat block of a unit that is not loaded goes back with
+        // its unit's id.
+        [Fact]
+        public void HeatBlockMapping_UnitNotLoaded_RoundTrips()
+        {
+            var from = Day.AddHours(6).DKLocalToUTC();
+            var heatBlock = new HeatBlock
+            {
+                Id = Guid.NewGuid(), UnitId = Guid.NewGuid(), BlockType = HeatBlockType.HeatProduction, FromUtc = from, ToUtc = from.AddHours(2),
+                InsertedBy = "planner", InsertedUtc = from, Mw = 3,
+            };
+
+            var back = HeatBlockMapper.Map(HeatBlockMapper.Map(heatBlock));
+
+            Assert.Equal((heatBlock.Id, heatBlock.UnitId), (back.Id, back.UnitId));
         }
 
         // Reserve earnings of the day summary: availability at its price per MW and hour, FNR at
