@@ -8,6 +8,7 @@ using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Mappings;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
+using Brivero.Planner.DataAndControllers.Model.Price;
 using Brivero.Planner.DataAndControllers.Model.Save;
 using Brivero.Planner.DataAndControllers.Services;
 using Brivero.Planner.PBASServer;
@@ -378,6 +379,19 @@ namespace Brivero.Planner.Tests
             var spot = string.IsNullOrEmpty(market) ? null : DataManager.Instance.GetGasPricesFormarket(market, DateTime.Today.AddHours(12).ToUniversalTime());
             var expected = market == null ? 250 : market == "" ? 0 : spot.dkk * 1.05 + 10;
             Assert.Equal(expected, heat.GetGasPrice(), 6);
+        }
+
+        // The automatic planning's spot run: the dearest hours in a row win, also right after a gap
+        // in the prices.
+        [Fact]
+        public void BestPeriod_RightAfterAGapInThePrices()
+        {
+            var from = Day.DKLocalToUTC();
+            var prices = new PriceList();
+            foreach (var (hour, price) in new[] { (0, 10d), (2, 100d), (3, 100d), (4, 1d) })
+                prices.Add(new SpotPriceData { ForecastHour_UTC = from.AddHours(hour), PriceToUse = price });
+
+            Assert.Equal(new[] { from.AddHours(2), from.AddHours(3) }, prices.GetBestPeriod(2, false).Select(p => p.ForecastHour_UTC));
         }
 
         // Editing deadlines per market, in local time before the delivery start.
