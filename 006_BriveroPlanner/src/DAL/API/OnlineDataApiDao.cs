@@ -27,9 +27,9 @@ namespace Brivero.Planner.DAL.API
         public IEnumerable<OnlineDataTimeSeries> GetAssetOnlineData(AssetType assetType, IEnumerable<Guid> assetIds, DateTime fromUtc,
             DateTime toUtc, IEnumerable<MeasurementType> measurementTypes)
         {
+            var onlineDatas = new List<OnlineDataTimeSeries>();
             try
             {
-                var onlineDatas = new List<OnlineDataTimeSeries>();
                 // Asset ids are requested three at a time, and the results are appended in batch
                 // order.
                 var batches = assetIds.ToList().Batch(3);
@@ -57,7 +57,7 @@ namespace Brivero.Planner.DAL.API
                     GetType().FullName,
                     System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
-            return Enumerable.Empty<OnlineDataTimeSeries>();
+            return onlineDatas;
         }
 
         private string ConstructRequestUrl(AssetType assetType, IEnumerable<Guid> assetIds)
