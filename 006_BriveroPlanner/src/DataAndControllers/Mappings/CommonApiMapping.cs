@@ -24,7 +24,7 @@ namespace Brivero.Planner.DataAndControllers.Mappings
                 CreatedBy = block.InsertInit,
                 CreatedUtc = block.InsertDateLocal.DKLocalToUTC(),
                 Id = block.Guid,
-                AssetId = block.Unit?.Id ?? block.PowerUnit.Id,
+                AssetId = block.Unit?.Id ?? block.PowerUnit?.Id ?? block.PowerUnitGuid,
                 FromUtc = block.FromUtc,
                 ToUtc = block.ToUtc,
                 Text = block.Comment
