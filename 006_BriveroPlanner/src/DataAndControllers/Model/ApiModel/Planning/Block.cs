@@ -632,11 +632,10 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.Planning
 
                     decimal thermalEfficiency = 1.0M;
 
-                    if (OperatingModeId != null && OperatingModeId > 0)
+                    if (OperatingModeId != null && OperatingModeId > 0 && PowerUnit.OperatingModes.Any(p => p.ID == OperatingModeId))
                     {
-                        // The mode is looked up by ID among the unit's own operating modes. The
-                        // formula below reads its fields directly, so the ID must exist on this
-                        // PowerUnit.
+                        // The mode is looked up by ID among the unit's own operating modes. An ID
+                        // the unit does not have falls to the unit's own efficiencies below.
                         var opMode = PowerUnit.OperatingModes.FirstOrDefault(p => p.ID == OperatingModeId);
 
                         // With an operating mode chosen, heat comes from the mode's own MW rating,
