@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Brivero.BidApi.Dto.V1;
 using Brivero.Chp.CHPEnums;
+using Brivero.Pbas.CommonApi.Dto;
 using Brivero.Planner.DAL.API.Mappers;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Mappings;
@@ -213,6 +214,23 @@ namespace Brivero.Planner.Tests
             var back = HeatBlockMapper.Map(HeatBlockMapper.Map(heatBlock));
 
             Assert.Equal((heatBlock.Id, heatBlock.UnitId), (back.Id, back.UnitId));
+        }
+
+        // Comments read and saved again: a comment on the plant itself, not on a unit, goes back
+        // with its asset id.
+        [Fact]
+        public void CommentMapping_PlantComment_RoundTrips()
+        {
+            var from = Day.AddHours(6).DKLocalToUTC();
+            var comment = new CommentV1
+            {
+                Id = Guid.NewGuid(), AssetId = _fx.Plant(101).Id, FromUtc = from, ToUtc = from.AddHours(2), Text = "Boiler service",
+                CreatedBy = "planner", CreatedUtc = from,
+            };
+
+            var back = CommonApiMapping.MapCommentV1(CommonApiMapping.MapToBlock(comment));
+
+            Assert.Equal((comment.Id, comment.AssetId, comment.Text), (back.Id, back.AssetId, back.Text));
         }
 
         // Reserve earnings of the day summary: availability at its price per MW and hour, FNR at
