@@ -303,6 +303,7 @@ namespace Brivero.Planner.GUI.UserControls
             treeGroups.Add(new PlantTreeStructure("Group", Resources.PlantSelector_Group6, "EAM"));
             treeGroups.Add(new PlantTreeStructure("Group", Resources.PlantSelector_Group7, "ALVAVEL"));
             treeGroups.Add(new PlantTreeStructure("Group", Resources.PlantSelector_Group8, "Other"));
+            treeGroups.Add(new PlantTreeStructure("Group", Resources.PlantSelector_3LedsTarrif, "BRIVERO3LED"));
 
             return treeGroups;
         }
