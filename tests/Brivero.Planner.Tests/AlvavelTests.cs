@@ -6,6 +6,7 @@ using Brivero.Planner.DAL;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
+using Brivero.Planner.DataAndControllers.Model.GrpPlanning;
 using Brivero.Planner.DataAndControllers.Model.PlanPackage;
 using Brivero.Planner.Extensions;
 using Brivero.Planner.GUI.UserControls.ALVAVEL;
@@ -118,6 +119,24 @@ namespace Brivero.Planner.Tests
 
                 plant.Controller.DayPlan.Plans = new System.Collections.Concurrent.ConcurrentBag<Block>(original);
                 Assert.Equal("OK", plant.Controller.SubmitDay(day, false).Result.ResultText);
+            });
+        }
+
+        // J86 FNR bid wizard: the hour-band prices of the engines and of the e-boiler follow the
+        // Danish hour of the D1 day: local 00-05 is the night band, local 23 the last band.
+        [Fact]
+        public void FnrWizard_PriceBands_FollowTheLocalHour()
+        {
+            WithAlvavelPlants(plants =>
+            {
+                const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                var wizard = new FNRBidWizard();
+                var engines = (List<FNRBidHourPriceEngine>)((DevExpress.XtraGrid.GridControl)typeof(FNRBidWizard).GetField("gridControl2", flags).GetValue(wizard)).DataSource;
+                var boilers = (List<FNRBidHourPriceBoiler>)((DevExpress.XtraGrid.GridControl)typeof(FNRBidWizard).GetField("gridControl3", flags).GetValue(wizard)).DataSource;
+
+                Assert.Equal(PlannerFixture.Day(1), engines.First().HourUTC.UTCToDKLocal());
+                Assert.Equal((128d, 110d), (engines.First().BidPriceUp_02, boilers.First().MinPrice_90));
+                Assert.Equal((75d, 75d), (engines.Single(r => r.HourUTC.UTCToDKLocal().Hour == 23).BidPriceUp_02, boilers.Single(r => r.HourUTC.UTCToDKLocal().Hour == 23).MinPrice_90));
             });
         }
 
