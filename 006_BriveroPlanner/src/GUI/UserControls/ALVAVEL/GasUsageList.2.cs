@@ -141,9 +141,9 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                     strip.FillStyle.FillMode = FillMode.Solid;
 
                     strip.Color = Color.White;
-                    // Odd days of the month get a fully transparent strip and even days a faint
-                    // one. Only odd days are added, so only transparent strips reach the chart.
-                    int stripTranspariency = date.Day % 2 > 0 ? 0 : 20;
+                    // Odd days of the month get a faint strip and even days a fully transparent
+                    // one. Only odd days are added, which gives the alternating day bands.
+                    int stripTranspariency = date.Day % 2 > 0 ? 20 : 0;
                     strip.Color = Color.FromArgb(stripTranspariency, strip.Color);
                     strip.ShowInLegend = false;
                     ConstantLine line = new ConstantLine(date.ToShortDateString(), date);
