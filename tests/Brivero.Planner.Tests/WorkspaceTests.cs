@@ -6,6 +6,7 @@ using Brivero.Planner.Extensions;
 using Brivero.Planner.DataAndControllers.Services.OnlineData;
 using Brivero.Planner.GUI.Dialogs;
 using Brivero.Planner.GUI.UserControls;
+using Brivero.Planner.GUI.UserControls.Charts.ChartsHelpers;
 using Brivero.Planner.GUI.UserControls.Reports;
 using Brivero.Planner.GUI.UserControls.WELNOLIA;
 using Brivero.Planner.PBASServer;
@@ -62,6 +63,21 @@ namespace Brivero.Planner.Tests
             Assert.True(summary.Heat > 0);
             Assert.Equal(summary.Heat, rows.Single(r => r.Name == DaySummaryBindingObject.EngineHeatProductionDataName).DataSum());
             Assert.Equal(summary.TotalEarning, rows.Single(r => r.Name == DaySummaryBindingObject.TotalEarningsVsGasBoiler).DataSum(), 6);
+        }
+
+        // J87: the date markers of the portfolio gas nomination chart over days from yesterday on
+        // shade the time gone once, and the odd days' bands can be seen.
+        [Fact]
+        public void ChartDateMarkers_ShadeTheTimeGoneOnce_AndShowTheDayBands()
+        {
+            var chart = new ChartControl { Diagram = new XYDiagram() };
+            var from = PlannerFixture.Day(-1);
+
+            new ChartDateMarkerHelper().DrawChartDateMarkers(chart, "Nu", "", from.DKLocalToUTC(), from.AddDays(4).DKLocalToUTC(), DashStyle.Solid);
+
+            var strips = ((XYDiagram)chart.Diagram).AxisX.Strips.Cast<Strip>().ToList();
+            Assert.Single(strips, s => s.Name == "");
+            Assert.All(strips, s => Assert.NotEqual(0, s.Color.A));
         }
 
         // J28: the data browser plots the calculated tags (negative ids) as well as the measured ones.
