@@ -1205,9 +1205,8 @@ namespace Brivero.Planner
             var power = PlanCalculator.GetTotalMWh(fromUtc, toUtc, dayPlan);
             var consumption = PlanCalculator.GetTotalMWhConsumption(fromUtc, toUtc, dayPlan);
             var gasEngine = PlanCalculator.GetTotalMWhHeatNoGasBoiler(fromUtc, toUtc, dayPlan);
-            decimal usageTemp = usage;
 
-            ProdConsSummary res = new ProdConsSummary(power, consumption, gasEngine, usageTemp);
+            ProdConsSummary res = new ProdConsSummary(power, consumption, gasEngine, usage);
             return res;
         }
 
@@ -1240,8 +1239,7 @@ namespace Brivero.Planner
             {
                 return dayPlan;
             }
-            var tmp = PbasServerDao.Instance.GetEffectPlan(dayPlan.Site, pFromUtc, pToUtc);
-            dayPlan.Power5MinPlanDb = tmp;
+            dayPlan.Power5MinPlanDb = PbasServerDao.Instance.GetEffectPlan(dayPlan.Site, pFromUtc, pToUtc);
             return dayPlan;
         }
 
