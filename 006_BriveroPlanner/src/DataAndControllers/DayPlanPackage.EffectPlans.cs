@@ -185,9 +185,9 @@ namespace Brivero.Planner.DataAndControllers
             // hour markets are split and the plan is calculated.
             plans = plans.Where(x => x.Status != Status.Rejected && pProductionMarketsMarkets.Contains(x.MarketType)).ToList();
 
-            var lala = plant.Controller.SplitHourMarket(plans);
+            var splitPlans = plant.Controller.SplitHourMarket(plans);
 
-            pEffectplan = PbasServerDao.Instance.GetCalculatedEffectPlan(plant, fromUtc, toUtc, lala);
+            pEffectplan = PbasServerDao.Instance.GetCalculatedEffectPlan(plant, fromUtc, toUtc, splitPlans);
 
             if (getSignalsForPlan)
             {
