@@ -22,11 +22,11 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
         private void BtnConfirm_Click(object sender, Block bid)
         {
             var btn = (SimpleButton)sender;
-            var ugly = (XtraForm)btn.Parent;
+            var form = (XtraForm)btn.Parent;
             // Both panels are looked up by the names given in GetStartStopInputFields. First
             // throws if either panel is missing from the form.
-            var chkPanel = (XtraPanel)ugly.Controls.Find("chkPanel", false).First();
-            var txtPanel = (XtraPanel)ugly.Controls.Find("txtPanel", false).First();
+            var chkPanel = (XtraPanel)form.Controls.Find("chkPanel", false).First();
+            var txtPanel = (XtraPanel)form.Controls.Find("txtPanel", false).First();
             var btnChecks = chkPanel.Controls.OfType<Control>().ToList();
             btnChecks.AddRange(txtPanel.Controls.OfType<Control>().ToList());
 
@@ -64,15 +64,15 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
                     var index = checkedTags.IndexOf(iv);
                     bids.Add(iv, values[index]);
                 }
-                var bidsff = CreatebidFromIntervals(bids, bid);
-                if (bidsff.Any())
+                var quarterBids = CreatebidFromIntervals(bids, bid);
+                if (quarterBids.Any())
                 {
-                    InsertBids(bidsff);
+                    InsertBids(quarterBids);
                 }
             }
             // Close and then Dispose, so the form is released whether or not bids were created.
-            ugly.Close();
-            ugly.Dispose();
+            form.Close();
+            form.Dispose();
         }
         /// <summary>
         /// Builds one 15-minute clone of baseBid per interval, with its MW set to that interval's
