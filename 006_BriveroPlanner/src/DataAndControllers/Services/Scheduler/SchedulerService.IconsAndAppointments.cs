@@ -343,31 +343,31 @@ namespace Brivero.Planner.DataAndControllers.Services.Scheduler
 
         private static List<Unit> GetLanvatixHeatSorting(Site plant)
         {
-            var retunr = new List<Unit>();
+            var sortedUnits = new List<Unit>();
             // Units are taken in this fixed order by name match. Name matches are case-insensitive
             // and substring-based, except "hpc", which must match exactly. Only the first match
             // per name is taken.
             var nordFors = plant.Units.FirstOrDefault(x => x.Name.ToLower().Contains("nordfors"));
-            if (nordFors != null) retunr.Add(nordFors);
+            if (nordFors != null) sortedUnits.Add(nordFors);
             var nivå = plant.Units.FirstOrDefault(x => x.Name.ToLower().Contains("nivå"));
-            if (nivå != null) retunr.Add(nivå);
+            if (nivå != null) sortedUnits.Add(nivå);
             var bioSteam = plant.Units.FirstOrDefault(x => x.Name.ToLower().Contains("bio steam"));
-            if (bioSteam != null) retunr.Add(bioSteam);
+            if (bioSteam != null) sortedUnits.Add(bioSteam);
             var flis = plant.Units.FirstOrDefault(x => x.Name.ToLower().Contains("flis"));
-            if (flis != null) retunr.Add(flis);
+            if (flis != null) sortedUnits.Add(flis);
             var hpc = plant.Units.FirstOrDefault(x => x.Name.ToLower().Equals("hpc"));
-            if (hpc != null) retunr.Add(hpc);
+            if (hpc != null) sortedUnits.Add(hpc);
             var hpcVak = plant.Units.FirstOrDefault(x => x.Name.ToLower().Contains("hpc>vak"));
-            if (hpcVak != null) retunr.Add(hpcVak);
+            if (hpcVak != null) sortedUnits.Add(hpcVak);
             var hornbaek = plant.Units.FirstOrDefault(x => x.Name.ToLower().Contains("hornbæk"));
-            if (hornbaek != null) retunr.Add(hornbaek);
+            if (hornbaek != null) sortedUnits.Add(hornbaek);
             
 
             // Remaining heat-only units follow in name order. Units already placed by a name match
             // are skipped, so none appears twice. Units that produce electricity are only included
             // when a name match picked them.
-            retunr.AddRange(plant.Units.Where(p => !p.ProducesElectricity && p.ProducingConsuming == ProducingConsuming.HeatProducingConsuming && !retunr.Contains(p)).OrderBy(p => p.Name).ToList());
-            return retunr;
+            sortedUnits.AddRange(plant.Units.Where(p => !p.ProducesElectricity && p.ProducingConsuming == ProducingConsuming.HeatProducingConsuming && !sortedUnits.Contains(p)).OrderBy(p => p.Name).ToList());
+            return sortedUnits;
         }
 
         private DevExpress.XtraEditors.XtraForm CreateDialog(System.Drawing.Size maxSize, System.Drawing.Size minSize, string caption = null)
