@@ -268,12 +268,12 @@ namespace Brivero.Planner.DataAndControllers.Services.BalanceMonitor
             {
                 // This changes Value on the caller's reading objects in place, so the original
                 // negative values are lost from the input list as well.
-                var borebo = data.Where(d => d.Value < 0).ToList();
+                var negativeReadings = data.Where(d => d.Value < 0).ToList();
 
-                foreach (var bor in borebo)
+                foreach (var reading in negativeReadings)
                 {
-                    bor.Value = Math.Abs(bor.Value);
-                    sortedData.Add(bor);
+                    reading.Value = Math.Abs(reading.Value);
+                    sortedData.Add(reading);
                 }
             }
 
