@@ -55,7 +55,7 @@ namespace Brivero.Planner.Tests
             return (List<FNRBidCandidate>)control.DataSource;
         }
 
-        // J86 FNR bid wizard: "Get PBAS bids" pairs tomorrow's FNR-D1 up and down bids of the FNR
+        // FNR bid wizard: "Get PBAS bids" pairs tomorrow's FNR-D1 up and down bids of the FNR
         // plants, "Show D2 plan" shows the e-boiler's FNR-D2 bids and "Create new FNR-D2 plan"
         // builds the e-boiler's eight hours at the D2 prices of the global settings.
         [Fact]
@@ -83,7 +83,7 @@ namespace Brivero.Planner.Tests
             });
         }
 
-        // J86 FNR bid wizard, D2 save (plant 229, e-boiler 626), twice: the server then holds only the
+        // FNR bid wizard, D2 save (plant 229, e-boiler 626), twice: the server then holds only the
         // second plan's D2 bids, and every FNR bid of the day comes back with its MW in both
         // directions. The wizard's closing message box is closed; the day's original bids are saved back.
         [Fact]
@@ -122,7 +122,7 @@ namespace Brivero.Planner.Tests
             });
         }
 
-        // J86 FNR bid wizard: the hour-band prices of the engines and of the e-boiler follow the
+        // FNR bid wizard: the hour-band prices of the engines and of the e-boiler follow the
         // Danish hour of the D1 day: local 00-05 is the night band, local 23 the last band.
         [Fact]
         public void FnrWizard_PriceBands_FollowTheLocalHour()
@@ -140,7 +140,7 @@ namespace Brivero.Planner.Tests
             });
         }
 
-        // J85/J87 ALVAVEL gas nomination: rows sent with the unit id that the screens take from the
+        // ALVAVEL gas nomination: rows sent with the unit id that the screens take from the
         // plant's name are stored for that plant, the save answers no error, and both screens'
         // read-backs (by plant) find them.
         [Fact]

@@ -35,7 +35,7 @@ namespace Brivero.Planner.Tests
                 Mw = mw, Price = 80, Dirty = true,
             };
 
-        // J10 save plan and J07 read-back (Refresh): a spot bid, a down bid and a heat bid come
+        // Save plan and read-back (Refresh): a spot bid, a down bid and a heat bid come
         // back with the direction they were saved with, and the spot bid counts as production.
         [Fact]
         public void SavePlan_BidsComeBackWithTheirDirection()
@@ -65,7 +65,7 @@ namespace Brivero.Planner.Tests
             Assert.Equal(9.6, PlanCalculator.GetTotalMWh(day.DKLocalToUTC(), day.AddDays(1).DKLocalToUTC(), stored), 3);
         }
 
-        // J75 calculate the 5-minute effect plan: the plan's blocks go to the server as plan
+        // Calculate the 5-minute effect plan: the plan's blocks go to the server as plan
         // blocks, and a down activation lowers the unit's effect.
         [Fact]
         public void CalculateEffectPlan_GivesTheSignedEffectOfTheBlocks()

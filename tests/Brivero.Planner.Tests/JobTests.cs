@@ -45,7 +45,7 @@ namespace Brivero.Planner.Tests
             Assert.Equal(GeoID.DK1, site.GeoId);
         }
 
-        // J07/J08: the plan of a day for the opened plant, as the plan worker fetches it.
+        // The plan of a day for the opened plant, as the plan worker fetches it.
         [Fact]
         public void DayPlan_OfTomorrow_HoldsTheStoredBids()
         {
@@ -59,8 +59,8 @@ namespace Brivero.Planner.Tests
             Assert.Contains(blocks, b => b.PowerUnitId == 1013 && b.MarketType == MarketType.HeatProduction && b.Mw == 5);
         }
 
-        // J10 save plan (SaveDialog's steps through SaveService) for each kind of block the save
-        // sends to its own host: bids, comments (J70), maintenance periods and heat production.
+        // Save plan (SaveDialog's steps through SaveService) for each kind of block the save
+        // sends to its own host: bids, comments, maintenance periods and heat production.
         [Theory]
         [InlineData(MarketType.Spot, 2)]
         [InlineData(MarketType.Comment, 3)]
@@ -99,7 +99,7 @@ namespace Brivero.Planner.Tests
                 Assert.Contains(stored, b => b.PowerUnitId == unit.PowerunitID && (market == MarketType.Breakdown || b.Mw == mw));
         }
 
-        // J58 change plant comment: the comment is stored and comes back with the plant's master data.
+        // Change plant comment: the comment is stored and comes back with the plant's master data.
         [Fact]
         public void PlantComment_IsStoredWithThePlant()
         {
@@ -111,7 +111,7 @@ namespace Brivero.Planner.Tests
             Assert.Equal(text, new MasterdataService().GetSitesByIds(new List<Guid> { site.Id }).Single().Comments);
         }
 
-        // J81/J82: plant taxes saved on the server and unit taxes saved through the controller are
+        // Plant taxes saved on the server and unit taxes saved through the controller are
         // read back by the controller's tax manager.
         [Fact]
         public void Taxes_SavedForPlantAndUnit_AreReadBack()
@@ -142,7 +142,7 @@ namespace Brivero.Planner.Tests
             }
         }
 
-        // J52 reload prices: spot and gas prices reach the cache, and Danish hours get the
+        // Reload prices: spot and gas prices reach the cache, and Danish hours get the
         // three-tier tariff (227 night and weekend, 486 shoulder, 643 morning peak).
         [Fact]
         public void ReloadPrices_FillsSpotGasAndThreeTierPrices()

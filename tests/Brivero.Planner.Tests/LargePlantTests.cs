@@ -41,7 +41,7 @@ namespace Brivero.Planner.Tests
             return bid;
         }
 
-        // J71 create dependency: the parent of a new link is repriced from its unit's last run (a bid
+        // Create dependency: the parent of a new link is repriced from its unit's last run (a bid
         // made in the planning view knows its unit as PowerUnit only).
         [Fact]
         public void CreateDependency_RepricesTheParentBid()
@@ -55,7 +55,7 @@ namespace Brivero.Planner.Tests
             Assert.Null(error);
         }
 
-        // J74 "Calculate block-bid prices now": the day's block bids get their price from the last
+        // "Calculate block-bid prices now": the day's block bids get their price from the last
         // run of the plant's GT/DT units.
         [Fact]
         public void CalculateBlockBidPrices_PricesTheDaysBlockBids()
@@ -73,7 +73,7 @@ namespace Brivero.Planner.Tests
             Assert.True(bid.Price > 0);
         }
 
-        // J67 then J10: a spot bid from the right-click menu has the status Requested; it is saved and
+        // A spot bid from the right-click menu has the status Requested; it is saved and
         // comes back with it after Refresh.
         [Fact]
         public void SavePlan_RequestedBid_ComesBackWithItsStatus()

@@ -12,7 +12,7 @@ namespace Brivero.Planner.Tests
     {
         private static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
 
-        // J02: a language button shows the login screen in that language (its satellite resources).
+        // A language button shows the login screen in that language (its satellite resources).
         [Fact]
         public void LanguageButton_ShowsTheLoginScreenInThatLanguage()
         {
@@ -29,7 +29,7 @@ namespace Brivero.Planner.Tests
             }
         }
 
-        // J01: the last user and language that the login button saves are offered at the next start.
+        // The last user and language that the login button saves are offered at the next start.
         [Fact]
         public void SavedUserAndLanguage_AreOfferedAtTheNextStart()
         {

@@ -32,7 +32,7 @@ namespace Brivero.Planner.Tests
             fx.EnsureLoggedIn();
         }
 
-        // J84: a German plant's bids, new or read back from the server, are saved in euro (its area maps to an area of the euro markets, not NO's SEK).
+        // A German plant's bids, new or read back from the server, are saved in euro (its area maps to an area of the euro markets, not NO's SEK).
         [Fact]
         public void GroupPlanning_GermanPlant_SavesInEuro()
         {
@@ -44,7 +44,7 @@ namespace Brivero.Planner.Tests
             Assert.Equal(Currency.EUR, new CurrencyConverter(PbasServerDao.Instance).GetMarketDefaultCurrency(MarketType.Intraday, GeoIdMapping.Map(site.BalanceArea)));
         }
 
-        // J84 "Add regulating power" first clears the day's unlocked bids of the units with a regulation market chosen;
+        // "Add regulating power" first clears the day's unlocked bids of the units with a regulation market chosen;
         // a bid that starts at the midnight ending that day belongs to the next day and stays in the plan.
         [Fact]
         public void GroupPlanning_ClearDay_LeavesTheNextDaysBid()
@@ -73,7 +73,7 @@ namespace Brivero.Planner.Tests
             Assert.Equal(new[] { sameDay }, plan.DeletedPlans);
         }
 
-        // J29: at 03:00 the present gas day is yesterday's (06 to 06); its row holds the readings up to midnight.
+        // At 03:00 the present gas day is yesterday's (06 to 06); its row holds the readings up to midnight.
         [Fact]
         public void GasEstimate_AtNight_ShowsThePresentGasDay()
         {
@@ -88,7 +88,7 @@ namespace Brivero.Planner.Tests
             Assert.Equal(new DateTime(1, 1, 1, 23, 0, 0).ToShortTimeString(), last.HourValues.Last().Tid);
         }
 
-        // J91: the FRR-A wizard finds Jutland's FRR-A units (the DK1 area) and saves a month's availability: the typed
+        // The FRR-A wizard finds Jutland's FRR-A units (the DK1 area) and saves a month's availability: the typed
         // MWh and price on the DK1 master unit, counted as sold.
         [Fact]
         public void FrrA_SaveAvailability_PostsTheMonthsBids()
@@ -109,7 +109,7 @@ namespace Brivero.Planner.Tests
             Assert.Contains(master, b => b.BidType.Name == BidType.FrrAAvailability && b.TotalQuantityMw == 1 && b.Price == 400);
         }
 
-        // J78: OK of the SRL dialog saves the unit's weekly SRL bids (plant 103's SRL unit, three weeks ahead).
+        // OK of the SRL dialog saves the unit's weekly SRL bids (plant 103's SRL unit, three weeks ahead).
         [Fact]
         public void Srl_Save_StoresTheWeeksBids()
         {

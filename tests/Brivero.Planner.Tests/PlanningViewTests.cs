@@ -17,8 +17,8 @@ using Status = Brivero.Planner.DataAndControllers.Model.ApiModel.Planning.Status
 
 namespace Brivero.Planner.Tests
 {
-    // The jobs of the planning view (DragDropPlanner): automatic planning (J79), the properties of
-    // the selected bids (J77) and the admin's convert to spot (J72), on a plan of their own.
+    // The jobs of the planning view (DragDropPlanner): automatic planning, the properties of
+    // the selected bids and the admin's convert to spot, on a plan of their own.
     [Collection("Planner")]
     public class PlanningViewTests : IDisposable
     {
@@ -72,7 +72,7 @@ namespace Brivero.Planner.Tests
             return !e.Cancel;
         }
 
-        // J68: a spot bid stretched to end at midnight on a unit that may not run in hour 20 is
+        // Move bid: a spot bid stretched to end at midnight on a unit that may not run in hour 20 is
         // refused, as it is when it ends before midnight.
         [Fact]
         public void MoveBid_EndingAtMidnightOverAnUnavailableHour_IsRefused()
@@ -92,7 +92,7 @@ namespace Brivero.Planner.Tests
             }
         }
 
-        // J68 on the large plant 345 with the DT's bids tied to the GT's: a GT block bid moved across
+        // Move bid on the large plant 345 with the DT's bids tied to the GT's: a GT block bid moved across
         // midnight is refused, and the DT's block bid of that day stays in the planning view.
         [Fact]
         public void MoveBid_RefusedOnALargePlant_KeepsTheDtBid()
@@ -131,7 +131,7 @@ namespace Brivero.Planner.Tests
             }
         }
 
-        // J79: the planning view's scheduler is handed to the automatic planning, whose "Add
+        // The planning view's scheduler is handed to the automatic planning, whose "Add
         // regulating power" puts reserve bids for the units chosen into the plan.
         [Fact]
         public void AutomaticPlanning_AddRegulatingPower_AddsReserveBids()
@@ -148,7 +148,7 @@ namespace Brivero.Planner.Tests
             Assert.Contains(Site.Controller.DayPlan.Plans, p => (p.MarketType == MarketType.ManuelReserve || p.MarketType == MarketType.mFRREnergy15) && p.PowerUnitId == 1021);
         }
 
-        // J77: a bid of the planning view shown in the property grid; an MW change reaches the bid
+        // A bid of the planning view shown in the property grid; an MW change reaches the bid
         // and marks it and its plan dirty for the save.
         [Fact]
         public void BidProperties_ChangeOfMW_MarksTheBidDirty()
@@ -169,7 +169,7 @@ namespace Brivero.Planner.Tests
             Assert.Equal((3.5m, true, true), (block.Mw, block.Dirty, Site.Controller.DayPlan.Dirty));
         }
 
-        // J77: a block bid as read from the server (PowerUnit set, no Unit) moved to another unit in
+        // A block bid as read from the server (PowerUnit set, no Unit) moved to another unit in
         // the property grid's unit row (PowerUnitId of its appointment) is saved for that unit.
         [Fact]
         public void BidProperties_ChangeOfUnit_IsTheUnitSaved()
@@ -182,7 +182,7 @@ namespace Brivero.Planner.Tests
             Assert.Equal(_fx.Unit(1022).Id, BidMapping.Map(new[] { block }).Single().Assets.Single().Id);
         }
 
-        // J72: a block bid of a unit without a five-minute plan is converted: the block bid is gone
+        // A block bid of a unit without a five-minute plan is converted: the block bid is gone
         // from the plan and kept for the save as deleted.
         [Fact]
         public void ConvertToSpot_BlockBidOfUnitWithoutFiveMinutePlan()

@@ -47,7 +47,7 @@ namespace Brivero.Planner.Tests
             SpinWait.SpinUntil(() => new MasterdataService().GetSitesByIds(new List<Guid> { site.Id }).Single().Units.First(u => u.Id == unit.Id).UnitData.PowerEfficiencyFactor == efficiency, 5000);
         }
 
-        // J18 master data: the dialog's Save sends the site without the units' custom data, and
+        // Master data: the dialog's Save sends the site without the units' custom data, and
         // the plant loads again with its units.
         [Fact]
         public void MasterData_Saved_PlantLoadsAgain()
@@ -61,7 +61,7 @@ namespace Brivero.Planner.Tests
             Assert.Equal(site.Units.Select(u => u.PowerunitID), again.Units.Select(u => u.PowerunitID));
         }
 
-        // J18 master data on 101: Motor 1's efficiency saved, the plant loads again with it, its
+        // Master data on 101: Motor 1's efficiency saved, the plant loads again with it, its
         // tank (which the save doesn't send) and its units.
         [Fact]
         public void MasterData_EfficiencySaved_PlantKeepsItsTankAndUnits()
@@ -84,7 +84,7 @@ namespace Brivero.Planner.Tests
             }
         }
 
-        // J18 master data on 101: Motor 1's efficiency saved 42 -> 40 and back, each time from the
+        // Master data on 101: Motor 1's efficiency saved 42 -> 40 and back, each time from the
         // plant as loaded again; every unit's start costs load again as seeded.
         [Fact]
         public void MasterData_SavedTwice_UnitsKeepTheirStartCosts()
@@ -101,7 +101,7 @@ namespace Brivero.Planner.Tests
             }
         }
 
-        // J20 optimisation settings: saved with the site's master data, shown after a new login.
+        // Optimisation settings: saved with the site's master data, shown after a new login.
         [Fact]
         public void OptimizeSettings_Saved_AreKeptOverANewLogin()
         {
@@ -128,7 +128,7 @@ namespace Brivero.Planner.Tests
             }
         }
 
-        // J82 unit taxes: the unit's own taxes stand in place of the plant's, so a saved copy of
+        // Unit taxes: the unit's own taxes stand in place of the plant's, so a saved copy of
         // them with one tax raised by 7.5 raises the marginal price by 7.5 over the power efficiency.
         [Fact]
         public void UnitTaxes_OneRaised_RaisesTheMarginalPriceByItsShare()
@@ -156,7 +156,7 @@ namespace Brivero.Planner.Tests
             }
         }
 
-        // J81 "use own taxes": No deletes the plant's taxes 1-8 and 10-12 (MarginalPriceView), the
+        // "use own taxes": No deletes the plant's taxes 1-8 and 10-12 (MarginalPriceView), the
         // view then reads every plant tax; Yes sets them all locally.
         [Fact]
         public void OwnTaxes_NoThenYes_ReadsAndSetsEveryPlantTax()

@@ -8,7 +8,7 @@ namespace Brivero.Planner.Tests
     [Collection("Planner")]
     public class StandInBehaviourJobTests
     {
-        // J50: the deadlines of the countdown and its tooltip: availability, spot/block and the
+        // The deadlines of the countdown and its tooltip: availability, spot/block and the
         // area's reserve market for tomorrow, then availability and spot/block for the day after.
         [Theory]
         [InlineData(1, "ManuelReserveAvailable Block PrimaryReserve ManuelReserveAvailable Block")]

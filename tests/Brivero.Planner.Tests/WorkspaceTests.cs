@@ -32,7 +32,7 @@ namespace Brivero.Planner.Tests
 
         private static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
-        // J17/J60/J63: the plant's tank is a tank unit, and the online data of the plant's heat and
+        // The plant's tank is a tank unit, and the online data of the plant's heat and
         // tank come through it.
         [Fact]
         public void PlantTank_CarriesTheHeatAndTankData()
@@ -44,7 +44,7 @@ namespace Brivero.Planner.Tests
             Assert.NotEmpty(new OnlineDataService().GetDataPackForSite(site, now.AddHours(-2), now, false).PlantHeatAndTankData);
         }
 
-        // J65: the day report of "See details" shows the engine heat and earnings of the day summary row.
+        // The day report of "See details" shows the engine heat and earnings of the day summary row.
         [Fact]
         public void DaySummaryReport_ShowsTheRowsFigures()
         {
@@ -65,7 +65,7 @@ namespace Brivero.Planner.Tests
             Assert.Equal(summary.TotalEarning, rows.Single(r => r.Name == DaySummaryBindingObject.TotalEarningsVsGasBoiler).DataSum(), 6);
         }
 
-        // J87: the date markers of the portfolio gas nomination chart over days from yesterday on
+        // The date markers of the portfolio gas nomination chart over days from yesterday on
         // shade the time gone once, and the odd days' bands can be seen.
         [Fact]
         public void ChartDateMarkers_ShadeTheTimeGoneOnce_AndShowTheDayBands()
@@ -80,7 +80,7 @@ namespace Brivero.Planner.Tests
             Assert.All(strips, s => Assert.NotEqual(0, s.Color.A));
         }
 
-        // J28: the data browser plots the calculated tags (negative ids) as well as the measured ones.
+        // The data browser plots the calculated tags (negative ids) as well as the measured ones.
         [Fact]
         public void DataBrowser_PlotsCalculatedTags()
         {
@@ -95,7 +95,7 @@ namespace Brivero.Planner.Tests
             Assert.NotEmpty(series.Points.Cast<SeriesPoint>());
         }
 
-        // J83: the unit master data fill the marginal price calculation and compute it again when
+        // The unit master data fill the marginal price calculation and compute it again when
         // an efficiency is edited.
         [Fact]
         public void UnitMasterData_ComputesTheMarginalPrice()
