@@ -281,7 +281,7 @@ namespace Brivero.Planner.DataAndControllers
                     {
                         // A base-load block on either side matches whatever its MW; the merged
                         // block then takes the base-load MW.
-                        if (p.Mw == pBlock.Mw || p.IsfnrbAseLoad || pBlock.IsfnrbAseLoad)
+                        if (p.Mw == pBlock.Mw || p.IsFNRBaseLoad || pBlock.IsFNRBaseLoad)
                         {
                             // For sites 53 and 229, block-market bids merge even at different
                             // prices, since the merged block's price is reset later when a default
@@ -316,10 +316,10 @@ namespace Brivero.Planner.DataAndControllers
                 Block plansToMerge = GetBidToMerge(tmpDic.ToList(), pBlock);
                 // Once the merged block is base load, pBlock is given its MW and base-load flag
                 // too.
-                if (plansToMerge.IsfnrbAseLoad)
+                if (plansToMerge.IsFNRBaseLoad)
                 {
                     pBlock.Mw = plansToMerge.Mw;
-                    pBlock.IsfnrbAseLoad = true;
+                    pBlock.IsFNRBaseLoad = true;
                 }
                 pModifiedPlans.Add(plansToMerge);
 
@@ -348,10 +348,10 @@ namespace Brivero.Planner.DataAndControllers
         {
             List<Block> lst = pPlansToMerge.ToList();
             Block plansToMerge = lst[0];
-            if (pBid.IsfnrbAseLoad)
+            if (pBid.IsFNRBaseLoad)
             {
                 plansToMerge.Mw = pBid.Mw;
-                plansToMerge.IsfnrbAseLoad = true;
+                plansToMerge.IsFNRBaseLoad = true;
             }
             // Both checks can hold only if the candidate and the bid share their start and end
             // times, so normally just one edge moves.

@@ -693,7 +693,7 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
 
                                                 resultFromSimpleStart.Unit = um;
                                                 resultFromSimpleStart.EffetMW = (double)block.Mw;
-                                                resultFromSimpleStart.IsFNRBaseLoad = block.IsfnrbAseLoad;
+                                                resultFromSimpleStart.IsFNRBaseLoad = block.IsFNRBaseLoad;
                                             }
                                         }
                                     }
@@ -759,7 +759,7 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
 
                                             resultFromSimpleStart.Unit = um;
                                             resultFromSimpleStart.EffetMW = (double)block.Mw;
-                                            resultFromSimpleStart.IsFNRBaseLoad = block.IsfnrbAseLoad;
+                                            resultFromSimpleStart.IsFNRBaseLoad = block.IsFNRBaseLoad;
                                         }
                                     }
                                 }
@@ -842,7 +842,7 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
 
                                                                         resultFromSimpleStart.Unit = um;
                                                                         resultFromSimpleStart.EffetMW = (double)block.Mw;
-                                                                        resultFromSimpleStart.IsFNRBaseLoad = block.IsfnrbAseLoad;
+                                                                        resultFromSimpleStart.IsFNRBaseLoad = block.IsFNRBaseLoad;
                                                                     }
                                                                 }
                                                             }
@@ -926,7 +926,7 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
 
                                                 resultFromSimpleStart.Unit = um;
                                                 resultFromSimpleStart.EffetMW = (double)block.Mw;
-                                                resultFromSimpleStart.IsFNRBaseLoad = block.IsfnrbAseLoad;
+                                                resultFromSimpleStart.IsFNRBaseLoad = block.IsFNRBaseLoad;
                                             }
                                         }
                                     }
@@ -983,7 +983,7 @@ namespace Brivero.Planner.DataModel.OptimizeEngine
 
                                             resultFromSimpleStart.Unit = um;
                                             resultFromSimpleStart.EffetMW = (double)block.Mw;
-                                            resultFromSimpleStart.IsFNRBaseLoad = block.IsfnrbAseLoad;
+                                            resultFromSimpleStart.IsFNRBaseLoad = block.IsFNRBaseLoad;
                                         }
                                     }
                                 }

@@ -23,7 +23,7 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.Planning
 
     public class Block
     {
-        public bool IsfnrbAseLoad;
+        public bool IsFNRBaseLoad;
 
         public override string ToString()
         {

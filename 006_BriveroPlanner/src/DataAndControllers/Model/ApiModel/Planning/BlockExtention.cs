@@ -77,7 +77,7 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.Planning
         Direction = block.Direction,
         BetingetId = block.BetingetId ?? 0,
         BetingetTriggerOnAcceptOrReject = block.BetingetTriggerOnAcceptOrReject,
-        IsfnrbAseLoad = block.IsfnrbAseLoad,
+        IsFNRBaseLoad = block.IsFNRBaseLoad,
         IgnoreHeat = block.IgnoreHeat,
         Comment = block.Comment,
         OperatingModeId = block.OperatingModeId,
