@@ -337,9 +337,9 @@ namespace Brivero.Planner
         private void Add3TierPrices()
         {
             var allDiKwPrices = SpotPrices.GetAllDK();
-            foreach (var dikw in allDiKwPrices)
+            foreach (var dkPrice in allDiKwPrices)
             {
-                var dkLocal = dikw.ForecastHour_Local;
+                var dkLocal = dkPrice.ForecastHour_Local;
                 // Summer is April to September. For example, a weekday at 17:00 gets 643 in
                 // January but 486 in July. Saturday and Sunday get 227 at every hour in both
                 // seasons.
@@ -347,25 +347,25 @@ namespace Brivero.Planner
                 {
                     //3 tier summertime prices
                     if (dkLocal.DayOfWeek == DayOfWeek.Saturday || dkLocal.DayOfWeek == DayOfWeek.Sunday)
-                        dikw.ThreeTierPrice = 227; //wee, no tarif for weekends during summertime
+                        dkPrice.ThreeTierPrice = 227; //wee, no tarif for weekends during summertime
                     else if (dkLocal.Hour >= 21 || dkLocal.Hour < 6)
-                        dikw.ThreeTierPrice = 227;
+                        dkPrice.ThreeTierPrice = 227;
                     else if ((dkLocal.Hour >= 6 && dkLocal.Hour < 8) || (dkLocal.Hour >= 12 && dkLocal.Hour < 21))
-                        dikw.ThreeTierPrice = 486;
+                        dkPrice.ThreeTierPrice = 486;
                     else if (dkLocal.Hour >= 8 && dkLocal.Hour < 12)
-                        dikw.ThreeTierPrice = 643;
+                        dkPrice.ThreeTierPrice = 643;
                 }
                 else
                 {
                     //3 tier wintertime prices
                     if (dkLocal.DayOfWeek == DayOfWeek.Saturday || dkLocal.DayOfWeek == DayOfWeek.Sunday)
-                        dikw.ThreeTierPrice = 227; //wee, no tarif for weekends during wintertime
+                        dkPrice.ThreeTierPrice = 227; //wee, no tarif for weekends during wintertime
                     else if (dkLocal.Hour >= 21 || dkLocal.Hour < 6)
-                        dikw.ThreeTierPrice = 227;
+                        dkPrice.ThreeTierPrice = 227;
                     else if ((dkLocal.Hour >= 6 && dkLocal.Hour < 8) || (dkLocal.Hour >= 12 && dkLocal.Hour < 17) || (dkLocal.Hour >= 19 && dkLocal.Hour < 21))
-                        dikw.ThreeTierPrice = 486;
+                        dkPrice.ThreeTierPrice = 486;
                     else if ((dkLocal.Hour >= 8 && dkLocal.Hour < 12) || (dkLocal.Hour >= 17 && dkLocal.Hour < 19))
-                        dikw.ThreeTierPrice = 643;
+                        dkPrice.ThreeTierPrice = 643;
                 }
             }
         }

@@ -1777,9 +1777,9 @@ namespace Brivero.Planner.DAL
                 Parallel.ForEach(plantsCompressedJSON, (plant, pls, index) =>
                 {
                     // Each entry is a compressed JSON payload for one plant.
-                    var uzsipped = StringZipperService.Unzip(plant);
+                    var unzipped = StringZipperService.Unzip(plant);
                     // The server Powerplant is mapped to the Site model.
-                    plants[index] = JsonConvert.DeserializeObject<Powerplant>(uzsipped).MapPowerplantToSite();
+                    plants[index] = JsonConvert.DeserializeObject<Powerplant>(unzipped).MapPowerplantToSite();
                 });
 
                 serviceClient.Close();
@@ -1815,8 +1815,8 @@ namespace Brivero.Planner.DAL
                 // null.
                 Parallel.ForEach(plantsAsCompressedJSON, (plant, pls, index) =>
                     {
-                        var uzsipped = StringZipperService.Unzip(plant);
-                        plants[index] = JsonConvert.DeserializeObject<T_PowerPlantMasterData>(uzsipped);
+                        var unzipped = StringZipperService.Unzip(plant);
+                        plants[index] = JsonConvert.DeserializeObject<T_PowerPlantMasterData>(unzipped);
                     });
 
                 serviceClient.Close();

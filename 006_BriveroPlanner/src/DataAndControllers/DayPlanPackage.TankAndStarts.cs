@@ -58,11 +58,11 @@ namespace Brivero.Planner.DataAndControllers
             // empty or the boiler running, either of which uses stored heat.
             if (tankDataEsimateAtEvening.Where(p => p.PossibleValue > Site.SiteData.TankUpperLimitPlan).Count() > 0)
             {
-                var fucker = tankDataEsimateAtEvening.Where(p => p.PossibleValue > Site.SiteData.TankUpperLimitPlan)
+                var firstOverLimit = tankDataEsimateAtEvening.Where(p => p.PossibleValue > Site.SiteData.TankUpperLimitPlan)
                     .OrderBy(p => p.TimeStampUTC)
                     .First();
                 if (tankDataEsimateAtEvening.Where(p => p.PossibleValue <= 0 || p.BoilerProd > 0)
-                    .Where(p => p.TimeStampUTC > pWhenToAcceptHeatUTC && p.TimeStampUTC < fucker.TimeStampUTC)
+                    .Where(p => p.TimeStampUTC > pWhenToAcceptHeatUTC && p.TimeStampUTC < firstOverLimit.TimeStampUTC)
                     .Count() == 0)
                     return false;
             }
