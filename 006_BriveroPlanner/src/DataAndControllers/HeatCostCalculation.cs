@@ -106,8 +106,8 @@ namespace Brivero.Planner.DataAndControllers
             {
                 // The heat efficiency is derived as the total efficiency minus the electrical one.
                 // Example: 0.90 - 0.40 gives 0.50.
-                Elvirkningsgrad = (double)(double)Unit.UnitData.PowerEfficiencyFactor;
-                Totalvirkningsgrad = (double)(double)Unit.UnitData.TotalEfficiencyFactor;
+                Elvirkningsgrad = (double)Unit.UnitData.PowerEfficiencyFactor;
+                Totalvirkningsgrad = (double)Unit.UnitData.TotalEfficiencyFactor;
                 Varmevirkningsgrad = Totalvirkningsgrad - Elvirkningsgrad;
             }
 
@@ -208,36 +208,36 @@ namespace Brivero.Planner.DataAndControllers
             {
                 // Default tax values are loaded first. When the site has a controller, its
                 // unit-specific values overwrite them.
-                Indfødningstarif = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.Indfødningstarif];
-                Energiafgift = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.Energiafgift];
-                CO2Afgift = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.CO2Afgift];
-                NOxAfgift = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.NOxAfgift];
-                MetanAfgift = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.MetanAfgift];
-                EnergiafgiftKedel = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.EnergiafgiftKedel];
-                CO2AfgiftKedel = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.CO2AfgiftKedel];
-                NOxAfgiftKedel = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.NOxAfgiftKedel];
-                EnergiAfgiftTilbagebetalingKrEnhed = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.EnergiAfgiftTilbagebetalingKrEnhed];
-                Transmission = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.Transmission];
-                DistributionMotor = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.DistributionMotor];
-                DistributionKedel = (double)(double)PBASServer.Tax.DefaultTaxValues[TaxTypes.DistributionKedel];
+                Indfødningstarif = (double)PBASServer.Tax.DefaultTaxValues[TaxTypes.Indfødningstarif];
+                Energiafgift = (double)PBASServer.Tax.DefaultTaxValues[TaxTypes.Energiafgift];
+                CO2Afgift = (double)PBASServer.Tax.DefaultTaxValues[TaxTypes.CO2Afgift];
+                NOxAfgift = (double)PBASServer.Tax.DefaultTaxValues[TaxTypes.NOxAfgift];
+                MetanAfgift = (double)PBASServer.Tax.DefaultTaxValues[TaxTypes.MetanAfgift];
+                EnergiafgiftKedel = (double)PBASServer.Tax.DefaultTaxValues[TaxTypes.EnergiafgiftKedel];
+                CO2AfgiftKedel = (double)PBASServer.Tax.DefaultTaxValues[TaxTypes.CO2AfgiftKedel];
+                NOxAfgiftKedel = (double)PBASServer.Tax.DefaultTaxValues[TaxTypes.NOxAfgiftKedel];
+                EnergiAfgiftTilbagebetalingKrEnhed = (double)PBASServer.Tax.DefaultTaxValues[TaxTypes.EnergiAfgiftTilbagebetalingKrEnhed];
+                Transmission = (double)PBASServer.Tax.DefaultTaxValues[TaxTypes.Transmission];
+                DistributionMotor = (double)PBASServer.Tax.DefaultTaxValues[TaxTypes.DistributionMotor];
+                DistributionKedel = (double)PBASServer.Tax.DefaultTaxValues[TaxTypes.DistributionKedel];
 
                     
                 if (Plant.Controller == null)
                     return;
                 var controller = Plant.Controller;
-                Indfødningstarif = (double)(double)controller.GetUnitTax(Unit, TaxTypes.Indfødningstarif).Value;
-                Energiafgift = (double)(double)controller.GetUnitTax(Unit, TaxTypes.Energiafgift).Value;
-                CO2Afgift = (double)(double)controller.GetUnitTax(Unit, TaxTypes.CO2Afgift).Value;
-                NOxAfgift = (double)(double)controller.GetUnitTax(Unit, TaxTypes.NOxAfgift).Value;
-                MetanAfgift = (double)(double)controller.GetUnitTax(Unit, TaxTypes.MetanAfgift).Value;
-                Energiafgift = (double)(double)controller.GetUnitTax(Unit, TaxTypes.Energiafgift).Value;
-                EnergiafgiftKedel = (double)(double)controller.GetUnitTax(Unit, TaxTypes.EnergiafgiftKedel).Value;
-                CO2AfgiftKedel = (double)(double)controller.GetUnitTax(Unit, TaxTypes.CO2AfgiftKedel).Value;
-                NOxAfgiftKedel = (double)(double)controller.GetUnitTax(Unit, TaxTypes.NOxAfgiftKedel).Value;
-                EnergiAfgiftTilbagebetalingKrEnhed = (double)(double)controller.GetUnitTax(Unit, TaxTypes.EnergiAfgiftTilbagebetalingKrEnhed).Value;
-                Transmission = (double)(double)controller.GetUnitTax(Unit, TaxTypes.Transmission).Value;
-                DistributionKedel = (double)(double)controller.GetUnitTax(Unit, TaxTypes.DistributionKedel).Value;
-                DistributionMotor = (double)(double)controller.GetUnitTax(Unit, TaxTypes.DistributionMotor).Value;
+                Indfødningstarif = (double)controller.GetUnitTax(Unit, TaxTypes.Indfødningstarif).Value;
+                Energiafgift = (double)controller.GetUnitTax(Unit, TaxTypes.Energiafgift).Value;
+                CO2Afgift = (double)controller.GetUnitTax(Unit, TaxTypes.CO2Afgift).Value;
+                NOxAfgift = (double)controller.GetUnitTax(Unit, TaxTypes.NOxAfgift).Value;
+                MetanAfgift = (double)controller.GetUnitTax(Unit, TaxTypes.MetanAfgift).Value;
+                Energiafgift = (double)controller.GetUnitTax(Unit, TaxTypes.Energiafgift).Value;
+                EnergiafgiftKedel = (double)controller.GetUnitTax(Unit, TaxTypes.EnergiafgiftKedel).Value;
+                CO2AfgiftKedel = (double)controller.GetUnitTax(Unit, TaxTypes.CO2AfgiftKedel).Value;
+                NOxAfgiftKedel = (double)controller.GetUnitTax(Unit, TaxTypes.NOxAfgiftKedel).Value;
+                EnergiAfgiftTilbagebetalingKrEnhed = (double)controller.GetUnitTax(Unit, TaxTypes.EnergiAfgiftTilbagebetalingKrEnhed).Value;
+                Transmission = (double)controller.GetUnitTax(Unit, TaxTypes.Transmission).Value;
+                DistributionKedel = (double)controller.GetUnitTax(Unit, TaxTypes.DistributionKedel).Value;
+                DistributionMotor = (double)controller.GetUnitTax(Unit, TaxTypes.DistributionMotor).Value;
             }
             catch (Exception e)
             {
