@@ -443,8 +443,7 @@ namespace Brivero.Planner.GUI.UserControls.Metadata
                 {
                     bool vis = (bool)(sender as RadioGroup).EditValue;
 
-                     int vistmp = (vis ? 1 : 0);
-                    HeatCostData.Unit.UnitData.HeatPriceCalculationFormula = vistmp == 1 ? HeatPriceCalculationFormula.Indirekte : HeatPriceCalculationFormula.Direkte;
+                    HeatCostData.Unit.UnitData.HeatPriceCalculationFormula = vis ? HeatPriceCalculationFormula.Indirekte : HeatPriceCalculationFormula.Direkte;
                 }
             }
             catch (Exception ex)
