@@ -88,11 +88,18 @@ namespace Brivero.Planner.DataAndControllers
             return PlannerSmiley.Good;
         }
 
+        /// <summary>
+        /// Blocks whose start or end falls in [pFromUTC, pToUTC), and blocks that start before and
+        /// end after the window.
+        /// </summary>
+        private List<Block> GetPlansInWindow(DateTime pFromUTC, DateTime pToUTC)
+        {
+            return Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC) || (p.FromUtc < pFromUTC && p.ToUtc >= pToUTC)).ToList();
+        }
+
         public Dictionary<DateTime, Double> GetHeatProductionFromPowerUnits(DateTime pFromUTC, DateTime pToUTC)
         {
-            // Takes blocks whose start or end falls in [pFromUTC, pToUTC), and blocks that start
-            // before and end after the window.
-            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC) || (p.FromUtc < pFromUTC && p.ToUtc >= pToUTC)).ToList();
+            var blocks = GetPlansInWindow(pFromUTC, pToUTC);
 
             var retDic = new Dictionary<DateTime, Double>();
             foreach (var blockOffer in blocks)
@@ -111,7 +118,7 @@ namespace Brivero.Planner.DataAndControllers
 
         public Dictionary<DateTime, Double> GetHeatProductionFromEngines(DateTime pFromUTC, DateTime pToUTC)
         {
-            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC) || (p.FromUtc < pFromUTC && p.ToUtc >= pToUTC)).ToList();
+            var blocks = GetPlansInWindow(pFromUTC, pToUTC);
             Dictionary<DateTime, double> retDic = new Dictionary<DateTime, double>();
             var marketsToCareAbout = new List<MarketType>()
             {
@@ -130,7 +137,7 @@ namespace Brivero.Planner.DataAndControllers
 
         public Dictionary<DateTime, Double> GetHeatProductionFromAlternatives(DateTime pFromUTC, DateTime pToUTC)
         {
-            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC) || (p.FromUtc < pFromUTC && p.ToUtc >= pToUTC)).ToList();
+            var blocks = GetPlansInWindow(pFromUTC, pToUTC);
             var retDic = new Dictionary<DateTime, Double>();
             foreach (var blockOffer in blocks)
             {
@@ -144,7 +151,7 @@ namespace Brivero.Planner.DataAndControllers
 
         public Dictionary<DateTime, Double> GetHeatProductionFromGKs(DateTime pFromUTC, DateTime pToUTC)
         {
-            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC) || (p.FromUtc < pFromUTC && p.ToUtc >= pToUTC)).ToList();
+            var blocks = GetPlansInWindow(pFromUTC, pToUTC);
             var retDic = new Dictionary<DateTime, Double>();
             foreach (var blockOffer in blocks)
             {
@@ -179,7 +186,7 @@ namespace Brivero.Planner.DataAndControllers
 
         public Dictionary<DateTime, Double> GetHeatProductionFromOKs(DateTime pFromUTC, DateTime pToUTC)
         {
-            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC) || (p.FromUtc < pFromUTC && p.ToUtc >= pToUTC)).ToList();
+            var blocks = GetPlansInWindow(pFromUTC, pToUTC);
             var retDic = new Dictionary<DateTime, Double>();
             foreach (var blockOffer in blocks)
             {
@@ -194,7 +201,7 @@ namespace Brivero.Planner.DataAndControllers
 
         public Dictionary<DateTime, Double> GetGasUsageFromPowerUnits(DateTime pFromUTC, DateTime pToUTC)
         {
-            var blocks = Plans.Where(p => (p.FromUtc < pToUTC && p.FromUtc >= pFromUTC) || (p.ToUtc < pToUTC && p.ToUtc >= pFromUTC) || (p.FromUtc < pFromUTC && p.ToUtc >= pToUTC)).ToList(); 
+            var blocks = GetPlansInWindow(pFromUTC, pToUTC);
             var retDic = new Dictionary<DateTime, Double>();
             foreach (var blockOffer in blocks)
             {
