@@ -210,7 +210,6 @@ namespace Brivero.Planner.GUI.UserControls.Metadata
             // Runs the price lookup and grid/chart binding on the UI thread before the tabs are
             // built below.
             SetUpGasGrid();
-            var gasTask = Task.FromResult(true);
 
             if (_currentPlant.Controller.HasCustomPlantTaxes)
             {
@@ -273,11 +272,7 @@ namespace Brivero.Planner.GUI.UserControls.Metadata
                 tabControlUnits.TabPages.Add(tPage);
             }
 
-            // VisibleCheck reads the GasPrice properties that SetUpGasGrid fills, so the task must
-            // finish before that call. SetUpGasGrid has already run above, so this returns at
-            // once.
-            gasTask.Wait();
-
+            // VisibleCheck reads the GasPrice properties that SetUpGasGrid filled above.
             VisibleCheck();
 
             // Recomputes heat cost now that every page holds its unit's HeatPrice object.
