@@ -97,10 +97,6 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
 
         private void DoPlanning(IList<PlantTreeStructure> sites)
         {
-            // The buttons stay disabled until RunWorkerCompleted turns them back on, which stops a
-            // second run from starting while the list is in use.
-            this.Invoke(new Action(() => EnableDisableBtnPanel(false)));
-
             for (var i = 0; i < sites.Count; i++)
             {
                 var pts = sites[i];
@@ -157,8 +153,6 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
 
         private void DoRegPlanning(IList<PlantTreeStructure> sites)
         {
-            this.Invoke(new Action(() => EnableDisableBtnPanel(false)));
-
             for (var i = 0; i < sites.Count; i++)
             {
                 var pts = sites[i];
@@ -294,6 +288,8 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
      
         private void btnDoPlanning_Click(object sender, EventArgs args)
         {
+            // The buttons stay disabled until RunWorkerCompleted turns them back on, which stops a
+            // second run from starting while the list is in use.
             EnableDisableBtnPanel(false);
             var catchResult = new GetCheckedNodesOperation();
             this.siteTreeList.NodesIterator.DoOperation(catchResult);
