@@ -159,8 +159,6 @@ namespace Brivero.Chp.CHPEnums.Utils
 					{
 						58
 					};
-				// ToBidType maps 51 back to DenmarkExtraDALoM rather than DenmarkFfr, so this pair
-				// does not round-trip.
 				case BidType.DenmarkFfr:
 					return new int[1]
 					{
@@ -391,8 +389,9 @@ namespace Brivero.Chp.CHPEnums.Utils
 				case 33:
 					return BidType.DenmarkExtraDALoB;
 				case 34:
-				case 51:
 					return BidType.DenmarkExtraDALoM;
+				case 51:
+					return BidType.DenmarkFfr;
 				case 35:
 					return BidType.DenmarkFCRN;
 				case 36:

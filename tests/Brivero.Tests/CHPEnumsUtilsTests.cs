@@ -70,7 +70,7 @@ namespace Brivero.Tests
             var mapping = new MarketTypeMapping();
             Assert.Equal(BidType.NorwayManual, mapping.ToBidType(21));
             Assert.Equal(BidType.Sweden, mapping.ToBidType(0));
-            Assert.Equal(BidType.DenmarkExtraDALoM, mapping.ToBidType(51));
+            Assert.Equal(BidType.DenmarkFfr, mapping.ToBidType(51));
             Assert.Equal(BidType.Norway, mapping.ToBidType(999));
         }
     }
