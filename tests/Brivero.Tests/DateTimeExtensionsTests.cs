@@ -1,6 +1,7 @@
 using System;
 using Brivero.Chp.CHPEnums;
 using CHPUtils;
+using CHPUtils.Utils;
 using Xunit;
 
 namespace Brivero.Tests
@@ -63,6 +64,12 @@ namespace Brivero.Tests
         {
             Assert.Equal(T(3, 30, 23), T(3, 31, 12).GetLocalDayStarthourInUTC(BriveroTimeZone.DK));
             Assert.Equal(T(3, 31, 22), T(3, 31, 12).GetLocalDayEndhourInUTC(BriveroTimeZone.DK));
+        }
+
+        [Fact]
+        public void AdjustDaylightSavingTimeStart_LeavesTimeUnchangedInAZoneWithoutRules()
+        {
+            Assert.Equal(T(3, 31, 2), DayLightSavingAdjuster.AdjustDaylightSavingTimeStart(T(3, 31, 2), TimeZoneInfo.Utc));
         }
     }
 }

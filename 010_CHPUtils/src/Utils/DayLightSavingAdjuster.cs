@@ -22,10 +22,8 @@ namespace CHPUtils.Utils
             // passed through unchanged.
             var rules = tzi.GetAdjustmentRules();
             var time = timeLocal;
-            // GetAdjustment can return null for a year no rule covers, and the next line would
-            // then throw NullReferenceException.
             var rule = GetAdjustment(rules, time.Year);
-            if (rule.DaylightTransitionStart.Month == time.Month)
+            if (rule != null && rule.DaylightTransitionStart.Month == time.Month)
             {
                 if (!rule.DaylightTransitionStart.IsFixedDateRule)
                 {
