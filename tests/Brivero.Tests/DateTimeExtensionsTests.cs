@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Reflection;
 using Brivero.Chp.CHPEnums;
 using CHPUtils;
 using CHPUtils.Utils;
@@ -70,6 +72,18 @@ namespace Brivero.Tests
         public void AdjustDaylightSavingTimeStart_LeavesTimeUnchangedInAZoneWithoutRules()
         {
             Assert.Equal(T(3, 31, 2), DayLightSavingAdjuster.AdjustDaylightSavingTimeStart(T(3, 31, 2), TimeZoneInfo.Utc));
+        }
+
+        [Fact]
+        public void TransitionDay_IsTakenInTheGregorianCalendarUnderANonGregorianCulture()
+        {
+            // Mono hands back fixed-date adjustment rules only, so the floating-rule day is asked for directly.
+            var getDay = typeof(DayLightSavingAdjuster).GetMethod("GetTransitionDay", BindingFlags.NonPublic | BindingFlags.Static);
+            var lastSundayOfMarch = TimeZoneInfo.TransitionTime.CreateFloatingDateRule(new DateTime(1, 1, 1, 2, 0, 0), 3, 5, DayOfWeek.Sunday);
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("ar-SA");
+            try { Assert.Equal(31, getDay.Invoke(null, new object[] { lastSundayOfMarch, 2024 })); }
+            finally { CultureInfo.CurrentCulture = culture; }
         }
     }
 }

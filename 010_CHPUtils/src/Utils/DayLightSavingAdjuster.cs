@@ -94,7 +94,7 @@ namespace CHPUtils.Utils
                 day = ((weekStartDay + 7) - firstDayOfMonth) + transitionDayOfWeek;
             }
             // Week 5 means the last occurrence; if day 29+ overshoots the month, step back a week.
-            if (day > calendar.GetDaysInMonth(year, transition.Month))
+            if (day > DateTime.DaysInMonth(year, transition.Month))
             {
                 day -= 7;
             }
