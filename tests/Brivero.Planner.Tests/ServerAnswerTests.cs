@@ -9,6 +9,7 @@ using Brivero.Planner.DataAndControllers.Mappings;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.Price.Enums;
 using Brivero.Planner.DataAndControllers.Services.MasterdataServices;
+using Newtonsoft.Json;
 using Xunit;
 using Currency = Brivero.Chp.CHPEnums.Currency;
 
@@ -99,6 +100,18 @@ namespace Brivero.Planner.Tests
                 site = LoadAgain(site.Id);
                 Assert.Equal(seeded, site.Units.Select(u => u.UnitData.StartCosts));
             }
+        }
+
+        // Site data whose start costs hold no plant start cost (key int.MaxValue) is written and
+        // read back as JSON, as the gas plan sends a plant; its plant start cost reads 0.
+        [Fact]
+        public void SiteData_WithoutPlantStartCost_WritesAndReadsBackAsJson()
+        {
+            var data = new SiteData { StartCosts = new Dictionary<int, int> { { 2, 800 }, { 8, 1500 } } };
+
+            var again = JsonConvert.DeserializeObject<SiteData>(JsonConvert.SerializeObject(data));
+
+            Assert.Equal((800, 0), (again.StartCosts[2], again.StartCost));
         }
 
         // Optimisation settings: saved with the site's master data, shown after a new login.

@@ -24,18 +24,17 @@ namespace Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData
     public Dictionary<int, int> StartCosts { get; set; }
 
     /// <summary>
-    /// Kept in StartCosts under int.MaxValue. Reading throws if the key is missing, and either
-    /// access throws while StartCosts is null.
+    /// Kept in StartCosts under int.MaxValue; 0 while StartCosts is null or has no such entry.
     /// </summary>
     public int StartCost
     {
       set
       {
-        StartCosts[int.MaxValue] = value;
+        (StartCosts ??= new Dictionary<int, int>())[int.MaxValue] = value;
       }
       get
       {
-        return StartCosts[int.MaxValue];
+        return StartCosts != null && StartCosts.TryGetValue(int.MaxValue, out var startCost) ? startCost : 0;
       }
     }
 
