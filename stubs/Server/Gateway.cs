@@ -470,6 +470,9 @@ namespace Brivero.StandIn.Server
                 // The day plan replaces the bids that start inside [start, end) of the listed units and of
                 // the units it carries bids for (the planner lists only producing units but posts all).
                 var unitIds = new HashSet<Guid>(r.QGuids("unitIds"));
+                // Start and end are wall-clock times of the zone that timeZone names: Danish local
+                // times for CET and CEST, UTC otherwise.
+                if (r.Q("timeZone") == "CET" || r.Q("timeZone") == "CEST") { from = Store.DkLocalToUtc(from); to = Store.DkLocalToUtc(to); }
                 var series = r.Read<AssetBidSeriesV1>() ?? new AssetBidSeriesV1();
                 var posted = (series.AssetBids ?? new AssetBidV1[0]).ToList();
                 unitIds.UnionWith(posted.SelectMany(b => b.Assets ?? new Asset[0]).Select(a => a.Id));

@@ -2,9 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
+using Brivero.BidApi.Dto.V1;
+using Brivero.BidApi.Dto.V1.Enums;
 using Brivero.Chp.CHPEnums;
 using Brivero.Planner.DAL;
+using Brivero.Planner.DAL.API;
 using Brivero.Planner.DataAndControllers;
+using Brivero.Planner.DataAndControllers.Mappings;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.Price.Enums;
 using Brivero.Planner.DataAndControllers.Model.Save;
@@ -97,6 +101,27 @@ namespace Brivero.Planner.Tests
                 Assert.Contains(stored, b => b.Comment == text);
             else
                 Assert.Contains(stored, b => b.PowerUnitId == unit.PowerunitID && (market == MarketType.Breakdown || b.Mw == mw));
+        }
+
+        // A day plan saved in time zone CET covers the day's Danish hours: saved again, it
+        // replaces the bids it saved for the day's first and last hour, which load again at those hours.
+        [Fact]
+        public void SavePlan_InCet_ReplacesTheBidsOfTheDaysFirstAndLastHour()
+        {
+            var unit = _fx.Unit(1011);
+            var day = PlannerFixture.Day(7);
+            var dao = new BidApiDao(DataManager.Instance.GetAuthClient());
+            Action<decimal> save = mw => dao.SaveBidPlan(new AssetBidSeriesV1 { AssetBids = BidMapping.Map(new[] { 0, 23 }.Select(hour => new Block
+            {
+                PowerUnit = unit, Unit = unit, MarketType = MarketType.Spot, Status = Status.Created, Direction = MarketDirection.Up,
+                FromUtc = day.AddHours(hour).DKLocalToUTC(), ToUtc = day.AddHours(hour + 1).DKLocalToUTC(), Mw = mw, Price = 321,
+            })) }, day.DKLocalToUTC(), new List<string> { unit.Id.ToString() }, ValidatorSetting.DoNotValidate, "CET");
+
+            save(1.1m);
+            save(1.2m);
+
+            var stored = _fx.Plant(101).Controller.GetBlocks(day.DKLocalToUTC(), day.AddDays(1).DKLocalToUTC()).Where(b => b.PowerUnitId == 1011);
+            Assert.Equal(new[] { (0, 1.2m), (23, 1.2m) }, stored.Select(b => (b.FromLocal.Hour, b.Mw)).OrderBy(x => x));
         }
 
         // Change plant comment: the comment is stored and comes back with the plant's master data.

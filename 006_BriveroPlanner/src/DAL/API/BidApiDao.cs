@@ -67,10 +67,9 @@ namespace Brivero.Planner.DAL.API
 
             if (timeZone == "CET" || timeZone == "CEST")
             {
-                // The converted values are not assigned back, so localtime and startDay stay in
-                // UTC whichever time zone is passed.
-                localtime.UTCToDKLocal();
-                startDay.UTCToDKLocal();
+                // The day's bounds are sent as Danish local times, in the zone the label names.
+                localtime = localtime.UTCToDKLocal();
+                startDay = startDay.UTCToDKLocal();
             }
 
             var response = SaveBidPlan(bidPlan, startDay, localtime, unitIds, validation, timeZone, cultureKey);
