@@ -412,6 +412,25 @@ namespace Brivero.Planner.Tests
             Assert.Equal(new[] { from.AddHours(2), from.AddHours(3) }, prices.GetBestPeriod(2, false).Select(p => p.ForecastHour_UTC));
         }
 
+        // The average spot price of a non-Danish area shown in SEK is converted from DKK with the
+        // server's SEK rate (0.64 DKK per SEK).
+        [Fact]
+        public void AverageSpotPrice_InSek_UsesTheSekRate()
+        {
+            var prices = new PriceManager();
+            prices.Add(new SpotPriceData { GeoID = (int)GeoID.Mainland, ForecastHour_UTC = Day.AddHours(10).DKLocalToUTC(), ActualPrice = 64 });
+            var currency = DataManager.Instance.Currency;
+            DataManager.Instance.Currency = Currency.SEK;
+            try
+            {
+                Assert.Equal(100, prices.GetAverage(Day.AddHours(10), Day.AddHours(11), GeoID.Mainland), 6);
+            }
+            finally
+            {
+                DataManager.Instance.Currency = currency;
+            }
+        }
+
         // Editing deadlines per market, in local time before the delivery start.
         [Theory]
         [InlineData(MarketType.Spot, "-1.11:30")]

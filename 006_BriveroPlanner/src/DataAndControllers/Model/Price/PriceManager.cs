@@ -238,7 +238,7 @@ namespace Brivero.Planner.DataAndControllers.Model.Price
 
 			// Calculate DKK -> SEK if in SEK, but only if in area not DK1 or DK2
 			if (DataManager.Instance.Currency == Brivero.Chp.CHPEnums.Currency.SEK && geoId != GeoID.DK1 && geoId != GeoID.DK2)
-				price *= PbasServerDao.Instance.GetExchangeRateDKKToEUR(fromLocal.Date).value;
+				price = (double)new CurrencyConverter(PbasServerDao.Instance).Convert((decimal)price, Brivero.Chp.CHPEnums.Currency.DKK, Brivero.Chp.CHPEnums.Currency.SEK, fromLocal.Date);
 
 			// The result is in the display currency, with the rate taken from the local date of
 			// fromLocal.
