@@ -7,6 +7,7 @@ using Brivero.Pbas.CommonApi.Dto;
 using Brivero.Planner.DAL.API.Mappers;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Mappings;
+using Brivero.Planner.DataAndControllers.Model.ApiModel.Forecast;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.MasterData;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
 using Brivero.Planner.DataAndControllers.Model.Price;
@@ -428,6 +429,30 @@ namespace Brivero.Planner.Tests
             finally
             {
                 DataManager.Instance.Currency = currency;
+            }
+        }
+
+        // Without boiler-to-tank the expected boiler heat goes no further than the hour's offtake,
+        // so an hour met by the boilers alone leaves the tank where it was.
+        [Fact]
+        public void TankEstimate_WithoutBoilerToTank_BoilerCoversOnlyTheOfftake()
+        {
+            var site = _fx.Plant(101);
+            var settings = site.OptimizeSettingsNew;
+            site.OptimizeSettingsNew = new SiteOptimizeSettings { BoilerOutputEqualsOfftake = true, BoilerStartAt = 10, BoilerStopsAt = 60 };
+            try
+            {
+                var hour = Day.AddHours(10).DKLocalToUTC();
+                var plan = new DayPlanPackage(site, Day.DKLocalToUTC(), Day.AddDays(1).DKLocalToUTC(), false, false) { IncludeHeatFromSun = false };
+                plan.ForecastData.Add(new HeatForecast { PeriodStart_UTC = hour, ExpectedAbPlantMWh = 3 });
+                plan.UpdateTankDataEstimate(false, false, forceFromDateUTC: hour, forceDateToUTC: hour, updateEffectplan: false, updatingAllPlants: true);
+
+                var tank = plan.TankDataEstimate.Single(t => t.TimeStampUTC == hour);
+                Assert.Equal((3d, 0d), (tank.ExpectedBoilerProd.Value, tank.Value.Value));
+            }
+            finally
+            {
+                site.OptimizeSettingsNew = settings;
             }
         }
 

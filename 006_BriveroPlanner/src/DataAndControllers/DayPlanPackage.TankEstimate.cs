@@ -306,6 +306,12 @@ namespace Brivero.Planner.DataAndControllers
                         }
 
                         #endregion
+                        if (!Site.OptimizeSettingsNew.BoilerToTank)
+                        {
+                            if (boilerExpectedOutput > offtake)
+                                boilerExpectedOutput = offtake;
+                        }
+
                         // This recomputes both levels with the final boiler figures added, still
                         // starting from the tank carried over from the previous hour. Example:
                         // tank 40, last hour 10, solar 2, boilers 5, alt 0, expected 3, offtake 12
@@ -316,12 +322,6 @@ namespace Brivero.Planner.DataAndControllers
                         // start hour get no expected boiler output.
                         if (dtUTC < datePlComputer && oldTankData.Count == 1)
                             boilerExpectedOutput = 0;
-
-                        if (!Site.OptimizeSettingsNew.BoilerToTank)
-                        {
-                            if (boilerExpectedOutput > offtake)
-                                boilerExpectedOutput = offtake;
-                        }
 
                         if (!AutoHeatUsage)
                         {
