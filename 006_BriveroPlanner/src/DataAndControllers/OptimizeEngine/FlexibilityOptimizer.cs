@@ -404,11 +404,13 @@ namespace Brivero.Planner.DataAndControllers.OptimizeEngine
             //If default pri MW is used or not set in unit then use powerunit parameter
             if (!pUnitmarket.Unit.OptimizeSettings.UseDefaultPriMW.HasValue || pUnitmarket.Unit.OptimizeSettings.UseDefaultPriMW.Value)
             {
-                block.Mw = decimal.One * (decimal)Math.Abs(pUnitmarket.Unit.PrimaerDownSingleMW);
+                block.Mw = decimal.One * (decimal)Math.Abs(direction == MarketDirection.Up ? pUnitmarket.Unit.PrimaerUpSingleMW : pUnitmarket.Unit.PrimaerDownSingleMW);
             }
             else
             {
-                block.Mw = Convert.ToDecimal(pUnitmarket.Unit.OptimizeSettings.DefaultPriMWDown.HasValue ? Math.Abs(pUnitmarket.Unit.OptimizeSettings.DefaultPriMWDown.Value) : Math.Abs(pUnitmarket.Unit.PrimaerDownSingleMW));
+                block.Mw = Convert.ToDecimal(direction == MarketDirection.Up
+                    ? (pUnitmarket.Unit.OptimizeSettings.DefaultPriMWUp.HasValue ? Math.Abs(pUnitmarket.Unit.OptimizeSettings.DefaultPriMWUp.Value) : Math.Abs(pUnitmarket.Unit.PrimaerUpSingleMW))
+                    : (pUnitmarket.Unit.OptimizeSettings.DefaultPriMWDown.HasValue ? Math.Abs(pUnitmarket.Unit.OptimizeSettings.DefaultPriMWDown.Value) : Math.Abs(pUnitmarket.Unit.PrimaerDownSingleMW)));
             }
             block.Dirty = true;
             return block;
