@@ -675,16 +675,18 @@ namespace Brivero.Planner
         private void planWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // If another worker is active ignore (just as a precaution)
-            if (_currentWorker != sender || e.Result == null || e.Cancelled)
+            if (_currentWorker != sender || e.Cancelled)
             {
                 return;
             }
 
             try
             {
+                // A worker that failed throws its error here, when its result is read; the catch
+                // below logs it and ends the loading.
                 var arguments = (List<object>)e.Result;
                 
-                if (arguments.Count <= 1)
+                if (arguments == null || arguments.Count <= 1)
                 {
                     return;
                 }
@@ -720,7 +722,8 @@ namespace Brivero.Planner
             }
             catch (Exception exception)
             {
-                DataManager.Instance.AddBriveroLog(exception, LogMessageTypes.Error, GetType().FullName, MethodBase.GetCurrentMethod().Name);
+                DataManager.Instance.AddBriveroLog(e.Error ?? exception, LogMessageTypes.Error, GetType().FullName, MethodBase.GetCurrentMethod().Name);
+                GUIHelper.PBASMain.PlantLoading = false;
             }
         }
 

@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Threading;
 using Brivero.BidApi.Dto.V1;
 using Brivero.BidApi.Dto.V1.Enums;
@@ -61,6 +65,36 @@ namespace Brivero.Planner.Tests
                 (spot.MarketType, spot.FromLocal, spot.ToLocal, spot.Mw, spot.Status));
             Assert.Equal(new[] { 7, 16 }, blocks.Where(b => b.PowerUnitId == 1012 && b.MarketType == MarketType.Block).Select(b => b.FromLocal.Hour).OrderBy(h => h));
             Assert.Contains(blocks, b => b.PowerUnitId == 1013 && b.MarketType == MarketType.HeatProduction && b.Mw == 5);
+        }
+
+        // Open plant or Refresh when the plan worker failed (here the bid fetch): the error is
+        // logged and the loading ends, instead of reading the result throwing on the UI thread.
+        [Fact]
+        public void PlanLoad_FailedWorker_EndsTheLoading()
+        {
+            const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            var controller = _fx.Plant(101).Controller;
+            var current = typeof(SiteService).GetField("_currentWorker", flags);
+            var saved = current.GetValue(controller);
+            var worker = new BackgroundWorker();
+            current.SetValue(controller, worker);
+            var main = typeof(GUIHelper).GetField("form", BindingFlags.NonPublic | BindingFlags.Static);
+            var form = (PBASPlannerForm)FormatterServices.GetUninitializedObject(typeof(PBASPlannerForm));
+            GC.SuppressFinalize(form);
+            form.PlantLoading = true;
+            main.SetValue(null, form);
+            try
+            {
+                var failed = new RunWorkerCompletedEventArgs(null, new WebException("bids not fetched"), false);
+                typeof(SiteService).GetMethod("planWorker_RunWorkerCompleted", flags).Invoke(controller, new object[] { worker, failed });
+            }
+            finally
+            {
+                main.SetValue(null, null);
+                current.SetValue(controller, saved);
+            }
+
+            Assert.False(form.PlantLoading);
         }
 
         // Save plan (SaveDialog's steps through SaveService) for each kind of block the save
