@@ -1321,8 +1321,8 @@ namespace Brivero.Planner
 
                 tempPlan.UnitEffects.Keys.ToList().ForEach(p =>
                 {
-                    tempPlan.UnitEffects[p].Where(x => x.TimeUTC >= pFromUtc && x.TimeUTC <= pToUtc).ToList()
-                            .ForEach(s => DayPlan.Power5MinPlanDb.UnitEffects[p].ToList().Remove(s));
+                    DayPlan.Power5MinPlanDb.UnitEffects[p] = tempPlan.UnitEffects[p]
+                            .Where(x => !(x.TimeUTC >= pFromUtc && x.TimeUTC <= pToUtc)).ToArray();
                 });
             }
         }

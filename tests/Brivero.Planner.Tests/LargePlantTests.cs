@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using Brivero.Chp.CHPEnums;
 using Brivero.Planner.DataAndControllers;
 using Brivero.Planner.DataAndControllers.Model.ApiModel.Planning;
@@ -8,6 +9,7 @@ using Brivero.Planner.DataAndControllers.Model.DataModel.Enums;
 using Brivero.Planner.DataAndControllers.Model.Save;
 using Brivero.Planner.DataAndControllers.Services;
 using Brivero.Planner.Extensions;
+using Brivero.Planner.PBASServer;
 using CHPUtils;
 using Xunit;
 using Status = Brivero.Planner.DataAndControllers.Model.ApiModel.Planning.Status;
@@ -71,6 +73,29 @@ namespace Brivero.Planner.Tests
             plan.Plans.Remove(bid);
 
             Assert.True(bid.Price > 0);
+        }
+
+        // Refresh whose fetched plan has no unit effects: the saved effects of the reloaded days
+        // are dropped, those before them are kept.
+        [Fact]
+        public void Reload_WithoutUnitEffects_DropsTheDaysSavedEffects()
+        {
+            var controller = _fx.Plant(102).Controller;
+            var day = PlannerFixture.Day(2).DKLocalToUTC();
+            var saved = controller.DayPlan;
+            controller.DayPlan = new DayPlanPackage(controller.Site, day, day.AddDays(1), false, true);
+            controller.DayPlan.Power5MinPlanDb.UnitEffects[1021] = new[] { new Effect { TimeUTC = day.AddHours(-1), MW = 2 }, new Effect { TimeUTC = day.AddHours(10), MW = 3 } };
+            var fetched = new DayPlanPackage(controller.Site, day, day.AddDays(1), false, true);
+            try
+            {
+                typeof(SiteService).GetMethod("AddEffectPlanToDayPlan", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(controller, new object[] { fetched, day, day.AddDays(1) });
+
+                Assert.Equal(new[] { day.AddHours(-1) }, controller.DayPlan.Power5MinPlanDb.UnitEffects[1021].Select(e => e.TimeUTC));
+            }
+            finally
+            {
+                controller.DayPlan = saved;
+            }
         }
 
         // A spot bid from the right-click menu has the status Requested; it is saved and
