@@ -74,7 +74,7 @@ namespace Brivero.Planner
             foreach (Block b in pPlans)
             {
                 this.Items.Remove(b);
-                (b as INotifyPropertyChanged).PropertyChanged -= item_PropertyChanged;
+                if (b is INotifyPropertyChanged notifying) notifying.PropertyChanged -= item_PropertyChanged;
             }
             _addingRange = false;
         }
@@ -192,7 +192,7 @@ namespace Brivero.Planner
         {
             foreach (Block b in this.Items)
             {
-                (b as INotifyPropertyChanged).PropertyChanged -= item_PropertyChanged;
+                if (b is INotifyPropertyChanged notifying) notifying.PropertyChanged -= item_PropertyChanged;
             }
             base.ClearItems();
         }
@@ -211,7 +211,7 @@ namespace Brivero.Planner
             {
                 foreach (object item in e.NewItems)
                 {
-                    (item as INotifyPropertyChanged).PropertyChanged += item_PropertyChanged;
+                    if (item is INotifyPropertyChanged notifying) notifying.PropertyChanged += item_PropertyChanged;
                     if (PlanListChanged != null)
                     {
                         PlanListChanged(this, item as Block, ModifyType.Added);
@@ -223,7 +223,7 @@ namespace Brivero.Planner
             {
                 foreach (object item in e.OldItems)
                 {
-                    (item as INotifyPropertyChanged).PropertyChanged -= item_PropertyChanged;
+                    if (item is INotifyPropertyChanged notifying) notifying.PropertyChanged -= item_PropertyChanged;
                     if (PlanListChanged != null)
                     {
                         PlanListChanged(this, item as Block, ModifyType.Deleted);
