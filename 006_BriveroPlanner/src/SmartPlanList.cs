@@ -118,8 +118,8 @@ namespace Brivero.Planner
         }
 
         /// <summary>
-        /// Any exception from the removal or the queued changes is swallowed, so a failed remove
-        /// returns normally.
+        /// Any exception from the removal or the queued changes reaches the caller; the list is
+        /// then ready for the next add or remove.
         /// </summary>
         public new void Remove(Block pb)
         {
@@ -149,6 +149,8 @@ namespace Brivero.Planner
             }
             catch
             {
+                inAddRemove = false;
+                throw;
             }
       }
 

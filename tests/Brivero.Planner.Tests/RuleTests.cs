@@ -489,5 +489,23 @@ namespace Brivero.Planner.Tests
 
             Assert.Empty(list);
         }
+
+        // A change handler that fails a removal: the caller gets its error, and the next removal
+        // still removes.
+        [Fact]
+        public void SmartPlanList_Remove_HandlerErrorReachesTheCaller()
+        {
+            var first = new Block();
+            var second = new Block();
+            var list = new SmartPlanList();
+            list.AddRange(new List<Block> { first, second });
+            var refuse = true;
+            list.PlanListChanged += (s, b, t) => { if (refuse) { refuse = false; throw new InvalidOperationException("refused"); } };
+
+            Assert.Throws<InvalidOperationException>(() => list.Remove(first));
+            list.Remove(second);
+
+            Assert.Empty(list);
+        }
     }
 }
