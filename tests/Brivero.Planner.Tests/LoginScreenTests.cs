@@ -1,5 +1,8 @@
+using System;
+using System.ComponentModel;
 using System.Configuration;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Brivero.Planner.GUI.Dialogs;
 using DevExpress.XtraEditors;
@@ -11,6 +14,27 @@ namespace Brivero.Planner.Tests
     public class LoginScreenTests
     {
         private static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
+
+        // Hands a worker's end to one of the splash screen's completed handlers; closes the
+        // message boxes it shows and tells whether there was one.
+        private static bool Complete(SplashScreen splash, string handler, RunWorkerCompletedEventArgs e)
+        {
+            var shown = false;
+            var closer = new Timer { Interval = 100 };
+            closer.Tick += (s, a) => Application.OpenForms.Cast<Form>().Where(f => f != splash).ToList().ForEach(f => { shown = true; f.Close(); });
+            closer.Start();
+            try
+            {
+                typeof(SplashScreen).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(splash, new object[] { null, e });
+            }
+            finally
+            {
+                closer.Stop();
+                // The handlers keep the resources in the login's language; the other tests pick theirs.
+                typeof(SplashScreen).Assembly.GetType("Brivero.Planner.Properties.Resources").GetProperty("Culture", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).SetValue(null, null);
+            }
+            return shown;
+        }
 
         // A language button shows the login screen in that language (its satellite resources).
         [Fact]
@@ -44,6 +68,19 @@ namespace Brivero.Planner.Tests
             {
                 Assert.Equal("usr01", Find<TextEdit>(splash, "txtUser").Text);
                 Assert.Equal(2, Find<RadioGroup>(splash, "radioLanguage").SelectedIndex);
+            }
+        }
+
+        // A login worker that fails with an error other than a lost connection is reported as a
+        // failed login, and the login button works again.
+        [Fact]
+        public void LoginWorkerError_IsReportedAsAFailedLogin()
+        {
+            using (var splash = new SplashScreen())
+            {
+                Assert.True(Complete(splash, "LoginWorker_RunWorkerCompleted", new RunWorkerCompletedEventArgs(null, new InvalidOperationException("The plant list could not be read"), false)));
+                Assert.True(Find<SimpleButton>(splash, "BtnLogin").Enabled);
+                Assert.Equal(DialogResult.Cancel, splash.DialogResult);
             }
         }
     }

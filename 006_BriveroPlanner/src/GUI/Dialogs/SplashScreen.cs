@@ -296,8 +296,8 @@ namespace Brivero.Planner.GUI.Dialogs
 
                 // Cancelled runs (no connection or message-security failure) return here before
                 // e.Result is read; the status label already shows the error text reported from
-                // the worker.
-                if (e.Result.ToString() == "OK")
+                // the worker. A run that ended in an error has no result and fails below.
+                if (e.Error == null && e.Result.ToString() == "OK")
                 {
                     LogUserLogin();
                     mode = DataAndControllers.DataManager.Instance.IsALVAVEL ? PBASPlannerMode.ALVAVEL : PBASPlannerMode.Default;
@@ -382,14 +382,15 @@ namespace Brivero.Planner.GUI.Dialogs
 
                     string msg;
                     // Server messages containing "wrong user" get the two-line localized text; any
-                    // other non-OK result is appended raw to the failure prefix.
-                    if (e.Result.ToString().Contains("wrong user", StringComparison.OrdinalIgnoreCase))
+                    // other non-OK result, or the worker's error message, is appended raw to the
+                    // failure prefix.
+                    if (e.Error == null && e.Result.ToString().Contains("wrong user", StringComparison.OrdinalIgnoreCase))
                     {
                         msg = Resources.SplashScreen_LoginFailed + "\n" + Resources.SplashScreen_LoginFailed2;
                     }
                     else
                     {
-                        msg = Resources.SplashScreen_LoginFailed + e.Result;
+                        msg = Resources.SplashScreen_LoginFailed + (e.Error?.Message ?? e.Result);
                     }
 
                     txtPassword.Focus();
