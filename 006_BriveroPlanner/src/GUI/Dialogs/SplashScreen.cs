@@ -351,14 +351,19 @@ namespace Brivero.Planner.GUI.Dialogs
                         var plants = DataAndControllers.DataManager.Instance.LoadedPlants;
 
                         // With several loaded plants the user picks a site in a modal dialog. With
-                        // none, First() throws. DialogResult is set to OK either way.
+                        // none, the login is reported as failed and the dialog stays open.
                         if (plants.Count > 1)
                         {
                             ShowSiteSelector(plants);
                         }
-                        else
+                        else if (plants.Count == 1)
                         {
                             balanceForm = new BalanceMonitor(plants.First());
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show(LookAndFeel, this, Resources.SplashScreen_LoginFailed);
+                            return;
                         }
 
                         DialogResult = DialogResult.OK;
