@@ -83,5 +83,17 @@ namespace Brivero.Planner.Tests
                 Assert.Equal(DialogResult.Cancel, splash.DialogResult);
             }
         }
+
+        // A plant load cancelled after an error is reported, and the login screen stays open
+        // instead of closing with OK into a main window without plants.
+        [Fact]
+        public void CancelledPlantLoad_KeepsTheLoginScreenOpen()
+        {
+            using (var splash = new SplashScreen())
+            {
+                Assert.True(Complete(splash, "LoadPlantsWorker_RunWorkerCompleted", new RunWorkerCompletedEventArgs(null, null, true)));
+                Assert.Equal(DialogResult.Cancel, splash.DialogResult);
+            }
+        }
     }
 }

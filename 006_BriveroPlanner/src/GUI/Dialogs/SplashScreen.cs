@@ -51,7 +51,7 @@ namespace Brivero.Planner.GUI.Dialogs
 
             layoutLogin.BackColor = Color.FromArgb(140, Color.Black);
             // Stays Cancel unless a login completes in balance-only mode or plant loading
-            // finishes.
+            // finishes without error.
             DialogResult = DialogResult.Cancel;
 
             var version = Assembly.GetExecutingAssembly().GetName().Version;
@@ -436,7 +436,14 @@ namespace Brivero.Planner.GUI.Dialogs
         {
             try
             {
-                // Always reports OK and closes, even if loading was cancelled after an error.
+                // A load cancelled after an error (logged by the worker) is reported as a failed
+                // login and the dialog stays open; otherwise it reports OK and closes.
+                if (e.Cancelled)
+                {
+                    XtraMessageBox.Show(LookAndFeel, this, Resources.SplashScreen_LoginFailed);
+                    return;
+                }
+
                 DialogResult = DialogResult.OK;
                 Close();
             }
