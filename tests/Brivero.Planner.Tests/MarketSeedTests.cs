@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
 using Brivero.Chp.CHPEnums;
 using Brivero.Planner.DAL;
 using Brivero.Planner.DAL.API;
@@ -107,6 +109,32 @@ namespace Brivero.Planner.Tests
             Assert.Equal(1, frr.LoadCurrentSoldAvailMwh(month.AddDays(3), areas.Single()));
             var master = new BidApiDao(DataManager.Instance.GetAuthClient()).GetBidsByUnits(monthUtc, monthUtc.AddDays(1), new List<Guid> { Guid.Parse("e9dedd23-f0ae-4404-bcbf-631f2c73439d") });
             Assert.Contains(master, b => b.BidType.Name == BidType.FrrAAvailability && b.TotalQuantityMw == 1 && b.Price == 400);
+        }
+
+        // Opening the FRR-A screen, as the Extra menu does, loads the availability of the month it shows, which
+        // is set at load while the load started by the constructor's balance area still runs.
+        [Fact]
+        public void FrrA_Open_LoadsTheMonthsAvailability()
+        {
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            try
+            {
+                using (var form = new Form())
+                {
+                    form.Controls.Add(new FrrAvailability());
+                    form.Show();
+                    var console = form.Controls.Find("tbConsole", true).Single();
+                    for (var end = DateTime.Now.AddSeconds(60); console.Text == "" && DateTime.Now < end; Thread.Sleep(20))
+                        Application.DoEvents();
+
+                    Assert.StartsWith("Fandt rådighed", console.Text);
+                }
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
+            }
         }
 
         // OK of the SRL dialog saves the unit's weekly SRL bids (plant 103's SRL unit, three weeks ahead).

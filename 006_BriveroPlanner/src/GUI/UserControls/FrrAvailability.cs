@@ -28,6 +28,11 @@ namespace Brivero.Planner.GUI.UserControls {
 
         private bool _saveOk = false;
 
+        // Set when a reload is asked for while one runs, so that it is started when that run
+        // completes; the second flag asks for the GetSites call of a balance area change.
+        private bool _reloadPending;
+        private bool _revalidatePending;
+
         public FrrAvailability() {
             _frrService = new FrrService(null, null, null);
             InitializeComponent();
@@ -63,8 +68,8 @@ namespace Brivero.Planner.GUI.UserControls {
 
         private void FormLoad(object sender, EventArgs e) {
             InitDayAheadGrid();
-            // Changing the month starts a reload, unless the worker started by the balance area
-            // selection is still busy.
+            // Changing the month starts a reload, or, while the worker started by the balance area
+            // selection is still busy, once that run completes.
             dateEditFrom.DateTime = DateTime.Today.AddMonths(1);
         }
 
@@ -108,6 +113,15 @@ namespace Brivero.Planner.GUI.UserControls {
                 // A null form means the control has been removed, so nothing is written to its
                 // controls.
                 if (FindForm() == null) return;
+
+                // A reload asked for during this run starts now with the current selection, and
+                // this run's results are not shown.
+                if (_reloadPending) {
+                    _reloadPending = false;
+                    _bgwWorker.RunWorkerAsync(_revalidatePending);
+                    _revalidatePending = false;
+                    return;
+                }
 
                 // Half of the day-ahead minimum is shown. A minimum of 40 is displayed as "20
                 // MWh".
@@ -242,9 +256,8 @@ namespace Brivero.Planner.GUI.UserControls {
             toMonth = toMonth.AddHours(-toMonth.Hour);
             toMonth = toMonth.AddMinutes(-toMonth.Minute);
             _monthUtc = toMonth.DKLocalToUTC();
-            // If a load is already running, the new month is stored in _monthUtc but no new load
-            // is started.
-            if (_bgwWorker.IsBusy) return;
+            // If a load is already running, the new month is loaded once it completes.
+            if (_bgwWorker.IsBusy) { _reloadPending = true; return; }
             btnDayAheadPost.Enabled = false;
             btnSaveAvail.Enabled = false;
             _bgwWorker.RunWorkerAsync();
@@ -415,7 +428,7 @@ namespace Brivero.Planner.GUI.UserControls {
             // Keeps the day-ahead combo on the same area as this combo. Both load paths read their
             // own combo.
             cbeBalanceAreaDayAhead.SelectedItem = cmbBalanceArea.SelectedItem;
-            if (_bgwWorker.IsBusy) return;
+            if (_bgwWorker.IsBusy) { _reloadPending = _revalidatePending = true; return; }
             // True makes the worker call GetSites for the area before summing sold volume.
             _bgwWorker.RunWorkerAsync(true);
         }
@@ -427,7 +440,7 @@ namespace Brivero.Planner.GUI.UserControls {
         // Fetch availability changes on the DayAhead instance. 
         private void dedatedayahead_EditValueChanged(object sender, EventArgs e) {
             Enabled = false;
-            if (_bgwWorker.IsBusy) return;
+            if (_bgwWorker.IsBusy) { _reloadPending = true; return; }
             _bgwWorker.RunWorkerAsync();
         }
 
