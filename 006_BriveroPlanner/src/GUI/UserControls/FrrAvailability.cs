@@ -82,30 +82,25 @@ namespace Brivero.Planner.GUI.UserControls {
                 // Reset on every run so the sold volume is summed fresh instead of piling onto the
                 // previous run's total.
                 _biddedMwh = 0.0;
-                var validateRevenue = false;
+                // The selection was read from the controls on the UI thread when the run was
+                // started (ReloadArgument). Only a balance area change asks for validateRevenue,
+                // so date changes skip the GetSites call.
+                var (validateRevenue, area, dayAhead, month, dayAheadArea) = ((bool, object, DateTime, DateTime, object))e.Argument;
 
-                if (e.Argument != null) {
-                    // Only the balance area handler passes true. Date changes start the worker
-                    // with no argument, so they skip the GetSites call.
-                    validateRevenue = (bool)e.Argument;
-                }
-
-                // This worker body reads the selected balance area and the day-ahead date straight
-                // from the controls while it runs off the UI thread.
-                var balanceArea = _frrService.GetBalanceAreaFromName(cmbBalanceArea.SelectedItem.ToString());
+                var balanceArea = _frrService.GetBalanceAreaFromName(area.ToString());
                 
                 if (validateRevenue) {
                     _frrService.GetSites(balanceArea, true);
                 }
                 foreach (var bal in balanceArea) {
-                    _biddedMwh += _frrService.LoadCurrentSoldAvailMwh(dedatedayahead.DateTime, bal, false);
+                    _biddedMwh += _frrService.LoadCurrentSoldAvailMwh(dayAhead, bal, false);
                 }
 
                 // Progress is reported so the sold-MWh label updates on the UI thread before the
                 // slower availability lookup. The 50 itself is never read.
                 _bgwWorker.ReportProgress(50);
 
-                LoadTotalMWhAvailable();
+                LoadTotalMWhAvailable(dayAhead, month, dayAheadArea);
             };
 
 
@@ -118,7 +113,7 @@ namespace Brivero.Planner.GUI.UserControls {
                 // this run's results are not shown.
                 if (_reloadPending) {
                     _reloadPending = false;
-                    _bgwWorker.RunWorkerAsync(_revalidatePending);
+                    _bgwWorker.RunWorkerAsync(ReloadArgument(_revalidatePending));
                     _revalidatePending = false;
                     return;
                 }
@@ -144,21 +139,26 @@ namespace Brivero.Planner.GUI.UserControls {
             };
         }
 
-        private void LoadTotalMWhAvailable() {
+        // Reads the balance areas and dates a reload works on, on the UI thread, for the worker.
+        private (bool, object, DateTime, DateTime, object) ReloadArgument(bool validateRevenue) {
+            return (validateRevenue, cmbBalanceArea.SelectedItem, dedatedayahead.DateTime, dateEditFrom.DateTime, cbeBalanceAreaDayAhead.SelectedItem);
+        }
+
+        private void LoadTotalMWhAvailable(DateTime dayAhead, DateTime month, object dayAheadArea) {
 
             // Day Ahead and Day Before for use with the DayAhead bidload
-            var dayAheadUtc = new DateTime(dedatedayahead.DateTime.Year, dedatedayahead.DateTime.Month, dedatedayahead.DateTime.Day, 0, 0, 0, DateTimeKind.Local).ToUniversalTime();
+            var dayAheadUtc = new DateTime(dayAhead.Year, dayAhead.Month, dayAhead.Day, 0, 0, 0, DateTimeKind.Local).ToUniversalTime();
             // The end is the next local midnight converted to UTC, so a daylight-saving change day
             // spans 23 or 25 hours rather than 24.
-            var dayBeforeDayAheadUtc = new DateTime(dedatedayahead.DateTime.Year, dedatedayahead.DateTime.Month, dedatedayahead.DateTime.Day, 0, 0, 0, DateTimeKind.Local).AddDays(1).ToUniversalTime();
+            var dayBeforeDayAheadUtc = new DateTime(dayAhead.Year, dayAhead.Month, dayAhead.Day, 0, 0, 0, DateTimeKind.Local).AddDays(1).ToUniversalTime();
 
             // Fase 1
-            var fromMonthUtc = new DateTime(dateEditFrom.DateTime.Year, dateEditFrom.DateTime.Month, 1, 0, 0, 0, DateTimeKind.Local).ToUniversalTime();
+            var fromMonthUtc = new DateTime(month.Year, month.Month, 1, 0, 0, 0, DateTimeKind.Local).ToUniversalTime();
             // The range runs from local midnight on the 1st to the 1st of the next month, both in
             // UTC. A date in mid-March gives 1 March to 1 April.
-            var toMonthUtc = new DateTime(dateEditFrom.DateTime.Year, dateEditFrom.DateTime.Month, 1, 0, 0, 0, DateTimeKind.Local).AddMonths(1).ToUniversalTime();
+            var toMonthUtc = new DateTime(month.Year, month.Month, 1, 0, 0, 0, DateTimeKind.Local).AddMonths(1).ToUniversalTime();
 
-            var balanceArea = _frrService.GetBalanceAreaFromName(cbeBalanceAreaDayAhead.SelectedItem.ToString());
+            var balanceArea = _frrService.GetBalanceAreaFromName(dayAheadArea.ToString());
 
             // The smallest value over the month is taken as the available volume. An empty result
             // makes Min throw, and that exception ends the worker run.
@@ -260,7 +260,7 @@ namespace Brivero.Planner.GUI.UserControls {
             if (_bgwWorker.IsBusy) { _reloadPending = true; return; }
             btnDayAheadPost.Enabled = false;
             btnSaveAvail.Enabled = false;
-            _bgwWorker.RunWorkerAsync();
+            _bgwWorker.RunWorkerAsync(ReloadArgument(false));
         }
 
         // On competed sucessfull - fetch necesarry data for use in the console output. 
@@ -430,7 +430,7 @@ namespace Brivero.Planner.GUI.UserControls {
             cbeBalanceAreaDayAhead.SelectedItem = cmbBalanceArea.SelectedItem;
             if (_bgwWorker.IsBusy) { _reloadPending = _revalidatePending = true; return; }
             // True makes the worker call GetSites for the area before summing sold volume.
-            _bgwWorker.RunWorkerAsync(true);
+            _bgwWorker.RunWorkerAsync(ReloadArgument(true));
         }
 
         private void cbeBalanceAreaDayAhead_EditValueChanged(object sender, EventArgs e) {
@@ -441,7 +441,7 @@ namespace Brivero.Planner.GUI.UserControls {
         private void dedatedayahead_EditValueChanged(object sender, EventArgs e) {
             Enabled = false;
             if (_bgwWorker.IsBusy) { _reloadPending = true; return; }
-            _bgwWorker.RunWorkerAsync();
+            _bgwWorker.RunWorkerAsync(ReloadArgument(false));
         }
 
         /// <summary>
