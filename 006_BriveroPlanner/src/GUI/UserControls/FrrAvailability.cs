@@ -80,8 +80,9 @@ namespace Brivero.Planner.GUI.UserControls {
             //Background worker 
             _bgwWorker.DoWork += (o, e) => {
                 // Reset on every run so the sold volume is summed fresh instead of piling onto the
-                // previous run's total.
+                // previous run's total, and a failed run shows no availability of an earlier run.
                 _biddedMwh = 0.0;
+                _totalMWhAvail = _totalMWhAvailDayAhead = 0;
                 // The selection was read from the controls on the UI thread when the run was
                 // started (ReloadArgument). Only a balance area change asks for validateRevenue,
                 // so date changes skip the GetSites call.
@@ -127,7 +128,8 @@ namespace Brivero.Planner.GUI.UserControls {
 
                 lblMonthAheadBuffer.Text = "-";
 
-                WriteConsoleAvailOutput();
+                if (b.Error != null) tbConsole.AppendText("fejl!" + Environment.NewLine + b.Error.Message + Environment.NewLine + Environment.NewLine);
+                else WriteConsoleAvailOutput();
 
                 Enabled = true;
                 btnDayAheadPost.Enabled = true;
@@ -161,7 +163,7 @@ namespace Brivero.Planner.GUI.UserControls {
             var balanceArea = _frrService.GetBalanceAreaFromName(dayAheadArea.ToString());
 
             // The smallest value over the month is taken as the available volume. An empty result
-            // makes Min throw, and that exception ends the worker run.
+            // makes Min throw, and that exception ends the worker run, which logs it as an error.
             _totalMWhAvail = _frrService.GetFrrAvailability(fromMonthUtc, toMonthUtc, balanceArea, false).Min(x => x.Value);
             _totalMWhAvailDayAhead = _frrService.GetFrrAvailability(dayAheadUtc, dayBeforeDayAheadUtc, balanceArea, true).Min(x => x.Value);
         }
