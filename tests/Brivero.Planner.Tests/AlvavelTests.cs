@@ -122,6 +122,36 @@ namespace Brivero.Planner.Tests
             });
         }
 
+        // FNR bid wizard: a click on a save button while a save runs (the panel's DoEvents passes
+        // it on) starts no second save. The day saved holds no bids.
+        [Fact]
+        public void FnrWizard_SaveClickedDuringASave_SavesOnce()
+        {
+            WithAlvavelPlants(plants =>
+            {
+                const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                var wizard = new FNRBidWizard();
+                T Field<T>(string name) => (T)typeof(FNRBidWizard).GetField(name, flags).GetValue(wizard);
+                var form = new System.Windows.Forms.Form();
+                form.Controls.Add(wizard);
+                form.Show();
+                Field<DevExpress.XtraEditors.DateEdit>("dateEditFNRD1").DateTime = PlannerFixture.Day(40);
+                Field<DevExpress.XtraGrid.GridControl>("gridControl1").DataSource = new List<FNRBidCandidate>();
+                var save = Field<DevExpress.XtraEditors.SimpleButton>("btnSaveFNRD1");
+                var status = Field<DevExpress.XtraEditors.LabelControl>("labelStatus");
+                int saves = 0;
+                status.TextChanged += (s, e) => { if (status.Text == "Sletter eksisterende bud") saves++; else if (saves == 1) save.PerformClick(); };
+                var closer = new System.Windows.Forms.Timer { Interval = 100 };
+                closer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f != form).ToList().ForEach(f => f.Close());
+                closer.Start();
+                save.PerformClick();
+                closer.Stop();
+                form.Close();
+
+                Assert.Equal(1, saves);
+            });
+        }
+
         // FNR bid wizard: the hour-band prices of the engines and of the e-boiler follow the
         // Danish hour of the D1 day: local 00-05 is the night band, local 23 the last band.
         [Fact]

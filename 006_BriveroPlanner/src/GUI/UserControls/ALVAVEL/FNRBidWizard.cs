@@ -231,6 +231,9 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
                 this.groupGem.Left = this.Width / 2 - this.groupGem.Width / 2;
                 this.groupGem.Top = this.Height / 2 - this.groupGem.Height / 2;
                 this.groupGem.Visible = true;
+                // Both save buttons stay disabled until this save ends, so a click while it runs
+                // starts no second save.
+                this.btnSaveFNRD1.Enabled = this.btnSaveFNRD2.Enabled = false;
 
                 this.groupGem.Text = "Gemmer FNR " + (FNRD1 ? "D1" : "D2") + " bud for [" + dtFNRDay.ToLongDateString() + "]";
                 this.labelStatus.Text = "Sletter eksisterende bud";
@@ -336,6 +339,10 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("Fejl - kan ikke gemme til PBAS.\n" + ex.ToString());
+            }
+            finally
+            {
+                this.btnSaveFNRD1.Enabled = this.btnSaveFNRD2.Enabled = true;
             }
             // The panel is hidden on success and on exception; the early return on a failed submit
             // hides it itself.
