@@ -170,6 +170,33 @@ namespace Brivero.Planner.Tests
             });
         }
 
+        // ALVAVEL gas estimate, "Save to ALVAVEL" by a user who is not ALVAVEL: the worker stores
+        // nothing, and the message says that the nomination was not saved.
+        [Fact]
+        public void GasEstimate_SaveByANonAlvavelUser_SaysNotSaved()
+        {
+            const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            Assert.False(DataManager.Instance.IsALVAVEL);
+            var list = new GasUsageList();
+            T Field<T>(string name) => (T)typeof(GasUsageList).GetField(name, flags).GetValue(list);
+            Field<List<GasUsageGridHelper>>("_dataToShow").Add(new GasUsageGridHelper { PlantID = 101, PlantName = "101 Nordby", GasDay = DateTime.Today, HourLocal = DateTime.Today.AddHours(7), EngineUsage = 2 });
+            // The recalculation after the save ends by clearing the status text.
+            var status = Field<DevExpress.XtraEditors.LabelControl>("labelStatus");
+            bool recalculated = false;
+            status.TextChanged += (s, e) => recalculated |= status.Text == "";
+            string shown = null;
+            var closer = new System.Windows.Forms.Timer { Interval = 100 };
+            closer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()
+                .ForEach(f => { shown = (string)f.GetType().GetField("msgbox_text", flags).GetValue(f); f.Close(); });
+            closer.Start();
+            typeof(GasUsageList).GetMethod("btnSaveToALVAVEL_Click", flags).Invoke(list, new object[] { list, EventArgs.Empty });
+            for (var until = DateTime.Now.AddSeconds(60); !recalculated && DateTime.Now < until;)
+                System.Windows.Forms.Application.DoEvents();
+            closer.Stop();
+
+            Assert.Equal("The gas nomination could not be saved.", shown);
+        }
+
         // ALVAVEL gas nomination: rows sent with the unit id that the screens take from the
         // plant's name are stored for that plant, the save answers no error, and both screens'
         // read-backs (by plant) find them.

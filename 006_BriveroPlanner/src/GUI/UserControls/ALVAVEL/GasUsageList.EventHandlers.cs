@@ -387,7 +387,8 @@ namespace Brivero.Planner.GUI.UserControls.ALVAVEL
             else if (DataManager.Instance.IsALVAVEL)
                 XtraMessageBox.Show("Gasdata er gemt i ALVAVEL snitflade databasen", "OK", MessageBoxButtons.OK);
             else
-                XtraMessageBox.Show("Gasdata er gemt", "OK", MessageBoxButtons.OK);
+                // The worker saves only for ALVAVEL; elsewhere nothing was saved.
+                XtraMessageBox.Show(Properties.Resources.PortfolioGasNomination_MSG_ErrorGasNominationSaved);
             // Recalculates without resetting, so the grid shows the data just saved.
             CalculateGasNomination(false, true);
         }
