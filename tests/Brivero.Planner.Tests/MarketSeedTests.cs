@@ -75,6 +75,22 @@ namespace Brivero.Planner.Tests
             Assert.Equal(new[] { sameDay }, plan.DeletedPlans);
         }
 
+        // Group planning's unit and market grid: a price update while it is open keeps the
+        // markets the user ticked.
+        [Fact]
+        public void UnitMarketSelector_PriceUpdate_KeepsTheTickedMarkets()
+        {
+            var selector = new UnitMarketSelector(DragDropPlanner.PlannerMode.AllPowerStuff);
+            selector.ShowUnit(DataManager.Instance.LoadedPlants.First(p => p.PowerplantId == 101), PlannerFixture.Day(1));
+            var row = selector.UnitVsMarkets.First();
+            var ticked = row.RegUp = !row.RegUp;
+
+            typeof(UnitMarketSelector).GetMethod("Instance_PricesUpdated", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(selector, new object[] { DataManager.Instance, EventArgs.Empty });
+
+            Assert.Equal(ticked, selector.UnitVsMarkets.Single(r => r.Unit == row.Unit).RegUp);
+        }
+
         // At 03:00 the present gas day is yesterday's (06 to 06); its row holds the readings up to midnight.
         [Fact]
         public void GasEstimate_AtNight_ShowsThePresentGasDay()

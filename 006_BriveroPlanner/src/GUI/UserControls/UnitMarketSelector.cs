@@ -243,9 +243,12 @@ namespace Brivero.Planner.GUI.UserControls
 
         private void Instance_PricesUpdated(object sender, EventArgs e)
         {
-            // Every price update rebuilds all rows from each unit's OptimizeSettings, so the grid
-            // shows those stored values again after each refresh.
-            if (Plant != null) ShowUnit(Plant, _day);
+            // A price update refreshes only the unit names with their marginal prices, so the
+            // markets ticked in the grid are kept.
+            if (Plant == null) return;
+            Plant.RefreshPowerunitMarginalsFromPbas();
+            UnitVsMarkets.ForEach(p => p.Name = p.Unit.GetNameAndMarginalpriceString(_day));
+            gridView1.RefreshData();
         }
 
         private void repositoryItemCheckEdit1_CheckedChanged(object sender, EventArgs e)
