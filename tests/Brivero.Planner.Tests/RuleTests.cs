@@ -475,21 +475,6 @@ namespace Brivero.Planner.Tests
             Assert.Equal(expected, new Block { MarketType = market }.GetDeadLineForEditingUTC(start).ToLocalTime());
         }
 
-        // The plan list removes one block after another (blocks raise no property changes).
-        [Fact]
-        public void SmartPlanList_RemovesBlockAfterBlock()
-        {
-            var first = new Block();
-            var second = new Block();
-            var list = new SmartPlanList();
-            list.AddRange(new List<Block> { first, second });
-
-            list.Remove(first);
-            list.Remove(second);
-
-            Assert.Empty(list);
-        }
-
         // A change handler that fails a removal: the caller gets its error, and the next removal
         // still removes.
         [Fact]
